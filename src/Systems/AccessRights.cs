@@ -1,0 +1,135 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Linq;
+using System.Data;
+
+namespace SelvaRa.Systems
+{
+    /// <summary>
+    /// Loads the current user's rights and enables or disables menu items from them.
+    /// </summary>
+    public class AccessRights
+    {
+
+        /// <summary>
+        /// Creating an instance overwrites the static list shared by every caller, so it must run
+        /// after sign-in and before SetEnableMenu with a user id.
+        /// </summary>
+        public AccessRights()
+        {
+            rights = DbConnect.Select("select * from AccessRights where userid=@0", PublicVars.currentUser.UserName).AsEnumerable().Select(x => x["RightID"].ToString()).ToArray();
+        }
+
+        /// <summary>
+        /// Null until an instance is built; AccessMenu then throws.
+        /// </summary>
+        static string []rights;
+        
+
+        /// <summary>
+        /// The uid argument is ignored; the check uses only the rights already loaded.
+        /// </summary>
+        static private bool AccessMenu(String uid, String mnuname)
+        {
+            return rights.Contains(mnuname);
+        }
+
+        static bool MenuExist(string name)
+        {
+            return sysMenu.Contains(name);
+        }
+
+        /// <summary>
+        /// Children are handled first, so a parent's state does not affect them. Items not listed
+        /// in sysMenu are never disabled here, and nothing here re-enables one.
+        /// </summary>
+        static void SetEnableMenuItem(string uid, ToolStripMenuItem it)
+        {
+            foreach (ToolStripItem item in it.DropDownItems)
+            {
+                if (item is ToolStripMenuItem)
+                    SetEnableMenuItem(uid, item as ToolStripMenuItem);
+            }
+
+            if (!MenuExist(it.Name))
+                return;
+
+            if (!AccessMenu(uid, it.Name))
+                it.Enabled = false;
+        }
+
+        /// <summary>
+        /// Enables the item and all its submenu items, whatever the rights.
+        /// </summary>
+        static void SetEnableMenuItem(ToolStripMenuItem it)
+        {
+            it.Enabled = true;
+
+            foreach (ToolStripItem item in it.DropDownItems)
+            {
+                if (item is ToolStripMenuItem)
+                    SetEnableMenuItem(item as ToolStripMenuItem);
+            }
+        }
+
+        /// <summary>
+        /// Hidden top-level items are skipped, so their submenus keep their current state.
+        /// </summary>
+        static public void SetEnableMenu(string uid, MenuStrip mnu)
+        {
+            foreach (ToolStripItem item in mnu.Items)
+            {
+                if(item.Visible)
+                    if (item is ToolStripMenuItem)
+                        SetEnableMenuItem(uid, item as ToolStripMenuItem);
+            }
+        }
+
+        static public void SetEnableMenu(MenuStrip mnu)
+        {
+            foreach (ToolStripItem item in mnu.Items)
+            {
+                if (item.Visible)
+                    if (item is ToolStripMenuItem)
+                        SetEnableMenuItem(item as ToolStripMenuItem);
+            }
+        }
+
+        /// <summary>
+        /// Names of the menu items that are controlled by rights; each must match a menu item Name
+        /// and a stored RightID.
+        /// </summary>
+        public static string[] sysMenu = new string[]
+        {
+   	        "mnuEXAMSwapTemplate","mnuEXMCHKBadQuestion","mnuEXMCHKBadQuestionPrint","mnuEXMCHKCoEfficient","mnuEXMCHKDraftCheck","mnuEXMCHKDraftCheckPrint","mnuEXMCHKDraftPrintByUnit","mnuEXMCHKDraftPrintDiff","mnuEXMCHKDraftPrintDist","mnuEXMCHKDraftPrintGraphAll","mnuEXMCHKDraftPrintGraphByUnit","mnuEXMCHKDraftPrintSelectedAnswers","mnuEXMCHKExportResult","mnuEXMCHKFinalCheck","mnuEXMCHKFinalCheckPrint","mnuEXMCHKLockExam","mnuEXMCHKLockResult","mnuEXMCHKPrintCandiResultAll","mnuEXMCHKPrintCandiResultByPaper","mnuEXMCHKSelect","mnuEXMCHKUpdateQuestionStat","mnuEXMExamUnit","mnuEXMExcel","mnuEXMExpert","mnuEXMHFFT","mnuEXMList","mnuEXMLSTAbsCandiList","mnuEXMLSTAbsCandiPrint","mnuEXMLSTCandiList","mnuEXMLSTCandiPrint","mnuEXMLSTGroupNew","mnuEXMLSTImportAbsCandi","mnuEXMLSTImportCandi","mnuEXMLSTImportPriorityScore","mnuEXMLSTPrintCandiStat","mnuEXMLSTPriorityScoreList","mnuEXMLSTPriorityScorePrint","mnuEXMLSTSelect","mnuEXMLSTUnitNew","mnuEXMNew","mnuEXMSelect","mnuEXMStdApprove","mnuEXMStdList","mnuEXMStdLock","mnuEXMStdNew","mnuEXMStdPrint","mnuEXMStdTemplate","mnuEXMStdUnApprove","mnuEXMStdUnLock","mnuEXMSwapList","mnuEXMSwapLock","mnuEXMSwapNew","mnuEXMSwapPrint","mnuEXMSwapUnLock","mnuEXMTSKImportLot","mnuEXMTSKInvalidAbsCandiPrint","mnuEXMTSKLotNew","mnuEXMTSKLotPrint","mnuEXMTSKSelect","mnuEXMTSKTaskOverLowerPrint","mnuEXMTSKTaskPrint","mnuEXMTSKTaskPrintStat","mnuFromAccess","mnuitmEditPaperCode","mnuLSTHFFT","mnuLSTMental","mnuLSTQuestionIDFormular","mnuLSTSubject","mnuLSTTemplates","mnuPrintSpList","mnuPrintSpStat","mnuQDBActive","mnuQDBApprove","mnuQDBInActive","mnuQDBList","mnuQDBLock","mnuQDBNew","mnuQDBPrint","mnuQDBPrintStat","mnuQDBSearch","mnuQDBUnApprove","mnuQDBUnLock","mnuResetSaPassword","mnuSPApprove","mnuSPList","mnuSPLock","mnuSPNew","mnuSPPrint","mnuSPPrintList","mnuSPPrintStat","mnuSPUnApprove","mnuSPUnLock","mnuSYSAccessRights","mnuSYSImport","mnuSYSOptions","mnuSYSUsers","mnuToAccess"
+        };
+
+        /// <summary>
+        /// Right codes with the Vietnamese labels shown to users.
+        /// </summary>
+        static public Dictionary<string, string> sysRight = new Dictionary<string, string>()
+        {
+	        {"ADMINISTRATOR","Quản trị hệ thống"},
+            {"EXAM_CHECK","Khoá Kỳ thi"},
+            {"EXAM_EDIT","Tạo Kỳ thi"},
+            {"IMPORT_CANDI","Import Thí sinh"},
+            {"IMPORT_TASK","Import Bài làm"},
+            {"PRINT_BANK","In ngân hàng"},
+            {"QUESTION_CHECK","Duyệt/Khoá/Loại bỏ Câu hỏi"},
+            {"QUESTION_EDIT","Soạn câu hỏi"},
+            {"SAMPLEPAPER_CHECK","Duyệt/Khoá Đề mẫu"},
+            {"SAMPLEPAPER_EDIT","Soạn Đề mẫu"},
+            {"STDPAPER_CHECK","Duyệt/Khoá Đề chuẩn"},
+            {"STDPAPER_EDIT","Soạn Đề chuẩn"},
+            {"SWAPPAPER_CHECK","Khoá Đề hoán vị"},
+            {"SWAPPAPER_EDIT","Soạn Đề hoán vị"},
+            {"TASK_CHECK","Chấm thi"},
+            {"TASK_LOCK","Khoá chấm thi"},
+            {"VIEWREPORT","Xem report"}
+        };
+
+    }
+
+   
+}

@@ -1,0 +1,177 @@
+using System;
+using System.Text;
+using System.Windows.Forms;
+using System.Data;
+using System.IO;
+using DocumentFormat.OpenXml.Packaging;
+using DocumentFormat.OpenXml.Wordprocessing;
+
+namespace SelvaRa.WordApp
+{
+    internal class WordCommon
+    {
+        public static string TempDir= "Temp";
+        public static string DocDir= "Templates";
+        public static string BlankFileName= "Blank.doc";
+
+        public const string WordFormat = "Rich Text Format";
+
+        public static void WriteToWord(Microsoft.Office.Interop.Word.Range range)
+        {
+            range.Select();
+            range.Paste();
+            range.Select();
+        }
+
+        static void DocxToClipboard(byte[] bytes)
+        {
+            using (MemoryStream memStream = new MemoryStream(bytes))
+            {
+                using (WordprocessingDocument doc = WordprocessingDocument.Open(memStream, false))
+                {
+                    Body body = doc.MainDocumentPart.Document.Body;
+                    Clipboard.Clear();
+                    Clipboard.SetText(body.InnerText, TextDataFormat.UnicodeText);
+                }
+            }
+        }
+        public static void WriteToWord(Microsoft.Office.Interop.Word.Range range, object content)
+        {
+            if (content == DBNull.Value || content == null) return;
+            DocxToClipboard(content as byte[]);
+            WriteToWord(range);
+        }
+        static bool loadAns(Microsoft.Office.Interop.Word.Range doc, DataRow r, int idx)
+        {
+            byte[] answer = r.Field<byte[]>(string.Format("answer{0}", idx));
+            if (answer != null && answer.Length > 0)
+            {
+                doc.InsertAfter(Question.AnswerHelper.ChangeToABC(idx)+". ");
+                if (r.Field<int?>("theanswer") == idx)
+                {
+                    Microsoft.Office.Interop.Word.Range range = doc;
+                    range.End = range.Start + 2;
+                    range.Underline = Microsoft.Office.Interop.Word.WdUnderline.wdUnderlineDouble;
+                }
+                doc.Start = doc.End;
+                WriteToWord(doc, answer);
+                doc.Paragraphs.Add();
+                doc.Start = doc.End;
+                return true;
+            }
+            return false;
+        }
+        static void loadAns(Microsoft.Office.Interop.Word.Range doc, DataRow r)
+        {
+            if (loadAns(doc, r, 1))
+                if (loadAns(doc, r, 2))
+                    if (loadAns(doc, r, 3))
+                        if (loadAns(doc, r, 4))
+                            loadAns(doc, r, 5);
+        }
+        internal static void LoadQuest(Microsoft.Office.Interop.Word.Range doc, DataRow r, DataRow[] chs)
+        {
+            var q = r.Field<byte[]>("question");
+            if (q != null && q.Length > 0)
+            {
+                WriteToWord(doc, q);
+                doc.Paragraphs.Add();
+                doc.Start = doc.Paragraphs.Last.Range.Start;
+            }
+            
+            if (r.Field<bool?>("skipanswersyn") != true && r.Field<bool?>("groupyn") != true)
+            {
+                loadAns(doc, r);
+            }
+            if (r.Field<bool?>("groupyn") == true)
+            {
+                foreach (var item in chs)
+                {
+                    q = item.Field<byte[]>("question");
+                    WriteToWord(doc, q);
+                    doc.Paragraphs.Add();
+                    doc.Start = doc.Paragraphs.Last.Range.Start;
+                    loadAns(doc, item);
+                }
+            }
+        }
+
+        public static byte[] ReadFromWord()
+        {
+            return readWord();
+        }
+
+        public static byte[] ReadFromWord(Microsoft.Office.Interop.Word.Range range)
+        {
+            var pos = range.End;
+            range.Copy();
+            var result = readWord();
+            return result;
+        }
+
+        static byte[] readWord()
+        {
+            var t = Clipboard.GetData(WordFormat)?.ToString();
+            using (var str = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(t)))
+            {
+                Aspose.Words.Document doc = new Aspose.Words.Document(str, new Aspose.Words.LoadOptions() { LoadFormat = Aspose.Words.LoadFormat.Doc });
+                using (var res = new MemoryStream())
+                {
+                    doc.Save(res, Aspose.Words.SaveFormat.Docx);
+                    return res.ToArray();
+                }
+            }
+        }
+
+        public static string GetNewDocument()
+        {
+            return GetNewDocument("");
+        }
+
+        public static string GetNewDocument(string fileName)
+        {
+            if (fileName == "") fileName = "Blank.doc";
+            string fileNameTemplate = Program.ExeDir + "\\" + DocDir + "\\" + fileName;
+            string fileNameTemp = Program.ExeDir + "\\" + TempDir + "\\" + fileName;
+            if (fileName.IndexOf("\\") >= 0) fileNameTemplate = fileName;
+            try
+            {
+                if (!Directory.Exists(Program.ExeDir + "\\" + TempDir)) Directory.CreateDirectory(Program.ExeDir + "\\" + TempDir);
+                File.Copy(fileNameTemplate, fileNameTemp, true);
+            }
+            catch { }
+            return fileNameTemp;
+        }
+
+		public static void TrimRange(Microsoft.Office.Interop.Word.Range range, string added="\r")
+		{
+			if (string.IsNullOrEmpty(range.Text)) return;
+			int rangeStart = range.Start;
+			int cntr1 = range.Characters.Count;
+            int cntr2 = 0;
+            try
+            {
+                while (range.Characters[cntr1--].Text.Trim() == "") cntr2++;
+                if (cntr2 > 1)
+                {
+                    range.Start = range.End - cntr2 + (added=="\r"?0:1);
+                    range.Text = added =="" ?null: added;
+                    range.Start = rangeStart;
+                }
+            }catch{}		
+		}
+
+        public static void LTrimRange(Microsoft.Office.Interop.Word.Range range)
+        {
+            if (range == null || string.IsNullOrEmpty(range.Text)) return;
+            while (!string.IsNullOrEmpty(range.Text) &&
+                "\r\n\t ".IndexOf(range.Characters.First.Text[0]) >= 0) range.Start++;
+        }
+        public static void RTrimRange(Microsoft.Office.Interop.Word.Range range)
+        {
+            if (range == null || string.IsNullOrEmpty(range.Text)) return;
+            while (!string.IsNullOrEmpty(range.Text) &&
+                "\r\n\t ".IndexOf(range.Characters.Last.Text[0]) >= 0) range.End--;
+        }
+    }
+}

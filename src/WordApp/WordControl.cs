@@ -1,0 +1,268 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using System.ComponentModel;
+
+namespace SelvaRa.WordApp
+{
+    public partial class WordControl : UserControl
+    {
+        [DllImport("user32.dll")]
+        static public extern int FindWindow(string strclassName, string strWindowName);
+        [DllImport("user32.dll")]
+        static private extern int SetParent(int hWndChild, int hWndNewParent);
+        [DllImport("user32.dll")]
+        static private extern bool SetWindowPos(int hWnd, int hWndInsertAfter, int X, int Y, int cx, int cy, uint uFlags);
+        [DllImport("user32.dll")]
+        static private extern bool MoveWindow(int hWnd, int X, int Y, int nWidth, int nHeight, bool bRepaint);
+        const int SWP_NOMOVE = 0X2;		
+        const int SWP_NOSIZE = 1;		
+        const int SWP_NOZORDER = 0X4;	
+        const int SWP_DRAWFRAME = 0X20;	
+
+        static public int wordWnd = 0;
+
+        #region Events
+        protected override void Dispose(bool disposing)
+        {
+            CloseControl();
+            if (disposing)
+            {
+                if (components != null)
+                    components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        #endregion
+
+        #region Overall Lib
+        public event System.EventHandler AfterRunWord;
+        private Microsoft.Office.Interop.Word.Document document= null;
+        public string TemplateFileName = "";
+        private Microsoft.Office.Interop.Word.ApplicationClass wd = null;
+        #endregion
+
+        #region Form Regioned Controls
+        private System.ComponentModel.Container components = null;
+        public WordControl()
+        {
+            InitializeComponent();
+            this.Load += new EventHandler(WordControl_Load);
+        }
+
+        public void PreActivate()
+        {
+            if (wd == null)
+                wd = new Microsoft.Office.Interop.Word.ApplicationClass();
+        }
+
+        public WordControl(IContainer components) : this()
+        {}
+
+        #endregion
+
+        #region Component Designer generated code
+        private void InitializeComponent()
+        {
+            this.Name = "WinWordControl";
+            this.Size = new System.Drawing.Size(440, 336);
+            this.Resize += new System.EventHandler(this.OnResize);
+        }
+        #endregion
+
+        #region Constructor and Destructor
+        public void CloseControl()
+        {
+            try
+            {
+                deactivateevents = true;
+                System.Object save = false;
+                System.Object save1 = true;
+                if (wd != null)
+                {
+                    try
+                    {
+                        wd.Documents.Close(ref save1, ref save, ref save);
+                    }
+                    catch { }
+                }
+                try
+                {
+                    RestoreWord();
+                }
+                catch { }
+                finally
+                {
+                    wd = null;
+                }
+                deactivateevents = false;
+            }
+            catch { }
+        }
+        #endregion
+
+        private static bool deactivateevents= false;
+        private void OnClose(Microsoft.Office.Interop.Word.Document doc, ref bool chancel)
+        {
+            if (!deactivateevents)
+            {
+                chancel = true;
+            }        
+        }
+        private void OnOpenDoc(Microsoft.Office.Interop.Word.Document doc)
+        {}
+        private void OnNewDoc(Microsoft.Office.Interop.Word.Document doc)
+        {}
+        private void OnQuit()
+        {
+            try
+            {
+                System.Object unsave = true;
+                System.Object missObj = false;
+                oWordDoc.Close(ref unsave, ref missObj, ref missObj);
+                System.IO.File.Delete(TemplateFileName);
+            }
+            catch{}
+        }
+
+        public static float WordFontSize= 12.0F;
+	
+        public void LoadDocument(string t_filename)
+        {
+            deactivateevents = true;
+            Object LNullValue = System.Reflection.Missing.Value;
+            Object NullValue = false;
+            Object OFileFormat= (Microsoft.Office.Interop.Word.WdSaveFormat)0;//wdFormatDocument;
+            Object FileName = t_filename;
+            if (document != null)
+            {
+                try
+                {
+                    object lNullValue = false;
+                    wd.Documents.Close(ref lNullValue, ref lNullValue, ref lNullValue);
+                }
+                catch { }
+            }
+            if (wd.Version.CompareTo("11") > 0)
+            {
+                document = wd.Documents.Open(ref FileName, ref LNullValue, ref NullValue, ref LNullValue,
+                    ref LNullValue, ref LNullValue, ref LNullValue, ref LNullValue, ref LNullValue, ref OFileFormat,
+                    ref LNullValue, ref LNullValue, ref LNullValue, ref LNullValue, ref LNullValue, ref LNullValue);
+            }
+            else
+                document = wd.Documents.OpenOld(ref FileName, ref LNullValue, ref NullValue, ref LNullValue,
+                    ref LNullValue, ref LNullValue, ref LNullValue, ref LNullValue, ref LNullValue, ref OFileFormat);
+            TemplateFileName = t_filename;
+            Parent.Focus();
+            deactivateevents = false;
+            if (document != null)
+            {
+                Microsoft.Office.Interop.Word.Range range= document.Content;
+                range.Start = range.End - 1;
+                WordFontSize = range.Font.Size;
+                if(AfterRunWord!=null)AfterRunWord(this, null);
+            }
+        }
+
+        public void RestoreWord()
+        {
+        }
+        private void OnResize(object sender, EventArgs e)
+        {
+            MoveWindow(wordWnd, 0, -33, this.Bounds.Width + 10, this.Bounds.Height + 57, true);
+        }
+
+        public Microsoft.Office.Interop.Word.Application oWordApp { get { return wd; } }
+
+        public Microsoft.Office.Interop.Word.Document oWordDoc {
+            get
+            {
+                if (document != null) return document;
+                else try
+                {
+                    return wd.ActiveDocument;
+                }
+                catch
+                {
+                    return null;
+                }
+                
+            }
+        }
+
+        public void Navigate(string uRL)
+        {
+            if (!System.IO.File.Exists(uRL) && uRL.IndexOf(":\\") > 0)
+                uRL = WordCommon.GetNewDocument();
+            else if (!System.IO.File.Exists(uRL) || uRL.IndexOf(":\\") < 0) uRL = WordCommon.GetNewDocument(uRL);
+            TemplateFileName = uRL;
+            if (uRL.ToLower().LastIndexOf(".doc") == uRL.Length - 4)
+            {
+                var pp = System.Diagnostics.Process.GetProcessesByName("winword");
+                if (pp.Length > 0)
+                {
+                    try
+                    {
+                        var t = pp[0].TotalProcessorTime.TotalMilliseconds;
+                        int m = 0;
+                        for (int i = 1; i < pp.Length; i++)
+                        {
+                            if (t > pp[i].TotalProcessorTime.TotalMilliseconds)
+                            {
+                                t = pp[i].TotalProcessorTime.TotalMilliseconds;
+                                m = i;
+                            }
+                        }
+                        for (int i = 0; i < pp.Length; i++)
+                        {
+                            if (string.IsNullOrEmpty(pp[i].MainWindowTitle) && m != i)
+                            {
+                                pp[i].Kill();
+                            }
+                        }
+                    }
+                    catch
+                    {
+                    }
+                }
+
+                LoadDocument(uRL);
+            }
+        }
+        public bool SaveAs(Object filename)
+        {
+            object LNullValue = System.Reflection.Missing.Value;
+            object OFileFormat = (Microsoft.Office.Interop.Word.WdSaveFormat)0;//wdFormatDocument;
+            object LLockComments = false, LAddToRecentFiles = true, LReadOnlyRecommended = false, LEmbedTrueTypeFonts = false, LSaveNativePictureFormat = true;
+            object LSaveFormsData = true, LSaveAsAOCELetter = false, LInsertLineBreaks = false,
+                LEncoding = Microsoft.Office.Core.MsoEncoding.msoEncodingUSASCII;
+            object LAllowSubstitutions = false, LAddBiDiMarks = false;
+            object LLineEnding = Microsoft.Office.Interop.Word.WdLineEndingType.wdCRLF;
+            try
+            {
+                oWordDoc.SaveAs(ref filename, ref OFileFormat, ref LLockComments, ref LNullValue, ref LAddToRecentFiles, ref LNullValue,
+                    ref LReadOnlyRecommended, ref LEmbedTrueTypeFonts, ref LSaveNativePictureFormat, ref LSaveFormsData, ref LSaveAsAOCELetter, 
+                    ref LEncoding, ref LInsertLineBreaks, ref LAllowSubstitutions, ref LLineEnding, ref LAddBiDiMarks);
+                return true;
+            }
+            catch { }
+            return false;
+        }
+
+        private void ParentForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            try
+            {
+                object saveChanges = false;
+                object missing = Type.Missing;
+                wd.Quit(ref saveChanges, ref missing, ref missing);
+            }
+            catch { }
+            try
+            {
+                Marshal.ReleaseComObject(wd);
+            }
+            catch { }
+        }
+    }
+}
