@@ -1,5 +1,3 @@
-using SelvaRa.DefPublic;
-using SelvaRa.DefType;
 using SelvaRa.Systems;
 using System;
 using System.Collections.Generic;

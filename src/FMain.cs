@@ -546,7 +546,7 @@ namespace SelvaRa
 
         private void mnuLSTSubject_Click(object sender, EventArgs e)
         {
-            SubjectList UserList = new SubjectList();
+            Lists.SubjectList UserList = new Lists.SubjectList();
             UserList.ShowDialog(this);
         }
 

@@ -6,12 +6,9 @@ using System.Data;
 using System.Windows.Forms;
 using System.Management;
 using PmtSoft.Windows.Forms;
-using SelvaRa.CP;
 using Aga.Controls.Tree;
 using SelvaRa.TreeHelper;
 using SelvaRa.Common;
-using AppLib;
-using MyAppLib;
 using PmtSoft.Utilities.FontConvert;
 
 namespace SelvaRa

@@ -9,11 +9,9 @@ using System.Drawing.Design;
 using System.Data;
 using System.Drawing;
 
-using PerpetuumSoft.Reporting.Rendering.TabularData;
 using PerpetuumSoft.Reporting.View;
 using PerpetuumSoft.Reporting.Components;
 using PerpetuumSoft.Reporting.DOM;
-using PerpetuumSoft.Reporting.DOM.AuxiliaryLibrary;
 using PerpetuumSoft.Reporting.Export.Pdf;
 using PerpetuumSoft.Reporting.Export.Excel;
 using PerpetuumSoft.Reporting.Export.Rtf;

@@ -1,7 +1,5 @@
 using PmtSoft.Data;
-using PmtSoft.Utilities;
 using PmtSoft.Windows.Forms;
-using PerpetuumSoft.Reporting.Components;
 using System;
 using System.Data.OleDb;
 using System.Data;

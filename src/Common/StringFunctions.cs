@@ -47,7 +47,7 @@ namespace SelvaRa.Common
         {
             string st = val.GetString();
             int ret = defautVal;
-            int.TryParse(st.TrimAll(), out ret);
+            if (!int.TryParse(st.TrimAll(), out ret)) ret = defautVal;
             return ret;
         }
         /// <summary>

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 
-using PmtSoft.Utilities;
 using PmtSoft.Data;
 using PmtSoft.Windows.Forms;
 

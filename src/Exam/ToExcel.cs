@@ -1,6 +1,5 @@
 using System.Data;
 
-using PmtSoft.Utilities;
 using Word = Microsoft.Office.Interop.Word;
 using Office = Microsoft.Office.Core;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using PmtSoft.Utilities.Configs;
 using SelvaRa.Common;
 using Aga.Controls.Tree;
 using PmtSoft.Windows.Forms;

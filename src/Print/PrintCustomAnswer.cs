@@ -4,7 +4,6 @@ using System.Data;
 using System.Collections;
 using PmtSoft.Data;
 using Microsoft.Office.Interop.Word;
-using PerpetuumSoft.Framework.Xml;
 
 namespace SelvaRa.Print
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.IO;
 using SelvaRa.WordApp;
-using Aspose.Words.Lists;
 
 namespace SelvaRa.Print
 {

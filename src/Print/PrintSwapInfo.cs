@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using PmtSoft.Data;
 using Microsoft.Office.Interop.Word;
-using PerpetuumSoft.Framework.Xml;
 
 namespace SelvaRa.Print
 {

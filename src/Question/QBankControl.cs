@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
 using SelvaRa.Common;
-using SelvaRa.Support;
-using PmtSoft.Database;
 using SelvaRa.TreeHelper;
 using Aga.Controls.Tree;
-using SelvaRa.Special;
 
 namespace SelvaRa.Question
 {

@@ -1,18 +1,9 @@
 namespace SelvaRa.Question
 {
-    using SelvaRa.DS;
-    using SelvaRa.General;
-    using Selvara.Report;
     using SelvaRa.WordApp;
-    using SelvaRa.WordEq;
     using Microsoft.Office.Interop.Word;
     using Aspose.Words;
-    using Aspose.Words.Fields;
-    using PerpetuumSoft.Framework.Globalization;
-    using PerpetuumSoft.Framework.Licensing;
-    using PerpetuumSoft.Reporting.DataSources;
     using PmtSoft.Data;
-    using PmtSoft.Utilities;
     using PmtSoft.Windows.Forms;
     using System;
     using System.Collections.Generic;
@@ -23,7 +14,6 @@ namespace SelvaRa.Question
     using System.Data;
     using System.Windows.Forms;
     using Aga.Controls.Tree;
-    using PmtSoft.Windows.Forms.Charts;
     using PmtSoft.Utilities.FontConvert;
     using Aga.Controls.Tree.NodeControls;
     public partial class QEditor : FormBase

@@ -1,7 +1,5 @@
 using Aga.Controls.Tree;
 using Aga.Controls.Tree.NodeControls;
-using SelvaRa.General;
-using SelvaRa.Help;
 using SelvaRa.Print;
 using SelvaRa.TreeHelper;
 using SelvaRa.WordApp;

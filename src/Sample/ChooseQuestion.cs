@@ -17,7 +17,7 @@ namespace SelvaRa.Sample
 	/// <summary>
 	/// Summary description for ChooseQuestion.
 	/// </summary>
-	public class ChooseQuestion : FormBase	{
+	public partial class ChooseQuestion : FormBase	{
         private const string DfltStr = "Select * From vQQuestionListBrief Where (ApprovedYN = 1) AND (ISNULL(ChildYN, 0) = 0) And isnull(ActiveYN, 0) = 0 ";
         private string MasterFilterStr;
 

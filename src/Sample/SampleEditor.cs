@@ -762,7 +762,7 @@ namespace SelvaRa.Sample
                 //Khong click de bo cau hoi ne.
                 if (pNode.QuestionType == QuestionType.qtChild)
                     return;	
-                Common.PublicVars.gsTemp2 = pNode.SubjectID;
+                PublicVars.gsTemp2 = pNode.SubjectID;
                 Question.QEditor Editor = new SelvaRa.Question.QEditor();
                 Editor.IsEdited = true;
                 Editor.QuestionID = Common.StringFunctions.ParseInt64(pNode.Id);

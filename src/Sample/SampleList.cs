@@ -6,7 +6,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Aga.Controls.Tree;
-using PmtSoft;
 using PmtSoft.Windows.Forms;
 using SelvaRa.Common;
 using SelvaRa.TreeHelper;

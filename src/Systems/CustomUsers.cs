@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using PerpetuumSoft.Reporting.Data;
 using PmtSoft.Data;
 using PmtSoft.Windows.Forms;
 using System;

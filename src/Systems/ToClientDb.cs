@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using PmtSoft.Windows.Forms;
-using PmtSoft.Utilities;
 using PmtSoft.Data;
 using System.Data.OleDb;
 using Aga.Controls.Tree;

@@ -2,7 +2,6 @@ using System.Data;
 using System.Windows.Forms;
 using PmtSoft.Data;
 using PmtSoft.Windows.Forms;
-using SelvaRa.Tools;
 using Aga.Controls.Tree;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,7 +14,7 @@ namespace SelvaRa.Systems
         public UserList()
         {
             InitializeComponent();
-            webapi.CallWebApi.Get("api/selvara/synuser", "application/json");
+            CallWebApi.Get("api/selvara/synuser", "application/json");
         }
 
         public bool RightOnly = false;

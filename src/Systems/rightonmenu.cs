@@ -3,10 +3,7 @@ using Microsoft.Office.Interop.Word;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using SelvaRa.ExamViewer;
 using SelvaRa.Common;
-using SelvaRa.ExamViewer.All;
-using SelvaRa.All;
 using KeyValueOrder = System.Collections.Generic.KeyValuePair<string, int>;
 using Newtonsoft.Json;
 

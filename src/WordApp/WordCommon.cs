@@ -161,17 +161,25 @@ namespace SelvaRa.WordApp
             }catch{}		
 		}
 
-        public static void LTrimRange(Microsoft.Office.Interop.Word.Range range)
+        public static int LTrimRange(Microsoft.Office.Interop.Word.Range range, bool move = true)
         {
-            if (range == null || string.IsNullOrEmpty(range.Text)) return;
+            if (range == null || string.IsNullOrEmpty(range.Text)) return range?.Start ?? 0;
+            int start = range.Start;
             while (!string.IsNullOrEmpty(range.Text) &&
                 "\r\n\t ".IndexOf(range.Characters.First.Text[0]) >= 0) range.Start++;
+            int trimmed = range.Start;
+            if (!move) range.Start = start;
+            return trimmed;
         }
-        public static void RTrimRange(Microsoft.Office.Interop.Word.Range range)
+        public static int RTrimRange(Microsoft.Office.Interop.Word.Range range, bool move = true)
         {
-            if (range == null || string.IsNullOrEmpty(range.Text)) return;
+            if (range == null || string.IsNullOrEmpty(range.Text)) return range?.End ?? 0;
+            int end = range.End;
             while (!string.IsNullOrEmpty(range.Text) &&
                 "\r\n\t ".IndexOf(range.Characters.Last.Text[0]) >= 0) range.End--;
+            int trimmed = range.End;
+            if (!move) range.End = end;
+            return trimmed;
         }
     }
 }

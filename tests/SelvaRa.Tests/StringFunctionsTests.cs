@@ -1,0 +1,20 @@
+using SelvaRa.Common;
+using Xunit;
+
+namespace SelvaRa.Tests
+{
+    public class StringFunctionsTests
+    {
+        [Fact]
+        public void ParsingFallsBackOnBadText()
+        {
+            // StdScoreConvert reads its steps with ParseInt(1): a blank value must keep the default.
+            Assert.Equal(1, "".ParseInt(1));
+            Assert.Equal(12, " 12 ".ParseInt(1));
+            Assert.Equal(0L, "x1".ParseInt64());
+            Assert.Equal(100.5m, "100.50".ParseDec());
+            Assert.Equal("", ((object)null).AsString());
+            Assert.True("  ".IsEmptyString());
+        }
+    }
+}
