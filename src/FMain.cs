@@ -137,6 +137,7 @@ namespace SelvaRa
             // Hidden right after the designer builds the menu, so the reset item is not offered by
             // default.
             mnuResetSaPassword.Visible = false;
+            foreach (ToolStripMenuItem top in mainMenu.Items) top.DropDownOpening += mnuQDB_Popup;
         }
 
         public void SetExamText(string text)
@@ -680,11 +681,13 @@ namespace SelvaRa
             CL.SetText(this, true);
         }
 
+#if FORM1
         private void menuItem10_Click(object sender, EventArgs e)
         {
             Form1 fm = new Form1();
             fm.ShowDialog();
         }
+#endif
 
         private void mnuRemote_Click(object sender, EventArgs e)
         {

@@ -42,7 +42,7 @@ namespace SelvaRa
                 extLogin = args.FirstOrDefault()
             };
             ExeDir = Application.ExecutablePath;
-            ExeDir = ExeDir.Substring(0, ExeDir.LastIndexOf(@"\"));
+            ExeDir = Path.GetDirectoryName(ExeDir);
             PubFuncs.LoadPubVars();
             HasCustomAnswer = CustomAnswer.HasCustomAnswer();
             try

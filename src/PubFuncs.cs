@@ -31,7 +31,7 @@ namespace SelvaRa
                 PublicVars.CurDir = Application.ExecutablePath;
                 // Removes the executable's file name and keeps its folder, without the trailing
                 // backslash.
-                PublicVars.CurDir = PublicVars.CurDir.Substring(0, PublicVars.CurDir.LastIndexOf("\\"));
+                PublicVars.CurDir = System.IO.Path.GetDirectoryName(PublicVars.CurDir);
                 PublicVars.CodeTable = Config.ReadStrSetting("CodeTable");
 
                 PublicVars.msgTitle = FormatText("QL Ngân Hàng Câu Hỏi & Đề Thi");

@@ -64,7 +64,7 @@ namespace SelvaRa.Question
                 PublicVars.gsTemp2 = cboSubject.SelectedValue.ToString();
                 // Single quotes are doubled so the subject ID stays inside the SQL string literal.
                 FilterSubjID = " And (SubjectID='" + PublicVars.gsTemp2.Replace("'", "''") + "')";
-                Config.WriteSetting("CurSubj", PublicVars.gsTemp2);
+                Config.WriteSetting("CurSubject", PublicVars.gsTemp2);
             }
             else
             {

@@ -640,7 +640,7 @@ namespace SelvaRa.Sample
                 {
                     PublicVars.gsTemp2 = cboSubject.SelectedValue.ToString();
                     FilterSubjID = " And (SubjectID='" + PublicVars.gsTemp2.Replace("'", "''") + "')";
-                    Config.WriteSetting("CurSubj", PublicVars.gsTemp2);
+                    Config.WriteSetting("CurSubject", PublicVars.gsTemp2);
                 }
                 else
                 {
