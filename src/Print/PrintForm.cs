@@ -209,7 +209,7 @@ where
             PrintCommon.FindAndReplaceTextInDocument(oWeb.oWordDoc.Content, "c" + symbol, "c.");
             PrintCommon.FindAndReplaceTextInDocument(oWeb.oWordDoc.Content, "d" + symbol, "d.");
             PrintCommon.FindAndReplaceTextInDocument(oWeb.oWordDoc.Content, "e" + symbol, "e.");
-            QUtils.RemoveTags(oWeb.oWordDoc);
+            ParseHelper.RemoveTags(oWeb.oWordDoc);
             Invoke(new Action(() => 
                 {
                     this.bnPrint.Enabled = true;
