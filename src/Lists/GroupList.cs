@@ -153,7 +153,7 @@ namespace SelvaRa.Lists
             GroupEditor frm = new GroupEditor();
             BaseNode bn = tvMain.SelectedDataNode as BaseNode;
             frm.Id = bn.Id;
-            frm.Name = bn.Descr;
+            frm.GroupName = bn.Descr;
             if(frm.ShowDialog(this)== DialogResult.Yes)
             {
                 // Only the in-memory node is updated here. The tree is not reloaded.

@@ -164,7 +164,7 @@ namespace SelvaRa.Systems
 
         private void mnuitDelete_Click(object sender, System.EventArgs e)
         {
-            if (MsgBox.Show("Xóa các mục đã chọn?", PublicVars.msgTitle, MsgBoxButton.OKCancel,
+            if (MsgBox.Show("Xóa các mục đã chọn?", PublicVars.msgTitle, MsgBoxButton.YesNo,
                 MsgBoxIcon.Question) != DialogResult.Yes) return;
 
             foreach (TreeNodeAdv n in tvMain.SelectedNodes)

@@ -1,0 +1,63 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using PmtSoft.Windows.Forms;
+
+namespace SelvaRa
+{
+    /// <summary>
+    /// Chooses a header (IsHeader 1), a footer (0) or a print template (2) for the selected papers.
+    /// </summary>
+    public partial class HFFTSelect : FormBase
+    {
+        public int IsHeader = 1;
+        public string HFFTID = "";
+        public string Descr = "";
+
+        public HFFTSelect()
+        {
+            InitializeComponent();
+        }
+
+        private void HFFTSelect_Load(object sender, EventArgs e)
+        {
+            DataTable dt;
+            if (IsHeader == 2)
+            {
+                lblTitle.Text = shadow.Text = "Chọn Trang Mẫu";
+                dt = DbConnect.Select("Select TemplateID ID, Descr From PrintTemplate Order By Descr");
+            }
+            else
+            {
+                lblTitle.Text = shadow.Text = IsHeader == 1 ? "Chọn Phần Đầu" : "Chọn Phần Cuối";
+                dt = DbConnect.Select("Select HFFTID ID, Descr From HFFT Where HeaderYN=@0 Order By Descr", IsHeader);
+            }
+            lstMain.DisplayMember = "Descr";
+            lstMain.ValueMember = "ID";
+            lstMain.DataSource = dt;
+        }
+
+        protected override void RunCmdDefault()
+        {
+            if (lstMain.SelectedIndex < 0)
+            {
+                MsgBox.Show("Chưa chọn mục nào!", PublicVars.msgTitle, MsgBoxButton.OK, MsgBoxIcon.Warning);
+                return;
+            }
+            HFFTID = lstMain.SelectedValue.ToString();
+            Descr = lstMain.Text;
+            SaveOK = true;
+            Close();
+        }
+
+        private void bnOK_Click(object sender, EventArgs e)
+        {
+            RunCmdDefault();
+        }
+
+        private void bnExit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}
