@@ -150,7 +150,7 @@ namespace SelvaRa
             // The license must be set before any Aspose.Words document is opened, and OnLoad runs
             // before the dialogs that print papers can be reached. The stream can be disposed once
             // SetLicense returns, because the using block ends there.
-            using (var stream = new System.IO.MemoryStream(Convert.FromBase64String(@"YOUR_ASPOSE_LICENSE_BASE64")))
+            using (var stream = new System.IO.MemoryStream(Convert.FromBase64String(@"YOURASPOSELICENSEBASE64=")))
             {
                 Aspose.Words.License license = new Aspose.Words.License();
                 license.SetLicense(stream);

@@ -1,0 +1,186 @@
+// Stand-in for the maker's web API server: turns the client's T-SQL text into PostgreSQL statements (generic rules only).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+
+namespace ApiServer
+{
+    class Tok
+    {
+        public char K;      // w word, s string, n number, p parameter, o other
+        public string T;
+        public string Ws = " ";
+        public bool Is(string w) => K == 'w' && string.Equals(T, w, StringComparison.OrdinalIgnoreCase);
+        public bool Op(string o) => K == 'o' && T == o;
+    }
+
+    class Stmt
+    {
+        public string Sql;
+        public bool IsQuery, IsExec;
+        public List<string> Params = new List<string>();
+    }
+
+    static class TSql
+    {
+        static readonly Regex Lex = new Regex(@"\G(?<ws>(?:\s|--[^\n]*|/\*.*?\*/)*)(?:(?<s>[Nn]?'(?:[^']|'')*')|(?<b>\[[^\]]*\])|(?<q>""[^""]*"")" +
+            @"|(?<n>\d+(?:\.\d*)?(?:[eE][+-]?\d+)?|\.\d+)|(?<p>@@?\w+)|(?<w>[\p{L}_#][\p{L}\p{N}_$#]*)|(?<o><>|!=|>=|<=|\S))", RegexOptions.Singleline);
+        static readonly Regex Ident = new Regex(@"^[\p{L}_][\p{L}\p{N}_]*$");
+        static readonly Dictionary<string, string> Types = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            ["nvarchar"] = "varchar", ["nchar"] = "char", ["ntext"] = "text", ["datetime"] = "timestamp", ["datetime2"] = "timestamp",
+            ["smalldatetime"] = "timestamp", ["bit"] = "boolean", ["tinyint"] = "smallint", ["image"] = "bytea", ["varbinary"] = "bytea",
+            ["uniqueidentifier"] = "uuid", ["money"] = "numeric(19,4)",
+        };
+
+        public static List<Tok> Tokens(string sql)
+        {
+            var l = new List<Tok>();
+            for (var m = Lex.Match(sql); m.Success && m.Length > 0; m = m.NextMatch())
+            {
+                var t = new Tok { Ws = m.Groups["ws"].Value };
+                if (m.Groups["s"].Success) { t.K = 's'; t.T = m.Groups["s"].Value.TrimStart('N', 'n'); }
+                else if (m.Groups["b"].Success || m.Groups["q"].Success)
+                {
+                    var v = (m.Groups["b"].Success ? m.Groups["b"] : m.Groups["q"]).Value;
+                    v = v.Substring(1, v.Length - 2);
+                    t.K = 'w'; t.T = Ident.IsMatch(v) ? v : "\"" + v.ToLowerInvariant() + "\"";
+                }
+                else if (m.Groups["n"].Success) { t.K = 'n'; t.T = m.Groups["n"].Value; }
+                else if (m.Groups["p"].Success) { t.K = 'p'; t.T = m.Groups["p"].Value; }
+                else if (m.Groups["w"].Success) { t.K = 'w'; t.T = m.Groups["w"].Value; }
+                else { t.K = 'o'; t.T = m.Groups["o"].Value; }
+                // PostgreSQL 15 rejects a number glued to a word ("=0And"), T-SQL reads two tokens.
+                if (t.K == 'w' && t.Ws == "" && l.Count > 0 && l[l.Count - 1].K == 'n') t.Ws = " ";
+                l.Add(t);
+            }
+            return l;
+        }
+
+        // Splits a batch into statements and translates each one.
+        public static List<Stmt> Translate(string sql)
+        {
+            var res = new List<Stmt>();
+            var cur = new List<Tok>();
+            int depth = 0;
+            foreach (var t in Tokens(sql).Concat(new[] { new Tok { K = 'o', T = ";" } }))
+            {
+                if (t.Op("(")) depth++;
+                if (t.Op(")")) depth--;
+                if (t.Op(";") && depth <= 0)
+                {
+                    if (cur.Count > 0) res.Add(Statement(cur));
+                    cur = new List<Tok>();
+                    depth = 0;
+                }
+                else cur.Add(t);
+            }
+            return res;
+        }
+
+        static Tok W(string s, string ws = " ") => new Tok { K = 'w', T = s, Ws = ws };
+        static Tok O(string s, string ws = "") => new Tok { K = 'o', T = s, Ws = ws };
+
+        static int Close(List<Tok> l, int open)
+        {
+            int d = 0;
+            for (int i = open; i < l.Count; i++)
+            {
+                if (l[i].Op("(")) d++;
+                if (l[i].Op(")") && --d == 0) return i;
+            }
+            return l.Count - 1;
+        }
+
+        static Stmt Statement(List<Tok> l)
+        {
+            // dbo.x → x
+            for (int i = 0; i + 1 < l.Count; i++)
+                if (l[i].Is("dbo") && l[i + 1].Op(".")) { l[i + 2 < l.Count ? i + 2 : i + 1].Ws = l[i].Ws; l.RemoveRange(i, 2); }
+            var st = new Stmt();
+            if ((l[0].Is("exec") || l[0].Is("execute")) && l.Count > 1) { l = Exec(l); st.IsExec = true; }
+            else if (l[0].Is("delete") && l.Count > 1 && !l[1].Is("from")) l.Insert(1, W("from"));
+            else if (l[0].Is("insert") && l.Count > 1 && !l[1].Is("into")) l.Insert(1, W("into"));
+            for (int i = 0; i < l.Count; i++)
+            {
+                var t = l[i];
+                // select [distinct] top n | top (n) ... → select ... limit n, at the end of that select's parenthesis level.
+                if (t.Is("top") && i > 0 && (l[i - 1].Is("select") || l[i - 1].Is("distinct") || l[i - 1].Is("all")))
+                {
+                    int e = l[i + 1].Op("(") ? Close(l, i + 1) : i + 1;
+                    var n = l.GetRange(i + 1, e - i);
+                    l.RemoveRange(i, e - i + 1);
+                    int d = 0, j = i;
+                    for (; j < l.Count; j++)
+                    {
+                        if (l[j].Op("(")) d++;
+                        if (l[j].Op(")") && --d < 0) break;
+                    }
+                    n[0].Ws = " ";
+                    l.InsertRange(j, new[] { W("limit") }.Concat(n));
+                    i--;
+                    continue;
+                }
+                // count(...) is Int32 in T-SQL.
+                if (t.Is("count") && i + 1 < l.Count && l[i + 1].Op("("))
+                    l.Insert(Close(l, i + 1) + 1, O("::int"));
+                // try_convert(type, x) → try_convert_type(x)
+                if (t.Is("try_convert") && i + 3 < l.Count && l[i + 1].Op("(") && l[i + 2].K == 'w')
+                {
+                    int c = i + 3;
+                    if (l[c].Op("(")) c = Close(l, c) + 1;
+                    t.T = "try_convert_" + l[i + 2].T.ToLowerInvariant();
+                    l.RemoveRange(i + 2, c - i - 1);
+                }
+                // cast(x as nvarchar(max)) and the other T-SQL type names
+                if (t.K == 'w' && i > 0 && l[i - 1].Is("as") && Types.ContainsKey(t.T))
+                {
+                    bool max = i + 3 < l.Count && l[i + 1].Op("(") && l[i + 2].Is("max");
+                    t.T = max ? (Types[t.T] == "bytea" ? "bytea" : "text") : Types[t.T];
+                    if (max) l.RemoveRange(i + 1, 3);
+                }
+                if (t.K == 'p' && !t.T.StartsWith("@@"))
+                {
+                    var name = t.T.Substring(1);
+                    t.T = "@" + (char.IsDigit(name[0]) ? "p" + name : "n_" + name.ToLowerInvariant());
+                    if (!st.Params.Contains(t.T.Substring(1))) st.Params.Add(t.T.Substring(1));
+                }
+            }
+            st.IsQuery = st.IsExec || l[0].Is("select") || l[0].Is("with") || l[0].Is("values") || l[0].Op("(");
+            var sb = new StringBuilder();
+            foreach (var t in l) sb.Append(t.Ws).Append(t.T);
+            st.Sql = sb.ToString().Trim();
+            return st;
+        }
+
+        // exec proc a, @name=b [output] → select * from proc(a, "name" => b)
+        static List<Tok> Exec(List<Tok> l)
+        {
+            var r = new List<Tok> { W("select", ""), O("*", " "), W("from"), l[1], O("(") };
+            var args = new List<List<Tok>> { new List<Tok>() };
+            int d = 0;
+            foreach (var t in l.Skip(2))
+            {
+                if (t.Op("(")) d++;
+                if (t.Op(")")) d--;
+                if (t.Op(",") && d == 0) args.Add(new List<Tok>());
+                else if (!t.Is("output") && !t.Is("out")) args.Last().Add(t);
+            }
+            foreach (var a in args.Where(a => a.Count > 0))
+            {
+                if (r.Count > 5) r.Add(O(","));
+                if (a.Count > 2 && a[0].K == 'p' && a[1].Op("="))
+                {
+                    r.Add(W("\"" + a[0].T.Substring(1).ToLowerInvariant() + "\""));
+                    r.Add(O("=>", " "));
+                    a.RemoveRange(0, 2);
+                }
+                r.AddRange(a);
+            }
+            r.Add(O(")"));
+            return r;
+        }
+    }
+}
