@@ -1,5 +1,5 @@
 using System;
-using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using PerpetuumSoft.Reporting.View;
@@ -7,8 +7,16 @@ using Xunit;
 
 namespace SelvaRa.Tests
 {
+    // Runs Report against the ApiServer stand-in (stubs/ApiServer/db.sh) and the shipped Reports/*.rst.
     public class ReportTests
     {
+        static ReportTests()
+        {
+            // The client reads baseUrl from <exe>.xml; here the exe is the test host.
+            var settings = Application.ExecutablePath + ".xml";
+            if (!File.Exists(settings)) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SelvaRa.exe.xml"), settings);
+        }
+
         // Report shows its preview modally: once that loop idles, keep the preview and close this thread's windows.
         static Form Preview(Action<Report> show)
         {
@@ -31,12 +39,16 @@ namespace SelvaRa.Tests
         [Fact]
         public void AnswerKeyShowsThePapersAnswerRows()
         {
-            long id = Convert.ToInt64(DbConnect.Select("Select PaperID From _StdAnswer").Rows[0][0]);
-            var want = DbConnect.Select("Select * From _StdAnswer Where PaperID=@0", id).Rows.Cast<DataRow>()
-                .Select(r => r["cauhoi"] + " " + r["dapan"]).OrderBy(s => s).ToList();
-            var grid = (DataGridView)Preview(r => r.ShowTTDeChuan(id)).Controls.Find("detail0", true)[0];
-            Assert.NotEmpty(want);
-            Assert.Equal(want, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["cauhoi"].Value + " " + r.Cells["dapan"].Value).OrderBy(s => s));
+            long sample = ExtUtil.NewUID, std = ExtUtil.NewUID;
+            int[] answers = { 2, 4, 1 };
+            for (int i = 0; i < answers.Length; i++)
+                DbConnect.ExecSql("insert Question(QuestionID,QuestionNbr,TheAnswer) values(@0,@1,@2);insert SamplePaperQuestion(PaperID,QuestionID,OrderNo) values(@3,@0,@4)",
+                    ExtUtil.NewUID, "00000000" + i, answers[i], sample, (i + 1) * 100);
+            DbConnect.ExecSql("insert StdPaper(PaperID,SamplePaperID,PaperNbr) values(@0,@1,'101');insert StdPaper(PaperID,SamplePaperID,PaperNbr) values(@2,@1,'102')",
+                std, sample, ExtUtil.NewUID);
+            var grid = (DataGridView)Preview(r => r.ShowTTDeChuan(std)).Controls.Find("detail0", true)[0];
+            Assert.Equal(new[] { "101 1 B", "101 2 D", "101 3 A" }, grid.Rows.Cast<DataGridViewRow>()
+                .Select(r => $"{r.Cells["PaperNbr"].Value} {r.Cells["cauhoi"].Value} {r.Cells["dapan"].Value}").OrderBy(s => s));
         }
 
         [Fact]
