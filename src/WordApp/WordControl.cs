@@ -56,6 +56,11 @@ namespace SelvaRa.WordApp
                 wd = new Microsoft.Office.Interop.Word.ApplicationClass();
         }
 
+        private void WordControl_Load(object sender, EventArgs e)
+        {
+            PreActivate();
+        }
+
         public WordControl(IContainer components) : this()
         {}
 
@@ -169,7 +174,7 @@ namespace SelvaRa.WordApp
         }
         private void OnResize(object sender, EventArgs e)
         {
-            MoveWindow(wordWnd, 0, -33, this.Bounds.Width + 10, this.Bounds.Height + 57, true);
+            if (wordWnd != 0) MoveWindow(wordWnd, 0, -33, this.Bounds.Width + 10, this.Bounds.Height + 57, true);
         }
 
         public Microsoft.Office.Interop.Word.Application oWordApp { get { return wd; } }
