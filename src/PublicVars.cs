@@ -33,6 +33,7 @@ namespace SelvaRa
         }
 
         public static int TecUsed = 2;
+        public static int DefaultAns = 0;
         static string subid = "";
         public static OnlineUser currentUser = new OnlineUser();
         public static long CurExam = 0;

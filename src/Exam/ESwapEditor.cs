@@ -176,7 +176,7 @@ where sw.StdPaperID=st.PaperID and st.SamplePaperID=sp.PaperID and sw.PaperID='"
         private ArrayList LoadSwapPaper(PmtTree tree, long PaperID)
         {
             #region Lay subject va cac cau hoi roi dieu chinh swap nbr
-            DataTable subTbl = DbConnect.Select("Select Distinct SubjectID, SubjectDescr, OrderNo From vESwapPaperSubject Where PaperID='"+PaperID+"'");
+            DataTable subTbl = DbConnect.Select("Select Distinct SubjectID, SubjectDescr Descr, OrderNo From vESwapPaperSubject Where PaperID='"+PaperID+"'");
             // The inner Top 10000 keeps the ORDER BY legal inside the subquery, so rows arrive in
             // question order.
             DataTable questTbl = DbConnect.Select("Select GroupNo, PaperID From (Select Top 10000 PaperID, isnull(GroupNo,0) GroupNo, OrderNo From vSwapQuestionGroup Where PaperID='"+PaperID+"' Order by OrderNo) a");

@@ -31,7 +31,7 @@ namespace SelvaRa.Question
         [JsonProperty("T")]
         public string Type { get; set; }
     }
-    internal static class ParseHelper
+    internal static partial class ParseHelper
     {
         private static string[] answerSymbols = new string[] { "A.", "B.", "C.", "D.", "E." };
         /// <summary>

@@ -22,12 +22,22 @@ namespace SelvaRa.Question
         private System.Windows.Forms.NumericUpDown nPage;
         private System.Windows.Forms.Button bnPageView;
         private System.Windows.Forms.Label label14;
-        private PmtSoft.Windows.Forms.PmtComboBox cboSubject;
+        public PmtSoft.Windows.Forms.PmtComboBox cboSubject;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.SplitContainer lhSplit2;
-        private PmtTree tvMain;
+        public PmtTree tvMain;
         private System.Windows.Forms.Button bnUnfilter;
         private System.Windows.Forms.Button bnFilter;
+        private Aga.Controls.Tree.NodeControls.NodeTextBox nNbr;
+        private Aga.Controls.Tree.NodeControls.NodeTextBox nClass;
+        private Aga.Controls.Tree.NodeControls.NodeTextBox nPhanban;
+        private Aga.Controls.Tree.NodeControls.NodeTextBox nMucdo;
+        private Aga.Controls.Tree.NodeControls.NodeTextBox nAnswer;
+        private Aga.Controls.Tree.NodeControls.NodeCheckBox nApproved;
+        private Aga.Controls.Tree.NodeControls.NodeCheckBox nLocked;
+        private Aga.Controls.Tree.NodeControls.NodeCheckBox nActived;
+        private Aga.Controls.Tree.NodeControls.NodeTextBox nUsedInTest;
+        private Aga.Controls.Tree.NodeControls.NodeTextBox nUsedInExam;
 
         /// <summary> 
         /// Required designer variable.
@@ -118,10 +128,29 @@ namespace SelvaRa.Question
 
         private void bnFilter_Click(object sender, EventArgs e)
         {
+            QFilter f = new QFilter();
+            f.MasterReset();
+            f.MasterClear();
+            ExtUtil.SetSelected(f.cboSubj, cboSubject.SelectedValue);
+            f.cboSubj.Enabled = false;
+            f.ShowDialog(this);
+            if (f.SaveOK)
+            {
+                // QFilter selects from vQuestion, so its rows narrow this list by QuestionID and
+                // the list keeps its own view, WHERE filter and subject.
+                MasterFilterStr = DfltStr + FilterStrWHERE + FilterSubjID
+                    + " And QuestionID In (Select QuestionID From (" + f.FilterString + ") f)";
+                int cnt = (int)DbConnect.Select("Select count(*) From (" + MasterFilterStr + ") a").Rows[0][0];
+                nPage.Value = 1;
+                nPage.Maximum = Math.Max((cnt + (int)nPageSize.Value - 1) / (int)nPageSize.Value, 1);
+                QuestionHelper.AddQuestionNodesFull(tvMain, LoadPageSql(1, (int)nPageSize.Value), f.ReplaceMode);
+            }
         }
 
         private void bnUnfilter_Click(object sender, EventArgs e)
         {
+            // Choosing the subject again rebuilds the list without the filter.
+            cboSubject_SelectedIndexChanged(sender, e);
         }
 
         private void bnPageView_Click(object sender, EventArgs e)
@@ -173,6 +202,16 @@ namespace SelvaRa.Question
             this.label1 = new System.Windows.Forms.Label();
             this.lhSplit2 = new System.Windows.Forms.SplitContainer();
             this.tvMain = new Aga.Controls.Tree.PmtTree();
+            this.nNbr = new Aga.Controls.Tree.NodeControls.NodeTextBox();
+            this.nClass = new Aga.Controls.Tree.NodeControls.NodeTextBox();
+            this.nPhanban = new Aga.Controls.Tree.NodeControls.NodeTextBox();
+            this.nMucdo = new Aga.Controls.Tree.NodeControls.NodeTextBox();
+            this.nAnswer = new Aga.Controls.Tree.NodeControls.NodeTextBox();
+            this.nApproved = new Aga.Controls.Tree.NodeControls.NodeCheckBox();
+            this.nLocked = new Aga.Controls.Tree.NodeControls.NodeCheckBox();
+            this.nActived = new Aga.Controls.Tree.NodeControls.NodeCheckBox();
+            this.nUsedInTest = new Aga.Controls.Tree.NodeControls.NodeTextBox();
+            this.nUsedInExam = new Aga.Controls.Tree.NodeControls.NodeTextBox();
             this.bnUnfilter = new System.Windows.Forms.Button();
             this.bnFilter = new System.Windows.Forms.Button();
             this.lhSplit.Panel1.SuspendLayout();
@@ -264,6 +303,7 @@ namespace SelvaRa.Question
             this.bnPageView.TabIndex = 5;
             this.bnPageView.Text = "Xem";
             this.bnPageView.UseVisualStyleBackColor = true;
+            this.bnPageView.Click += new System.EventHandler(this.bnPageView_Click);
             // 
             // label14
             // 
@@ -287,6 +327,7 @@ namespace SelvaRa.Question
             this.cboSubject.Name = "cboSubject";
             this.cboSubject.Size = new System.Drawing.Size(270, 21);
             this.cboSubject.TabIndex = 2;
+            this.cboSubject.SelectedIndexChanged += new System.EventHandler(this.cboSubject_SelectedIndexChanged);
             // 
             // label1
             // 
@@ -383,6 +424,16 @@ namespace SelvaRa.Question
             this.tvMain.Location = new System.Drawing.Point(0, 0);
             this.tvMain.Model = treeModel1;
             this.tvMain.Name = "tvMain";
+            this.tvMain.NodeControls.Add(this.nNbr);
+            this.tvMain.NodeControls.Add(this.nClass);
+            this.tvMain.NodeControls.Add(this.nPhanban);
+            this.tvMain.NodeControls.Add(this.nMucdo);
+            this.tvMain.NodeControls.Add(this.nAnswer);
+            this.tvMain.NodeControls.Add(this.nApproved);
+            this.tvMain.NodeControls.Add(this.nLocked);
+            this.tvMain.NodeControls.Add(this.nActived);
+            this.tvMain.NodeControls.Add(this.nUsedInTest);
+            this.tvMain.NodeControls.Add(this.nUsedInExam);
             this.tvMain.SelectedNode = null;
             this.tvMain.SelectionMode = Aga.Controls.Tree.TreeSelectionMode.MultiSameParent;
             this.tvMain.ShowColumnHeader = true;
@@ -391,6 +442,36 @@ namespace SelvaRa.Question
             this.tvMain.TabIndex = 2;
             this.tvMain.Text = "treeViewAdv1";
             this.tvMain.UseColumns = true;
+            this.tvMain.NodeMouseDoubleClick += new System.EventHandler<Aga.Controls.Tree.TreeNodeAdvMouseEventArgs>(this.mnuitmEdit_Click);
+            // 
+            // node controls (the "Ngày nhập" column has none: QuestionNode.InputDate is a field)
+            // 
+            this.nNbr.Column = 0;
+            this.nNbr.DataPropertyName = "Descr";
+            this.nClass.Column = 1;
+            this.nClass.DataPropertyName = "ClassNbr";
+            this.nPhanban.Column = 2;
+            this.nPhanban.DataPropertyName = "Phanban";
+            this.nMucdo.Column = 3;
+            this.nMucdo.DataPropertyName = "Mucdo";
+            this.nAnswer.Column = 5;
+            this.nAnswer.DataPropertyName = "TheAnswer";
+            this.nAnswer.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.nApproved.Column = 6;
+            this.nApproved.DataPropertyName = "Approved";
+            this.nApproved.EditEnabled = false;
+            this.nLocked.Column = 7;
+            this.nLocked.DataPropertyName = "Locked";
+            this.nLocked.EditEnabled = false;
+            this.nActived.Column = 8;
+            this.nActived.DataPropertyName = "Actived";
+            this.nActived.EditEnabled = false;
+            this.nUsedInTest.Column = 9;
+            this.nUsedInTest.DataPropertyName = "NoOfUsedInTest";
+            this.nUsedInTest.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.nUsedInExam.Column = 10;
+            this.nUsedInExam.DataPropertyName = "NoOfUsedInExam";
+            this.nUsedInExam.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // bnUnfilter
             // 
@@ -401,6 +482,7 @@ namespace SelvaRa.Question
             this.bnUnfilter.TabIndex = 1;
             this.bnUnfilter.Text = "Bỏ lọc";
             this.bnUnfilter.UseVisualStyleBackColor = false;
+            this.bnUnfilter.Click += new System.EventHandler(this.bnUnfilter_Click);
             // 
             // bnFilter
             // 
@@ -411,6 +493,7 @@ namespace SelvaRa.Question
             this.bnFilter.TabIndex = 0;
             this.bnFilter.Text = "Lọc";
             this.bnFilter.UseVisualStyleBackColor = false;
+            this.bnFilter.Click += new System.EventHandler(this.bnFilter_Click);
             // 
             // QBankControl
             // 

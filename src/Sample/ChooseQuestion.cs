@@ -618,7 +618,7 @@ namespace SelvaRa.Sample
             if (f.SaveOK)
             {
                 bnUnFilter.Enabled = true;
-                MasterFilterStr = f.FilterString;
+                MasterFilterStr = DfltStr + " And QuestionID In (Select QuestionID From (" + f.FilterString + ") f)";
                 // A filter built in QFilter may not carry the subject. The current subject clause
                 // is appended so that the list stays within the selected subject.
                 if (FilterSubjID != "" && MasterFilterStr.IndexOf("SubjectID=") < 0)

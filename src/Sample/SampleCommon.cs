@@ -49,8 +49,8 @@ namespace SelvaRa.Sample
             // Records the first subject even for single-subject papers. The multi-subject branch
             // clears it and rebuilds it in row order.
             subject.Add(dt.Rows[0]["SubjectID"].ToString());
-            // Multiple subjects give one node per subject. Otherwise, multiple groups give one
-            // node per group. Otherwise all questions are added flat under the root.
+            // Multiple subjects give one node per subject. Otherwise, groups give one node per
+            // group. Otherwise all questions are added flat under the root.
             if (dt.Rows.Count > 1)
             {
                 subject.Clear();
@@ -58,21 +58,21 @@ namespace SelvaRa.Sample
                 {
                     BaseNode node = TreeNodeHelper.AddSubject(tree, dt.Rows[i]);
                     subject.Add(dt.Rows[i]["SubjectID"].ToString());
-                    dt2 = DbConnect.Select(strQuestionSQL + "SubjectID=@SubjectID Order By OrderNo", new SqlParameter("@SubjectID", node.Id));
+                    dt2 = DbConnect.Select(strQuestionSQL + "SubjectID=@0 Order By OrderNo", node.Id);
                     foreach (DataRow dr in dt2.Rows)
                     {
                         QuestionHelper.AddQuestNodeFull(tree, node, dr["QuestionID"].ToString(),dr);
                     }
                 }
             }
-            else if (dt1.Rows.Count > 1)
+            else if (dt1.Rows.Count > 0)
             {
                 for (int i = 0; i < dt1.Rows.Count; i++)
                 {
                     BaseNode node = TreeNodeHelper.AddGroup(tree, dt1.Rows[i]);
                     // Questions with a null GroupNo are treated as group 0, so they fall under the
                     // node whose Id is 0.
-                    dt2 = DbConnect.Select(strQuestionSQL + "isnull(GroupNo,0)=@GroupNo Order By OrderNo", new SqlParameter("@GroupNo", node.Id));
+                    dt2 = DbConnect.Select(strQuestionSQL + "isnull(GroupNo,0)=@0 Order By OrderNo", node.Id);
                     foreach (DataRow dr in dt2.Rows)
                     {
                         QuestionHelper.AddQuestNodeFull(tree, node, dr["QuestionID"].ToString(), dr);

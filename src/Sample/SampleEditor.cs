@@ -617,7 +617,7 @@ namespace SelvaRa.Sample
 				"From Question Where (ApprovedYN = 1) AND (ISNULL(ChildYN, 0) = 0) " +
 				"And isnull(ActiveYN, 0) = 0 And ClassID=@0 ";
 			if (!useOld)strSql+="And isnull(NoOfUsedInExam,0)=0";
-			if (!string.IsNullOrEmpty(mentalId)) strSql += "And MentalityTypeID=@1 ";
+			if (mentalId.ParseInt64() != 0) strSql += "And MentalityTypeID=@1 ";
 			if (fd+td > 0)
 			{
 				strSql+="And DiffLvlSubjective>" + fd.ToString();
@@ -638,10 +638,10 @@ namespace SelvaRa.Sample
                 if (n as QuestionNode != null)		//neu la QuestionNode
                 {
                     if ((n as QuestionNode).ClassID.Equals(classId)  //class id
-                        && (n as QuestionNode).MentalID.Equals(mentalId)) //mental id
+                        && (mentalId == "0" || (n as QuestionNode).MentalID.Equals(mentalId))) //mental id
                     {
                         if ((n as QuestionNode).QuestionType == QuestionType.qtCombo) isCombo = true;
-                        if (!string.IsNullOrEmpty(diffId))
+                        if (diffId.ParseInt64() != 0)
                         {
                             //query from diffid
                             dr = DbConnect.Select("Select * From DiffDegree Where DiffID=@0", diffId).Rows[0];
@@ -861,7 +861,7 @@ namespace SelvaRa.Sample
                     else
                        (tna.Tag as Node).Parent.Nodes.Remove(tna.Tag as Node);
 				}
-				PubFuncs.ReOrderQuest(tvMain);
+				ChoosedQuestion = PubFuncs.ReOrderQuest(tvMain);
 			}
 		}
 		/// <summary> 

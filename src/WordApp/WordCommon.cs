@@ -50,8 +50,10 @@ namespace SelvaRa.WordApp
                 if (r.Field<int?>("theanswer") == idx)
                 {
                     Microsoft.Office.Interop.Word.Range range = doc;
+                    int end = range.End;
                     range.End = range.Start + 2;
                     range.Underline = Microsoft.Office.Interop.Word.WdUnderline.wdUnderlineDouble;
+                    range.End = end;
                 }
                 doc.Start = doc.End;
                 WriteToWord(doc, answer);

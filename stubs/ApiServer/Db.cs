@@ -94,13 +94,18 @@ namespace ApiServer
         {
             var dt = new DataTable("Table");
             var local = Spellings(sql);
+            // The select list (the text before the first top-level from) names its columns as written.
+            int depth = 0;
+            var head = Spellings(string.Join(" ", TSql.Tokens(sql).TakeWhile(t =>
+                (depth += t.Op("(") ? 1 : t.Op(")") ? -1 : 0) > 0 || !t.Is("from")).Select(t => t.T)));
             for (int i = 0; i < r.FieldCount; i++)
             {
                 var name = r.GetName(i);
                 if (name == "?column?") name = "";
                 var k = name.ToLowerInvariant();
-                // The schema's spelling where it has one (ExamNbr), else the spelling in the query text (aliases).
-                if (Names.TryGetValue(k, out var s) && s != k || local.TryGetValue(k, out s)) name = s;
+                // As written in the select list (aliases), else the schema's spelling where it has one
+                // (ExamNbr), else the spelling elsewhere in the query text.
+                if (head.TryGetValue(k, out var s) || Names.TryGetValue(k, out s) && s != k || local.TryGetValue(k, out s)) name = s;
                 var baseName = name == "" ? "Column" : name;
                 for (int n = 1; name == "" || dt.Columns.Contains(name); n++) name = baseName + n;
                 dt.Columns.Add(name, r.GetFieldType(i));

@@ -1,11 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using Aga.Controls.Tree;
 using DocumentFormat.OpenXml;
@@ -19,6 +16,8 @@ namespace SelvaRa.Tests
 {
     public class AsposeTests
     {
+        static AsposeTests() { TestEnv.Init(); }
+
         static W.Run Run(string text, params OpenXmlElement[] format) =>
             new W.Run(new W.RunProperties(format), new W.Text(text) { Space = SpaceProcessingModeValues.Preserve });
 
@@ -38,41 +37,12 @@ namespace SelvaRa.Tests
             byte[] content = Docx(Para(Run("Câu 1: ", new W.Bold()), Run("Thủ đô?")),
                 new W.Table(new W.TableRow(new W.TableCell(Para(Run("A. Hà Nội"))), new W.TableCell(Para(Run("B. Huế"))))),
                 Para(Run("Hết")));
-            // The web API's readbyte answers with the stored Content of the question asked for.
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            var http = new HttpListener();
-            http.Prefixes.Add($"http://127.0.0.1:{port}/");
-            http.Start();
-            string asked = null;
-            Task.Run(() =>
-            {
-                var c = http.GetContext();
-                asked = c.Request.Url.AbsolutePath + " " + new StreamReader(c.Request.InputStream).ReadToEnd();
-                var body = Encoding.UTF8.GetBytes("\"" + Convert.ToBase64String(content) + "\"");
-                c.Response.OutputStream.Write(body, 0, body.Length);
-                c.Response.Close();
-            });
-            string cfg = Application.ExecutablePath + ".xml", old = File.Exists(cfg) ? File.ReadAllText(cfg) : null;
-            File.WriteAllText(cfg, $"<Settings><Setting><key>baseUrl</key><value>http://127.0.0.1:{port}</value></Setting></Settings>");
-            try
-            {
-                var tree = new PmtTree { Model = new TreeModel() };
-                tree.Model.Nodes.Add(new QuestionNode(42));
-                string tip = new ToolTipProvider().GetToolTip(tree.Root.Nodes[0]);
-
-                Assert.Contains("/api/selvara/readbyte", asked);
-                Assert.Contains("QuestionID=@0", asked);
-                Assert.Contains("42", asked);
-                Assert.Equal("Câu 1: Thủ đô?\rA. Hà Nội\aB. Huế\a\aHết\f", tip);
-            }
-            finally
-            {
-                if (old == null) File.Delete(cfg); else File.WriteAllText(cfg, old);
-                http.Stop();
-            }
+            long id = ExtUtil.NewUID;
+            DbConnect.UpdateWithBin("Insert Question(QuestionID,QuestionNbr,Content) Values(@1,@2,@0)", content, new object[] { id, "T" + id });
+            var tree = new PmtTree { Model = new TreeModel() };
+            tree.Model.Nodes.Add(new QuestionNode(id));
+            string tip = new ToolTipProvider().GetToolTip(tree.Root.Nodes[0]);
+            Assert.Equal("Câu 1: Thủ đô?\rA. Hà Nội\aB. Huế\a\aHết\f", tip);
         }
 
         [Fact]

@@ -11,35 +11,44 @@ namespace SelvaRa.Tests
         [Fact]
         public void ApprovedFormRefusesEmptyDateAndReturnsTheChosenOne()
         {
-            // As PubFuncs.Approved does: ShowDialog, then SaveOK and ApprovedDate.Value. The steps
-            // run from a timer inside the dialog's loop; OK goes through the form's own handler.
+            // As PubFuncs.Approved does: ShowDialog, then SaveOK and ApprovedDate.Value. A timer
+            // drives the dialog from inside its loop: OK through the form's own handler, first
+            // with no date (the warning box is closed when it shows), then with a chosen date.
             var form = new ApprovedForm();
             var ok = typeof(ApprovedForm).GetMethod("button1_Click", BindingFlags.Instance | BindingFlags.NonPublic);
             var chosen = new DateTime(2024, 5, 17);
-            bool warned = false, openAfterRefusal = false, savedAfterRefusal = true;
+            Form warning = null;
+            bool openAfterRefusal = false, savedAfterRefusal = true;
             int step = 0;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form);
-                if (box != null) { warned = true; box.Close(); return; }
+                if (box != null) { warning = box; box.Close(); return; }
                 if (step++ != 0) return;
-                form.ApprovedDate.CustomText = "";
-                ok.Invoke(form, new object[] { form, EventArgs.Empty });
-                openAfterRefusal = form.Visible;
-                savedAfterRefusal = form.SaveOK;
-                form.ApprovedDate.Value = chosen;
-                ok.Invoke(form, new object[] { form, EventArgs.Empty });
+                form.BeginInvoke(new Action(() =>
+                {
+                    form.ApprovedDate.CustomText = "";
+                    ok.Invoke(form, new object[] { form, EventArgs.Empty });
+                    openAfterRefusal = form.Visible;
+                    savedAfterRefusal = form.SaveOK;
+                    form.ApprovedDate.Value = chosen;
+                    ok.Invoke(form, new object[] { form, EventArgs.Empty });
+                }));
             };
             timer.Start();
             form.ShowDialog();
             timer.Stop();
+            var saved = form.SaveOK;
+            var date = form.ApprovedDate.Value;
+            warning?.Dispose();
+            form.Dispose();
 
-            Assert.True(warned);
+            Assert.NotNull(warning);
             Assert.True(openAfterRefusal);
             Assert.False(savedAfterRefusal);
-            Assert.True(form.SaveOK);
-            Assert.Equal(chosen, form.ApprovedDate.Value);
+            Assert.True(saved);
+            Assert.Equal(chosen, date);
         }
     }
 }

@@ -10,12 +10,7 @@ namespace SelvaRa.Tests
     // Runs Report against the ApiServer stand-in (stubs/ApiServer/db.sh) and the shipped Reports/*.rst.
     public class ReportTests
     {
-        static ReportTests()
-        {
-            // The client reads baseUrl from <exe>.xml; here the exe is the test host.
-            var settings = Application.ExecutablePath + ".xml";
-            if (!File.Exists(settings)) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SelvaRa.exe.xml"), settings);
-        }
+        static ReportTests() { TestEnv.Init(); }
 
         // Report shows its preview modally: once that loop idles, keep the preview and close this thread's windows.
         static Form Preview(Action<Report> show)

@@ -8,21 +8,17 @@ using Xunit;
 // start it first with stubs/ApiServer/db.sh (and stop it with db.sh stop).
 public class ServerTests
 {
-    static ServerTests()
-    {
-        // The client reads baseUrl from <exe>.xml; here the exe is the test host.
-        var settings = Application.ExecutablePath + ".xml";
-        if (!File.Exists(settings)) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SelvaRa.exe.xml"), settings);
-    }
+    static ServerTests() { TestEnv.Init(); }
 
     [Fact]
     public void Select_GivesSchemaNamesAndSqlClientTypes()
     {
         long id = ExtUtil.NewUID;
         DbConnect.ExecSql("insert Exam(ExamID,ExamNbr,FirstExecuteDate,UsingGroupYN) values(@0,@1,@2,1)", id, "N" + id, new DateTime(2024, 5, 1, 7, 30, 0));
-        var dt = DbConnect.Select("select *, examnbr from exam where examid=@0", id);
+        var dt = DbConnect.Select("select *, ExamNbr, examnbr mamon from exam where examid=@0", id);
         Assert.Equal("ExamNbr", dt.Columns["examnbr"].ColumnName);
-        Assert.Equal("ExamNbr1", dt.Columns[dt.Columns.Count - 1].ColumnName);
+        Assert.Equal("ExamNbr1", dt.Columns[dt.Columns.Count - 2].ColumnName);
+        Assert.Equal("mamon", dt.Columns[dt.Columns.Count - 1].ColumnName);
         Assert.Equal(typeof(long), dt.Columns["ExamID"].DataType);
         Assert.Equal(true, dt.Rows[0]["UsingGroupYN"]);
         Assert.Equal(new DateTime(2024, 5, 1, 7, 30, 0), dt.Rows[0]["FirstExecuteDate"]);

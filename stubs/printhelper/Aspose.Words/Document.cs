@@ -1,4 +1,4 @@
-// Replaces Aspose.Words.Document, Range, DocumentBuilder and the load/save enums (paid): a document held as an Open XML (DOCX) package in memory.
+// Replaces Aspose.Words.Document, Range, DocumentBuilder, Font and the load/save/import enums (paid): a document held as an Open XML (DOCX) package in memory.
 using System;
 using System.IO;
 using System.Linq;
@@ -53,6 +53,12 @@ namespace Aspose.Words
             if (head == "{\\rtf")
                 throw new NotSupportedException("RTF");
             string text = new StreamReader(new MemoryStream(b), true).ReadToEnd();
+            if (text.Contains("<pkg:package"))
+            {
+                pkg = Create();
+                LoadFlatOpc(System.Xml.Linq.XDocument.Parse(text));
+                return;
+            }
             if (text.TrimStart().StartsWith("<"))
                 throw new NotSupportedException("HTML / WordML");
             // Plain text (ToolTipProvider passes a question's caption when it has no Content): one
@@ -60,6 +66,25 @@ namespace Aspose.Words
             pkg = Create();
             foreach (var line in Regex.Split(text, "\r\n|\r|\n"))
                 Body.AppendChild(new W.Paragraph(new W.Run(new W.Text(line) { Space = SpaceProcessingModeValues.Preserve })));
+        }
+
+        // Flat OPC (Word's Range.XML): the package written as one XML text. The main part, its styles
+        // and numbering, and the pictures it links to are taken over.
+        private void LoadFlatOpc(System.Xml.Linq.XDocument flat)
+        {
+            System.Xml.Linq.XNamespace p = "http://schemas.microsoft.com/office/2006/xmlPackage";
+            var parts = flat.Root.Elements(p + "part").ToDictionary(x => (string)x.Attribute(p + "name"));
+            string Xml(string name) => parts.TryGetValue(name, out var x) ? x.Element(p + "xmlData")?.Elements().First().ToString() : null;
+            var main = pkg.MainDocumentPart;
+            main.Document = new W.Document(Xml("/word/document.xml"));
+            El = main.Document;
+            if (Xml("/word/styles.xml") is string styles) main.AddNewPart<StyleDefinitionsPart>().Styles = new W.Styles(styles);
+            if (Xml("/word/numbering.xml") is string numbering) main.AddNewPart<NumberingDefinitionsPart>().Numbering = new W.Numbering(numbering);
+            var rels = System.Xml.Linq.XElement.Parse(Xml("/word/_rels/document.xml.rels") ?? "<r/>");
+            foreach (var rel in rels.Elements().Where(r => ((string)r.Attribute("Type")).EndsWith("/image")))
+                if (parts.TryGetValue("/word/" + (string)rel.Attribute("Target"), out var img))
+                    main.AddImagePart((string)img.Attribute(p + "contentType"), (string)rel.Attribute("Id"))
+                        .FeedData(new MemoryStream(Convert.FromBase64String(img.Element(p + "binaryData").Value)));
         }
 
         private WordprocessingDocument Create()
@@ -71,6 +96,7 @@ namespace Aspose.Words
         }
 
         internal W.Body Body => pkg.MainDocumentPart.Document.Body;
+        internal MainDocumentPart MainPart => pkg.MainDocumentPart;
 
         public override NodeType NodeType => NodeType.Document;
 
@@ -156,13 +182,79 @@ namespace Aspose.Words
         }
     }
 
+    public enum ImportFormatMode { UseDestinationStyles }
+
+    public enum Underline { None, Double }
+
+    // The formatting DocumentBuilder.Write gives the runs it writes.
+    public class Font
+    {
+        public bool Bold { get; set; }
+        public Underline Underline { get; set; }
+    }
+
+    // Writes into a paragraph of the body, the first one until MoveToDocumentEnd.
     public class DocumentBuilder
     {
         private readonly Document doc;
         private Node cursor;
-        public DocumentBuilder(Document doc) { this.doc = doc; }
+        private W.Paragraph para;
+        public DocumentBuilder(Document doc) { this.doc = doc; para = doc.Body.Elements<W.Paragraph>().FirstOrDefault(); }
+
+        public Font Font { get; } = new Font();
 
         // Only places the cursor; nothing the code calls writes at it.
         public void MoveTo(Node node) => cursor = node;
+
+        // The last paragraph of the body, or a new one when the body ends with a table.
+        public void MoveToDocumentEnd()
+        {
+            para = doc.Body.ChildElements.LastOrDefault(e => !(e is W.SectionProperties)) as W.Paragraph;
+            if (para == null) AddBlock(para = new W.Paragraph());
+        }
+
+        public void Write(string text)
+        {
+            var rp = new W.RunProperties();
+            if (Font.Bold) rp.Append(new W.Bold());
+            if (Font.Underline == Underline.Double) rp.Append(new W.Underline { Val = W.UnderlineValues.Double });
+            para.AppendChild(new W.Run(rp, new W.Text(text) { Space = SpaceProcessingModeValues.Preserve }));
+        }
+
+        // Ends the paragraph: the cursor moves to a new one with the same paragraph properties.
+        public void Writeln()
+        {
+            var np = new W.Paragraph();
+            if (para.ParagraphProperties != null) np.ParagraphProperties = (W.ParagraphProperties)para.ParagraphProperties.CloneNode(true);
+            para = para.InsertAfterSelf(np);
+        }
+
+        // The body of srcDoc goes in at the cursor: its first paragraph continues the cursor's one, the
+        // other blocks follow, and the cursor ends in its last paragraph. Pictures, objects and links
+        // bring their parts, and the styles they name that this document lacks are copied.
+        public void InsertDocument(Document srcDoc, ImportFormatMode importFormatMode)
+        {
+            var blocks = srcDoc.Body.ChildElements.Where(e => !(e is W.SectionProperties)).Select(e => e.CloneNode(true)).ToList();
+            foreach (var sp in blocks.SelectMany(b => b.Descendants<W.SectionProperties>()).ToList()) sp.Remove();
+            AwXml.Import(blocks, srcDoc.MainPart, doc.MainPart);
+            OpenXmlElement at = para;
+            foreach (var b in blocks)
+            {
+                if (b == blocks[0] && b is W.Paragraph first)
+                {
+                    if (para.ParagraphProperties == null && first.ParagraphProperties != null)
+                        para.ParagraphProperties = (W.ParagraphProperties)first.ParagraphProperties.CloneNode(true);
+                    foreach (var c in first.ChildElements.Where(c => !(c is W.ParagraphProperties)).ToList()) { c.Remove(); para.AppendChild(c); }
+                }
+                else at = at.InsertAfterSelf(b);
+            }
+            para = at as W.Paragraph ?? at.InsertAfterSelf(new W.Paragraph());
+        }
+
+        private void AddBlock(OpenXmlElement block)
+        {
+            var sp = doc.Body.Elements<W.SectionProperties>().LastOrDefault();
+            if (sp != null) sp.InsertBeforeSelf(block); else doc.Body.AppendChild(block);
+        }
     }
 }

@@ -1,7 +1,9 @@
 // Replaces the Aspose.Words node model (paid): Node, CompositeNode and Run as views over the Open XML elements of a Document.
+using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using DocumentFormat.OpenXml;
+using DocumentFormat.OpenXml.Packaging;
 using W = DocumentFormat.OpenXml.Wordprocessing;
 
 namespace Aspose.Words
@@ -59,6 +61,44 @@ namespace Aspose.Words
 
     internal static class AwXml
     {
+        private const string RelNs = "http://schemas.openxmlformats.org/officeDocument/2006/relationships";
+
+        // Elements taken from src into dst: their relationship ids (pictures, objects, links) point at
+        // copies of the parts in dst, and the styles they name (with their base styles) that dst lacks
+        // are copied.
+        internal static void Import(List<OpenXmlElement> els, MainDocumentPart src, MainDocumentPart dst)
+        {
+            var map = new Dictionary<string, string>();
+            foreach (var el in els.SelectMany(x => x.Descendants().Prepend(x)).ToList())
+                foreach (var at in el.GetAttributes().Where(a => a.NamespaceUri == RelNs).ToList())
+                {
+                    if (!map.TryGetValue(at.Value, out string id))
+                    {
+                        var part = src.Parts.FirstOrDefault(p => p.RelationshipId == at.Value).OpenXmlPart;
+                        var link = src.HyperlinkRelationships.FirstOrDefault(h => h.Id == at.Value);
+                        var ext = src.ExternalRelationships.FirstOrDefault(x => x.Id == at.Value);
+                        map[at.Value] = id = part != null ? dst.GetIdOfPart(dst.AddPart(part))
+                            : link != null ? dst.AddHyperlinkRelationship(link.Uri, link.IsExternal).Id
+                            : ext != null ? dst.AddExternalRelationship(ext.RelationshipType, ext.Uri).Id : null;
+                    }
+                    if (id != null) el.SetAttribute(new OpenXmlAttribute(at.Prefix, at.LocalName, at.NamespaceUri, id));
+                }
+            var ss = src.StyleDefinitionsPart?.Styles;
+            if (ss == null) return;
+            var dp = dst.StyleDefinitionsPart ?? dst.AddNewPart<StyleDefinitionsPart>();
+            var ds = dp.Styles ?? (dp.Styles = new W.Styles());
+            var want = new Queue<string>(els.SelectMany(x => x.Descendants()).Where(x => x is W.ParagraphStyleId || x is W.RunStyle || x is W.TableStyle)
+                .Select(x => x.GetAttributes().FirstOrDefault(a => a.LocalName == "val").Value));
+            while (want.Count > 0)
+            {
+                string id = want.Dequeue();
+                var st = ss.Elements<W.Style>().FirstOrDefault(x => x.StyleId?.Value == id);
+                if (st == null || ds.Elements<W.Style>().Any(x => x.StyleId?.Value == id)) continue;
+                ds.Append(st.CloneNode(true));
+                if (st.BasedOn?.Val != null) want.Enqueue(st.BasedOn.Val);
+            }
+        }
+
         internal static Node Wrap(Document doc, OpenXmlElement e)
         {
             if (e == null) return null;

@@ -80,9 +80,11 @@ namespace PerpetuumSoft.Reporting.Components
             }
         }
 
+        // There is no report designer here: the prepared report is shown instead.
         public void DesignTemplate()
         {
-            throw new NotSupportedException("Không có trình thiết kế báo cáo.");
+            Prepare();
+            using (var f = new View.PreviewForm(this)) f.ShowDialog();
         }
     }
 }
