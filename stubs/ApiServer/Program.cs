@@ -147,11 +147,13 @@ namespace ApiServer
             return JsonConvert.SerializeObject(new { UserName = u["UserID"], FullName = u["Name"] as string, Role = (int)u["IsAdmin"] > 0 ? "admin" : "user", AuthToken = token });
         }
 
-        // Body: the client's l<string,string,string>(user, old password, new password); its first three string values in order.
+        // Body: the client's l<string,string,string>(user, old password, new password): Item1..Item3.
         static string Password(JToken req)
         {
             var v = req.Values().OfType<JValue>().Where(x => x.Type == JTokenType.String).Select(x => (string)x).ToList();
-            bool ok = v.Count >= 3 && Check(User(v[0]), v[1]);
+            var u = v.Count >= 3 ? User(v[0]) : null;
+            // A user added without a password (UserEditor) takes the first one with an empty old password.
+            bool ok = u != null && (Check(u, v[1]) || v[1] == "" && u["PasswordHash"] == DBNull.Value);
             if (ok)
                 using (var c = Db.Open())
                     Db.Run(c, "update Users set PasswordHash=@1 where UserID=@0", new Dictionary<string, object> { ["p0"] = v[0], ["p1"] = Hash(v[2]) }, false, out _);
