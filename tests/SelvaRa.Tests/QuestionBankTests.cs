@@ -11,6 +11,7 @@ using SelvaRa.Print;
 using SelvaRa.Question;
 using SelvaRa.TreeHelper;
 using Xunit;
+using static TestEnv;
 using W = DocumentFormat.OpenXml.Wordprocessing;
 
 namespace SelvaRa.Tests
@@ -20,45 +21,6 @@ namespace SelvaRa.Tests
     public class QuestionBankTests
     {
         static QuestionBankTests() { TestEnv.Init(); }
-
-        // Runs show (which opens a modal form); each timer tick hands this thread's newest form to the
-        // next step, which returns false to be tried again. A step may open a nested dialog: the
-        // following steps run inside it, so each tick arms a new timer first (Mono does not fire a
-        // timer again while its Tick is still running).
-        static void Run(Action show, params Func<Form, bool>[] steps)
-        {
-            int k = 0, ticks = 0;
-            bool done = false;
-            Action arm = null;
-            arm = () =>
-            {
-                var timer = new Timer { Interval = 100 };
-                timer.Tick += (s, e) =>
-                {
-                    timer.Dispose();
-                    if (done) return;
-                    var open = Application.OpenForms.Cast<Form>().Where(f => !f.InvokeRequired).ToList();
-                    if (++ticks > 600) { open.ForEach(f => f.Close()); return; }
-                    if (k >= steps.Length) return;
-                    arm();
-                    if (open.Count == 0) return;
-                    int i = k++;
-                    if (!steps[i](open.Last())) k = i;
-                };
-                timer.Start();
-            };
-            arm();
-            try { show(); } finally { done = true; }
-        }
-
-        static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
-        static void Click(Control form, string name) => Find<Button>(form, name).PerformClick();
-        static bool Answer(Form box, DialogResult result)
-        {
-            if (box is FormBase) return false;
-            box.DialogResult = result;
-            return true;
-        }
 
         static List<string> Listed(Form f) => Find<PmtTree>(f, "tvMain").Root.Nodes.Select(n => ((BaseNode)n.Tag).Nbr).ToList();
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DocumentFormat.OpenXml.Packaging;
 using W = DocumentFormat.OpenXml.Wordprocessing;
@@ -27,6 +28,45 @@ static class TestEnv
     }
 
     public static void Init() { }
+
+    // Runs show (which opens a modal form); each timer tick hands this thread's newest form to the
+    // next step, which returns false to be tried again. A step may open a nested dialog: the
+    // following steps run inside it, so each tick arms a new timer first (Mono does not fire a
+    // timer again while its Tick is still running).
+    public static void Run(Action show, params Func<Form, bool>[] steps)
+    {
+        int k = 0, ticks = 0;
+        bool done = false;
+        Action arm = null;
+        arm = () =>
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                timer.Dispose();
+                if (done) return;
+                var open = Application.OpenForms.Cast<Form>().Where(f => !f.InvokeRequired).ToList();
+                if (++ticks > 600) { open.ForEach(f => f.Close()); return; }
+                if (k >= steps.Length) return;
+                arm();
+                if (open.Count == 0) return;
+                int i = k++;
+                if (!steps[i](open.Last())) k = i;
+            };
+            timer.Start();
+        };
+        arm();
+        try { show(); } finally { done = true; }
+    }
+
+    public static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
+    public static void Click(Control form, string name) => Find<Button>(form, name).PerformClick();
+    public static bool Answer(Form box, DialogResult result)
+    {
+        if (box is FormBase) return false;
+        box.DialogResult = result;
+        return true;
+    }
 
     /// <summary>A one-paragraph DOCX fragment, as the bank stores a stem or an answer.</summary>
     public static byte[] Docx(string text, bool bold = false)
