@@ -104,6 +104,6 @@ namespace SelvaRa.Question
         #endregion
 
         private PmtSoft.Windows.Forms.PmtLabel pmtLabel1;
-        private PmtSoft.Windows.Forms.PmtComboBox cboSubject;
+        protected PmtSoft.Windows.Forms.PmtComboBox cboSubject;
     }
 }

@@ -9,17 +9,12 @@ namespace SelvaRa.Question
     /// topic, thinking type, difficulty and how many sample and standard papers use it, shown by
     /// Report.ThongkeCauhoi (TKCauhoi.rst).
     /// </summary>
-    public partial class QStat : FormBase
+    public class QStat : QPrint
     {
         public QStat()
         {
-            InitializeComponent();
-        }
-
-        private void QStat_Load(object sender, EventArgs e)
-        {
-            PubFuncs.BindCombo(ref cboSubject, "Subject", "SubjectID", "Descr", "");
-            cboSubject.SetSelected(StringFunctions.ParseInt64(PublicVars.CurSubject));
+            Name = "QStat";
+            lblTitle.Text = "In Thống Kê Câu Hỏi";
         }
 
         protected override void RunCmdDefault()
@@ -31,16 +26,6 @@ namespace SelvaRa.Question
                 + "Where isnull(q.ChildYN,0)=0" + (one ? " And q.SubjectID=@0" : "") + " Order By s.SubjectNbr, q.QuestionNbr",
                 one ? new object[] { cboSubject.SelectedValue } : new object[0]);
             new Report().ThongkeCauhoi(tb);
-        }
-
-        private void bnOK_Click(object sender, EventArgs e)
-        {
-            RunCmdDefault();
-        }
-
-        private void bnExit_Click(object sender, EventArgs e)
-        {
-            Close();
         }
     }
 }
