@@ -58,15 +58,14 @@ namespace SelvaRa.Lists
         }
 
         /// <summary>
-        /// The sn argument is the group node. SubjectID is copied from it, so the group's Id ends
-        /// up in SubjectID.
+        /// The sn argument is the group node. SubjectID is copied from its parent, the subject.
         /// </summary>
         private Node genClaNode(DataRow cr, Node sn)
         {
           ClassNode cn = new ClassNode(cr["ClassID"].ToString());
           cn.Descr = cr["Descr"].ToString();
           cn.Nbr = cr["ClassNbr"].ToString();
-          cn.SubjectID = sn.Id;
+          cn.SubjectID = sn.Parent.Id;
 
           return cn;
         }
@@ -77,7 +76,7 @@ namespace SelvaRa.Lists
           cn.Id = cr["MentalityTypeID"].ToString();
           cn.Descr = cr["Descr"].ToString();
           cn.Nbr = cr["MentalityTypeNbr"].ToString();
-          cn.SubjectID = sn.Id;
+          cn.SubjectID = sn.Parent.Id;
 
           return cn;
         }

@@ -61,7 +61,7 @@ namespace SelvaRa.Lists
                     if (StringFunctions.IsEmptyString(this.txtFile.Text))
                         this.SaveOK = DbConnect.ExecSql(sql, new object[] { 0 }.Concat(param).ToArray()) > 0;
                     else
-                        this.SaveOK = DbConnect.UpdateWithBin(sql, (byte[])row["content"], param.ToArray()) > 0;
+                        this.SaveOK = DbConnect.UpdateWithBin(sql.Replace(" where", ",Content=@0 where"), (byte[])row["content"], param.ToArray()) > 0;
                 }
                 else
                 {
