@@ -549,8 +549,10 @@ $$;
 
 -- Procedures ---------------------------------------------------------------------------------
 
+-- "Duyệt/Khóa": approving a standard paper locks it too (EStdList shows it locked afterwards).
 create function spStdPaper_Approve(PaperID bigint, ApprovedDate timestamp, ApprovedBy citext) returns integer language sql as $$
-    with u as (update StdPaper set ApprovedYN = true, ApprovedDate = $2, ApprovedBy = $3 where StdPaper.PaperID = $1 returning 1)
+    with u as (update StdPaper set ApprovedYN = true, ApprovedDate = $2, ApprovedBy = $3, LockedYN = true, LockedDate = $2, LockedBy = $3
+               where StdPaper.PaperID = $1 returning 1)
     select count(*)::integer from u $$;
 
 create function spStdPaper_UnApprove(PaperID bigint) returns integer language sql as $$

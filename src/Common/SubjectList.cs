@@ -44,6 +44,17 @@ namespace SelvaRa.Common
                 });
         }
 
+        // The callers make the picker 315 to 757 wide: the lists share the width, the buttons sit between them.
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            int w = (Width - 44) / 2;
+            tvLeft.SetBounds(0, 0, w, Height);
+            tvMain.SetBounds(Width - w, 0, w, Height);
+            tvLeft.Columns[0].Width = tvMain.Columns[0].Width = w - 20;
+            foreach (var b in new[] { bnAdd, bnAddAll, bnRemove, bnRemoveAll }) b.SetBounds(w + 4, b.Top, 36, b.Height);
+        }
+
         void MoveNodes(PmtTree from, PmtTree to, bool all)
         {
             var nodes = all ? from.DataNodes.ToList() : from.SelectedNodes.Select(n => n.Tag as Node).ToList();

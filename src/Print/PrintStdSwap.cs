@@ -88,7 +88,8 @@ namespace SelvaRa.Print
                         "Where a.PaperID=SP.StdPaperID And SP.PaperID='" + PaperID.ToString() + "'", new object[0]).Rows[0][0]);
                 }
 
-                GetHFFTVariables(PaperID);
+                // A standard paper prints from its sample paper, but its code and times are its own.
+                GetHFFTVariables(SwapOrStd == "Std" ? StdPaperID : PaperID);
                 PrintHeaderFooter();
 
                 PrintHeadingFooting(true);  // Print Header

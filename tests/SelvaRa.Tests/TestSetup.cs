@@ -47,8 +47,8 @@ static class TestEnv
                 if (done) return;
                 var open = Application.OpenForms.Cast<Form>().Where(f => !f.InvokeRequired).ToList();
                 if (++ticks > 600) { open.ForEach(f => f.Close()); return; }
-                if (k >= steps.Length) return;
                 arm();
+                if (k >= steps.Length) return;
                 if (open.Count == 0) return;
                 int i = k++;
                 if (!steps[i](open.Last())) k = i;
