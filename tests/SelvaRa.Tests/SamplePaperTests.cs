@@ -402,6 +402,8 @@ namespace SelvaRa.Tests
         [Fact]
         public void Delete_RemovesThePaperItsStandardAndSwapPapers_AndRecountsUsage()
         {
+            // With no current exam the list shows every paper, this one (used in another exam) too.
+            PublicVars.CurExam = 0;
             var b = NewBank();
             long paper = NewPaper(b, 2, b.Q[0], b.Q[1]), std = ExtUtil.NewUID, swap = ExtUtil.NewUID;
             DbConnect.ExecSql("insert StdPaper(PaperID,ExamID,PaperNbr,SamplePaperID) values(@0,@1,@2,@3);insert SwapPaper(PaperID,StdPaperID,PaperNbr) values(@4,@0,'001');insert SwapPaperQuestion(PaperID,QuestionID,OrderNo) values(@4,@5,100);Exec proc_UpdateQuestionUsedInExam @3",
