@@ -23,7 +23,7 @@ namespace SelvaRa.Tests
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form);
+                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form && f.GetType().Name == "MessageBoxForm");
                 if (box != null) { warning = box; box.Close(); return; }
                 if (step++ != 0) return;
                 form.BeginInvoke(new Action(() =>
