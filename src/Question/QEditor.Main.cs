@@ -214,8 +214,17 @@ namespace SelvaRa.Question
             OrginalText = AfterCheckedText = "";
             childRows = tb.Select("ParentID=" + QuestionID, "ChildOrderNo");
             DataRow row = tb.Select("QuestionID=" + QuestionID).FirstOrDefault();
+            PmtCustomPicker[] pickers = { edInputDate, edApprovedDate, edLUpdateDate, edActiveSetDate, edLockedDate };
             if (row == null)
+            {
+                // An empty list leaves the bound fields as they were: a new question shows them blank.
+                foreach (Binding b in bindData.CurrencyManager.Bindings)
+                    System.ComponentModel.TypeDescriptor.GetProperties(b.Control)[b.PropertyName].SetValue(b.Control, b.NullValue);
+                cboTheAnswer.SelectedIndex = -1;
+                foreach (PmtCustomPicker picker in pickers)
+                    picker.CustomText = "";
                 return;
+            }
             dbedQuestionID.Text = row["QuestionNbr"].ToString();
             qclass = row["ClassID"];
             qmenta = row["MentalityTypeID"];
@@ -223,7 +232,6 @@ namespace SelvaRa.Question
             cboMentality.SetSelected(qmenta);
             SetIndex(cboPhanban, row["f_phanban"]);
             SetIndex(cboMucdo, row["f_mucdo"]);
-            PmtCustomPicker[] pickers = { edInputDate, edApprovedDate, edLUpdateDate, edActiveSetDate, edLockedDate };
             string[] dates = { "InputDate", "ApprovedDate", "LUpdateDate", "ActiveSetDate", "LockedDate" };
             for (int i = 0; i < pickers.Length; i++)
             {
