@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Aga.Controls.Tree;
 using SelvaRa.Exam;
 using Xunit;
+using static TestEnv;
 
 namespace SelvaRa.Tests
 {
@@ -16,66 +17,6 @@ namespace SelvaRa.Tests
     public class ExamTests
     {
         static ExamTests() { TestEnv.Init(); }
-
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-        internal static T Get<T>(object o, string name)
-        {
-            for (var t = o.GetType(); t != null; t = t.BaseType)
-                if (t.GetField(name, Any | BindingFlags.DeclaredOnly) is FieldInfo f) return (T)f.GetValue(o);
-            throw new MissingFieldException(name);
-        }
-
-        internal static void Call(object o, string handler)
-        {
-            for (var t = o.GetType(); t != null; t = t.BaseType)
-                if (t.GetMethod(handler, Any | BindingFlags.DeclaredOnly) is MethodInfo m) { m.Invoke(o, new object[] { o, EventArgs.Empty }); return; }
-            throw new MissingMethodException(handler);
-        }
-
-        /// <summary>
-        /// Runs show (which opens a modal form). Each timer tick answers an open message box with
-        /// Yes/OK and keeps its text, or runs the next step on the topmost form, or, with no steps
-        /// left, closes the topmost form. Returns the messages shown.
-        /// </summary>
-        internal static List<string> Drive(Action show, params Action<Form>[] steps)
-        {
-            var shown = new List<string>();
-            int next = 0;
-            var busy = new HashSet<Form>();
-            Exception error = null;
-            var timer = new Timer { Interval = 150 };
-            timer.Tick += (s, e) =>
-            {
-                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !f.InvokeRequired);
-                if (top == null) return;
-                if (top.GetType().Name == "MessageBoxForm")
-                {
-                    string text = top.GetType().GetField("msgbox_text", Any)?.GetValue(top) as string ?? top.Text;
-                    shown.Add(text);
-                    (top.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Yes" || b.Text == "OK") ?? top.Controls.OfType<Button>().First()).PerformClick();
-                }
-                else if (busy.Contains(top)) return;
-                else if (next < steps.Length && error == null)
-                {
-                    var step = steps[next++];
-                    busy.Add(top);
-                    top.BeginInvoke(new Action(() =>
-                    {
-                        try { step(top); } catch (Exception ex) { error = error ?? ex; }
-                        busy.Remove(top);
-                    }));
-                }
-                else top.Close();
-            };
-            timer.Start();
-            try { show(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            if (error != null) throw new Exception("step failed", error);
-            return shown;
-        }
-
-        internal static List<string> Drive(Form form, params Action<Form>[] steps) => Drive(() => form.ShowDialog(), steps);
 
         /// <summary>Selects the tree's rows with these ids (top level).</summary>
         internal static void Select(PmtTree tree, params object[] ids)

@@ -22,51 +22,7 @@ namespace SelvaRa.Tests
         static ListsTests() { Init(); }
 
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-        internal static void Call(object o, string handler) => o.GetType().GetMethod(handler, Any).Invoke(o, new object[] { o, EventArgs.Empty });
         internal static PmtTree Tree(Form f) => Find<PmtTree>(f, "tvMain");
-
-        /// <summary>
-        /// Runs show (which opens a modal form). Each timer tick answers a message box with Yes/OK and keeps its text,
-        /// or runs the next step on the topmost form (a step may open a dialog: the following steps
-        /// run on it), or, with no steps left, closes the topmost form. Returns the messages shown.
-        /// </summary>
-        internal static List<string> Drive(Form form, params Action<Form>[] steps) => Drive(() => form.ShowDialog(), steps);
-
-        internal static List<string> Drive(Action show, params Action<Form>[] steps)
-        {
-            var shown = new List<string>();
-            var busy = new HashSet<Form>();
-            int next = 0;
-            Exception error = null;
-            var timer = new Timer { Interval = 150 };
-            timer.Tick += (s, e) =>
-            {
-                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !f.InvokeRequired);
-                if (top == null) return;
-                if (top.GetType().Name == "MessageBoxForm")
-                {
-                    shown.Add(top.GetType().GetField("msgbox_text", Any)?.GetValue(top) as string ?? top.Text);
-                    (top.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Yes" || b.Text == "OK") ?? top.Controls.OfType<Button>().First()).PerformClick();
-                }
-                else if (busy.Contains(top)) return;
-                else if (next < steps.Length && error == null)
-                {
-                    var step = steps[next++];
-                    busy.Add(top);
-                    top.BeginInvoke(new Action(() =>
-                    {
-                        try { step(top); } catch (Exception ex) { error = error ?? ex; }
-                        busy.Remove(top);
-                    }));
-                }
-                else top.Close();
-            };
-            timer.Start();
-            try { show(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            if (error != null) throw new Exception("step failed", error);
-            return shown;
-        }
 
         /// <summary>Types into the boxes (name, text, ...) and leaves them, as a click on OK does.</summary>
         internal static void Type(Form f, params string[] boxText)

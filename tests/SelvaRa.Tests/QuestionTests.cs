@@ -8,6 +8,7 @@ using Microsoft.Office.Interop.Word;
 using SelvaRa.Question;
 using SelvaRa.WordApp;
 using Xunit;
+using static TestEnv;
 
 namespace SelvaRa.Tests
 {
@@ -37,9 +38,7 @@ namespace SelvaRa.Tests
             return q;
         }
 
-        static T Field<T>(QEditor q, string name) => (T)typeof(QEditor).GetField(name, Own).GetValue(q);
-
-        static Document Doc(QEditor q) => Field<WordControl>(q, "oWeb").oWordDoc;
+        static Document Doc(QEditor q) => Get<WordControl>(q, "oWeb").oWordDoc;
 
         // The first character of the first occurrence of s (an answer symbol).
         static Range At(Document doc, string s)
@@ -101,9 +100,9 @@ namespace SelvaRa.Tests
             Assert.Equal(new object[] { 1, 2 }, rows.Skip(3).Select(r => r["ChildOrderNo"]));
             // Add mode clears the editor for the next question.
             Assert.Equal("", Doc(q).Content.Text.Trim());
-            Assert.Equal(0m, Field<NumericUpDown>(q, "dbedNoOfAnswer").Value);
-            Assert.Equal(-1, Field<ComboBox>(q, "cboTheAnswer").SelectedIndex);
-            Assert.False(Field<CheckBox>(q, "dbchkA1Swap").Checked);
+            Assert.Equal(0m, Get<NumericUpDown>(q, "dbedNoOfAnswer").Value);
+            Assert.Equal(-1, Get<ComboBox>(q, "cboTheAnswer").SelectedIndex);
+            Assert.False(Get<CheckBox>(q, "dbchkA1Swap").Checked);
             q.Close();
         }
 

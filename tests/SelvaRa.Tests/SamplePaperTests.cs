@@ -64,12 +64,6 @@ namespace SelvaRa.Tests
         static List<long> PaperQuestions(long id) => DbConnect.Select("Select QuestionID From SamplePaperQuestion Where PaperID=@0 Order By OrderNo", id)
             .AsEnumerable().Select(r => (long)r[0]).ToList();
 
-        static void Call(object form, string handler, EventArgs e = null) =>
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(form, new object[] { form, e });
-
-        static T Get<T>(object form, string field) =>
-            (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(form);
-
         // A step of TestEnv.Run that acts once the newest form is a T.
         static Func<Form, bool> On<T>(Action<T> act) where T : Form => f =>
         {
@@ -246,7 +240,7 @@ namespace SelvaRa.Tests
                 On<ChooseQuestion>(f =>
                 {
                     Select(f.tvLeft, b.Q[0]);
-                    Call(f, "tvLeft_NodeMouseDoubleClick");
+                    Call(f, "tvLeft_NodeMouseDoubleClick", null);
                     Call(f, "bnMove_Click");
                 }),
                 On<MoveQuestion>(f => { Get<TextBox>(f, "txtList").Text = b.Nbr(b.Q[1]) + ", " + b.Nbr(b.Q[2]) + "\r\n" + b.Nbr(b.Q[3]); Call(f, "bnOK_Click"); }),
@@ -260,7 +254,7 @@ namespace SelvaRa.Tests
                 {
                     Assert.All(Questions(f.tvLeft.DataNodes), n => Assert.Equal(b.C[1].ToString(), n.ClassID));
                     Select(f.tvLeft, b.Q[12]);
-                    Call(f, "tvLeft_NodeMouseDoubleClick");
+                    Call(f, "tvLeft_NodeMouseDoubleClick", null);
                     Call(f, "bnExit_Click");
                 }),
                 On<SampleEditor>(f => { Call(f, "bnSave_Click"); f.Close(); }),

@@ -9,6 +9,7 @@ using DocumentFormat.OpenXml.Packaging;
 using SelvaRa.Exam;
 using Xunit;
 using static SelvaRa.Tests.ExamTests;
+using static TestEnv;
 
 namespace SelvaRa.Tests
 {

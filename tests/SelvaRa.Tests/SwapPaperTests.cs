@@ -10,6 +10,7 @@ using DocumentFormat.OpenXml.Packaging;
 using NPOI.HSSF.UserModel;
 using SelvaRa.Exam;
 using Xunit;
+using static TestEnv;
 using W = DocumentFormat.OpenXml.Wordprocessing;
 
 namespace SelvaRa.Tests
@@ -64,9 +65,6 @@ namespace SelvaRa.Tests
         static string StdOrder => string.Join(" ", Enumerable.Range(1, N).Select(i => "0000000" + Q(i) + ":1234"));
         static long[] Swaps(long std) => DbConnect.Select("Select PaperID From SwapPaper Where StdPaperID=@0 Order By PaperNbr", std).AsEnumerable().Select(r => (long)r[0]).ToArray();
 
-        static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-        static void Call(object o, string handler) => o.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, new object[] { o, EventArgs.Empty });
-
         static void Select(Form f, params long[] ids)
         {
             var tree = Get<PmtTree>(f, "tvMain");
@@ -80,42 +78,6 @@ namespace SelvaRa.Tests
         static void WaitFor(Func<bool> done)
         {
             for (var end = DateTime.Now.AddMinutes(2); !done() && DateTime.Now < end; System.Threading.Thread.Sleep(50)) Application.DoEvents();
-        }
-
-        /// <summary>
-        /// Shows the form modally. Each timer tick answers an open message box with Yes/OK, or runs
-        /// the next step on the topmost form (the form a step opened, once it is up), or, with no
-        /// steps left, closes the topmost form.
-        /// </summary>
-        static void Drive(Form form, params Action<Form>[] steps)
-        {
-            int next = 0;
-            var busy = new HashSet<Form>();
-            Exception error = null;
-            var timer = new Timer { Interval = 150 };
-            timer.Tick += (s, e) =>
-            {
-                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
-                if (top == null) return;
-                if (top.GetType().Name == "MessageBoxForm")
-                    (top.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Yes" || b.Text == "OK") ?? top.Controls.OfType<Button>().First()).PerformClick();
-                else if (busy.Contains(top)) return;
-                else if (next < steps.Length && error == null)
-                {
-                    var step = steps[next++];
-                    busy.Add(top);
-                    top.BeginInvoke(new Action(() =>
-                    {
-                        try { step(top); } catch (Exception ex) { error = error ?? ex; }
-                        busy.Remove(top);
-                    }));
-                }
-                else top.Close();
-            };
-            timer.Start();
-            form.ShowDialog();
-            timer.Stop();
-            if (error != null) throw new Exception("step failed", error);
         }
 
         static EStdSwapList List(int filter = 0) => new EStdSwapList { FilterNumber = filter };
