@@ -74,7 +74,7 @@ namespace ApiServer
                 case "api/servertime": return JsonConvert.SerializeObject(DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss.fff"));
                 case "api/selvara/synuser": return "true";
                 case "api/selvara/login": return Login(Parse(body), ref status);
-                case "api/auth/password": return Password(JToken.Parse(body));
+                case "api/auth/password": return Password(Parse(body));
             }
             var req = Parse(body);
             string q = (string)req["q"], ext = (string)req["ext"];
@@ -87,8 +87,6 @@ namespace ApiServer
                     return "true";
                 }
                 var p = Db.Bind(req["args"] as JArray, path == "api/selvara/exec" ? data : null);
-                if (path == "api/selvara/query" && ext != null)
-                    q = "exec " + q + " " + string.Join(",", ext.Split(',').Select((n, i) => "@" + n.Trim().TrimStart('@') + "=@" + i));
                 var dt = Db.Run(c, q, p, path != "api/selvara/exec", out int affected);
                 switch (path)
                 {
@@ -101,8 +99,6 @@ namespace ApiServer
                         }
                     case "api/selvara/readbyte":
                         return JsonConvert.SerializeObject(dt.Rows.Count > 0 ? dt.Rows[0][ext] as byte[] : null);
-                    case "api/selvara/readstring":
-                        return dt.Rows.Count > 0 ? Convert.ToString(dt.Rows[0][ext]) : "";
                 }
             }
             status = 404;
@@ -115,21 +111,17 @@ namespace ApiServer
         // The client sends ExtUtil.Encrypt(pass): TripleDES keyed by MD5 of the key phrase, IV = its first 8 bytes, base64 with _ ! #.
         static string Decrypt(string text)
         {
-            try
-            {
-                var key = MD5.Create().ComputeHash(Encoding.ASCII.GetBytes(ConfigurationManager.AppSettings["cryptKey"]));
-                var bytes = Convert.FromBase64String(text.Replace("_", "+").Replace("!", "/").Replace("#", "="));
-                using (var des = TripleDES.Create())
-                    return Encoding.UTF8.GetString(des.CreateDecryptor(key, key.Take(8).ToArray()).TransformFinalBlock(bytes, 0, bytes.Length));
-            }
-            catch (Exception) { return null; }
+            var key = MD5.Create().ComputeHash(Encoding.ASCII.GetBytes(ConfigurationManager.AppSettings["cryptKey"]));
+            var bytes = Convert.FromBase64String(text.Replace("_", "+").Replace("!", "/").Replace("#", "="));
+            using (var des = TripleDES.Create())
+                return Encoding.UTF8.GetString(des.CreateDecryptor(key, key.Take(8).ToArray()).TransformFinalBlock(bytes, 0, bytes.Length));
         }
 
         static DataRow User(string user)
         {
             using (var c = Db.Open())
             {
-                var dt = Db.Run(c, "select UserID, Name, PasswordHash, (select count(*) from AccessRights a where a.UserID=u.UserID and a.RightID='ADMINISTRATOR') IsAdmin from Users u where UserID=@0 and isnull(ActiveYN,0)=0",
+                var dt = Db.Run(c, "select UserID, PasswordHash from Users where UserID=@0 and isnull(ActiveYN,0)=0",
                     new Dictionary<string, object> { ["p0"] = user ?? "" }, true, out _);
                 return dt.Rows.Count == 1 ? dt.Rows[0] : null;
             }
@@ -144,20 +136,20 @@ namespace ApiServer
             if (u == null || user != "refresh_token" && !Check(u, pass)) { status = 401; return "null"; }
             var token = Convert.ToBase64String(Guid.NewGuid().ToByteArray()) + Convert.ToBase64String(Guid.NewGuid().ToByteArray());
             Tokens[token] = (string)u["UserID"];
-            return JsonConvert.SerializeObject(new { UserName = u["UserID"], FullName = u["Name"] as string, Role = (int)u["IsAdmin"] > 0 ? "admin" : "user", AuthToken = token });
+            return JsonConvert.SerializeObject(new { UserName = u["UserID"], AuthToken = token });
         }
 
         // Body: the client's l<string,string,string>(user, old password, new password): Item1..Item3.
-        static string Password(JToken req)
+        static string Password(JObject req)
         {
-            var v = req.Values().OfType<JValue>().Where(x => x.Type == JTokenType.String).Select(x => (string)x).ToList();
-            var u = v.Count >= 3 ? User(v[0]) : null;
+            string user = (string)req["Item1"], old = (string)req["Item2"];
+            var u = User(user);
             // A user added without a password (UserEditor) takes the first one with an empty old password.
-            bool ok = u != null && (Check(u, v[1]) || v[1] == "" && u["PasswordHash"] == DBNull.Value);
+            bool ok = u != null && (Check(u, old) || old == "" && u["PasswordHash"] == DBNull.Value);
             if (ok)
                 using (var c = Db.Open())
-                    Db.Run(c, "update Users set PasswordHash=@1 where UserID=@0", new Dictionary<string, object> { ["p0"] = v[0], ["p1"] = Hash(v[2]) }, false, out _);
-            return JsonConvert.SerializeObject(new { message = ok ? "OK" : "Sai tên đăng nhập hoặc mật khẩu", validated_message = new string[0], time = DateTime.Now.ToString("s"), result = ok, code = ok ? 200 : 400 });
+                    Db.Run(c, "update Users set PasswordHash=@1 where UserID=@0", new Dictionary<string, object> { ["p0"] = user, ["p1"] = Hash((string)req["Item3"]) }, false, out _);
+            return JsonConvert.SerializeObject(new { code = ok ? 200 : 400 });
         }
     }
 }
