@@ -6,7 +6,6 @@ using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Text.RegularExpressions;
 using Newtonsoft.Json.Linq;
 using Npgsql;
 using NpgsqlTypes;
@@ -125,7 +124,6 @@ namespace ApiServer
         public static void Copy(NpgsqlConnection c, string table, string columns, DataTable src)
         {
             var cols = columns.Split(',').Select(x => x.Trim()).ToArray();
-            if (!Regex.IsMatch(table, @"^\w+$") || cols.Any(x => !Regex.IsMatch(x, @"^\w+$"))) throw new ArgumentException("bad name");
             var sql = $"insert into {table}({string.Join(",", cols)}) values({string.Join(",", cols.Select((x, i) => "@p" + i))})";
             using (var tx = c.BeginTransaction())
             {

@@ -25,15 +25,8 @@ namespace ApiServer
 
     static class TSql
     {
-        static readonly Regex Lex = new Regex(@"\G(?<ws>(?:\s|--[^\n]*|/\*.*?\*/)*)(?:(?<s>[Nn]?'(?:[^']|'')*')|(?<b>\[[^\]]*\])|(?<q>""[^""]*"")" +
-            @"|(?<n>\d+(?:\.\d*)?(?:[eE][+-]?\d+)?|\.\d+)|(?<p>@@?\w+)|(?<w>[\p{L}_#][\p{L}\p{N}_$#]*)|(?<o><>|!=|>=|<=|\S))", RegexOptions.Singleline);
-        static readonly Regex Ident = new Regex(@"^[\p{L}_][\p{L}\p{N}_]*$");
-        static readonly Dictionary<string, string> Types = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
-        {
-            ["nvarchar"] = "varchar", ["nchar"] = "char", ["ntext"] = "text", ["datetime"] = "timestamp", ["datetime2"] = "timestamp",
-            ["smalldatetime"] = "timestamp", ["bit"] = "boolean", ["tinyint"] = "smallint", ["image"] = "bytea", ["varbinary"] = "bytea",
-            ["uniqueidentifier"] = "uuid", ["money"] = "numeric(19,4)",
-        };
+        static readonly Regex Lex = new Regex(@"\G(?<ws>(?:\s|--[^\n]*|/\*.*?\*/)*)(?:(?<s>[Nn]?'(?:[^']|'')*')|(?<b>\[[^\]]*\])" +
+            @"|(?<n>\d+(?:\.\d*)?(?:[eE][+-]?\d+)?|\.\d+)|(?<p>@\w+)|(?<w>[\p{L}_#][\p{L}\p{N}_$#]*)|(?<o><>|!=|>=|<=|\S))", RegexOptions.Singleline);
 
         public static List<Tok> Tokens(string sql)
         {
@@ -42,12 +35,7 @@ namespace ApiServer
             {
                 var t = new Tok { Ws = m.Groups["ws"].Value };
                 if (m.Groups["s"].Success) { t.K = 's'; t.T = m.Groups["s"].Value.TrimStart('N', 'n'); }
-                else if (m.Groups["b"].Success || m.Groups["q"].Success)
-                {
-                    var v = (m.Groups["b"].Success ? m.Groups["b"] : m.Groups["q"]).Value;
-                    v = v.Substring(1, v.Length - 2);
-                    t.K = 'w'; t.T = Ident.IsMatch(v) ? v : "\"" + v.ToLowerInvariant() + "\"";
-                }
+                else if (m.Groups["b"].Success) { t.K = 'w'; t.T = m.Groups["b"].Value.Trim('[', ']'); }
                 else if (m.Groups["n"].Success) { t.K = 'n'; t.T = m.Groups["n"].Value; }
                 else if (m.Groups["p"].Success) { t.K = 'p'; t.T = m.Groups["p"].Value; }
                 else if (m.Groups["w"].Success) { t.K = 'w'; t.T = m.Groups["w"].Value; }
@@ -106,20 +94,19 @@ namespace ApiServer
             for (int i = 0; i < l.Count; i++)
             {
                 var t = l[i];
-                // select [distinct] top n | top (n) ... → select ... limit n, at the end of that select's parenthesis level.
-                if (t.Is("top") && i > 0 && (l[i - 1].Is("select") || l[i - 1].Is("distinct") || l[i - 1].Is("all")))
+                // select top n ... → select ... limit n, at the end of that select's parenthesis level.
+                if (t.Is("top") && i > 0 && l[i - 1].Is("select"))
                 {
-                    int e = l[i + 1].Op("(") ? Close(l, i + 1) : i + 1;
-                    var n = l.GetRange(i + 1, e - i);
-                    l.RemoveRange(i, e - i + 1);
+                    var n = l[i + 1];
+                    l.RemoveRange(i, 2);
                     int d = 0, j = i;
                     for (; j < l.Count; j++)
                     {
                         if (l[j].Op("(")) d++;
                         if (l[j].Op(")") && --d < 0) break;
                     }
-                    n[0].Ws = " ";
-                    l.InsertRange(j, new[] { W("limit") }.Concat(n));
+                    n.Ws = " ";
+                    l.InsertRange(j, new[] { W("limit"), n });
                     i--;
                     continue;
                 }
@@ -134,28 +121,23 @@ namespace ApiServer
                     t.T = "try_convert_" + l[i + 2].T.ToLowerInvariant();
                     l.RemoveRange(i + 2, c - i - 1);
                 }
-                // cast(x as nvarchar(max)) and the other T-SQL type names
-                if (t.K == 'w' && i > 0 && l[i - 1].Is("as") && Types.ContainsKey(t.T))
+                // cast(x as nvarchar(n))
+                if (t.Is("nvarchar") && i > 0 && l[i - 1].Is("as")) t.T = "varchar";
+                // @0 → @p0
+                if (t.K == 'p')
                 {
-                    bool max = i + 3 < l.Count && l[i + 1].Op("(") && l[i + 2].Is("max");
-                    t.T = max ? (Types[t.T] == "bytea" ? "bytea" : "text") : Types[t.T];
-                    if (max) l.RemoveRange(i + 1, 3);
-                }
-                if (t.K == 'p' && !t.T.StartsWith("@@"))
-                {
-                    var name = t.T.Substring(1);
-                    t.T = "@" + (char.IsDigit(name[0]) ? "p" + name : "n_" + name.ToLowerInvariant());
+                    t.T = "@p" + t.T.Substring(1);
                     if (!st.Params.Contains(t.T.Substring(1))) st.Params.Add(t.T.Substring(1));
                 }
             }
-            st.IsQuery = st.IsExec || l[0].Is("select") || l[0].Is("with") || l[0].Is("values") || l[0].Op("(");
+            st.IsQuery = st.IsExec || l[0].Is("select");
             var sb = new StringBuilder();
             foreach (var t in l) sb.Append(t.Ws).Append(t.T);
             st.Sql = sb.ToString().Trim();
             return st;
         }
 
-        // exec proc a, @name=b [output] → select * from proc(a, "name" => b)
+        // exec proc a, @name=b → select * from proc(a, "name" => b)
         static List<Tok> Exec(List<Tok> l)
         {
             var r = new List<Tok> { W("select", ""), O("*", " "), W("from"), l[1], O("(") };
@@ -166,7 +148,7 @@ namespace ApiServer
                 if (t.Op("(")) d++;
                 if (t.Op(")")) d--;
                 if (t.Op(",") && d == 0) args.Add(new List<Tok>());
-                else if (!t.Is("output") && !t.Is("out")) args.Last().Add(t);
+                else args.Last().Add(t);
             }
             foreach (var a in args.Where(a => a.Count > 0))
             {
