@@ -307,13 +307,6 @@ create table Sys (
     ExportStamp citext
 );
 
-create table SamplePaperMatrix0 (
-    PaperID bigint primary key,
-    NumberOfRange integer,
-    RangeName1 citext, RangeName2 citext, RangeName3 citext, RangeName4 citext, RangeName5 citext,
-    RangeName6 citext, RangeName7 citext, RangeName8 citext, RangeName9 citext
-);
-
 -- Views ---------------------------------------------------------------------------------------
 
 create view vQuestion as
@@ -456,15 +449,12 @@ union all
 select PaperID, SwPaperNbr, Descr, cautron, QuestionNbr, DapanHv from _SwapInfo;
 
 create view ____ExportHoanvi as
-select e.ExamNbr as kythi, st.PaperNbr as mamon, sw.PaperNbr as made,
-       QNo(spq.OrderNo, q.ChildYN) as cauhoi, QNo(swq.OrderNo, q.ChildYN) as cautron,
+select e.ExamNbr as kythi, i.StdNbr as mamon, i.SwPaperNbr as made, i.cauhoi, i.cautron,
        swq.Answer1 as troncl1, swq.Answer2 as troncl2, swq.Answer3 as troncl3, swq.Answer4 as troncl4, swq.Answer5 as troncl5
-from SwapPaper sw
-join StdPaper st on st.PaperID = sw.StdPaperID
+from _SwapInfo i
+join StdPaper st on st.PaperID = i.StdID
 join Exam e on e.ExamID = st.ExamID
-join SwapPaperQuestion swq on swq.PaperID = sw.PaperID
-join Question q on q.QuestionID = swq.QuestionID and not coalesce(q.GroupYN, false)
-left join SamplePaperQuestion spq on spq.PaperID = st.SamplePaperID and spq.QuestionID = q.QuestionID;
+join SwapPaperQuestion swq on swq.PaperID = i.PaperID and swq.QuestionID = i.QuestionID;
 
 create view ____ExportDapan as
 select e.ExamNbr as kythi, st.PaperNbr as Mamon, QNo(v.OrderNo, v.ChildYN) as Cauhoi,
@@ -482,20 +472,20 @@ join Exam e on e.ExamID = st.ExamID;
 
 -- Report data sources ------------------------------------------------------------------------
 
-create function func_DSDeMau() returns table (papid bigint, PaperNbr citext, Descr citext, Subjects text, NoOfQuestions integer,
-    NoOfAnswers integer, CreatedDate timestamp, ApprovedYN boolean, LockedYN boolean, StdPaperCount integer)
+create function func_DSDeMau() returns table (PaperNbr citext, Descr citext, Subjects text, NoOfQuestions integer,
+    NoOfAnswers integer, CreatedDate timestamp, StdPaperCount integer)
 language sql stable as $$
-    select sp.PaperID, sp.PaperNbr, sp.Descr,
+    select sp.PaperNbr, sp.Descr,
            (select string_agg(s.SubjectNbr::text, ', ' order by ss.OrderNo) from SamplePaperSubject ss join Subject s on s.SubjectID = ss.SubjectID where ss.PaperID = sp.PaperID),
-           sp.NoOfQuestions, sp.NoOfAnswers, sp.CreatedDate, sp.ApprovedYN, sp.LockedYN,
+           sp.NoOfQuestions, sp.NoOfAnswers, sp.CreatedDate,
            (select count(*)::integer from StdPaper st where st.SamplePaperID = sp.PaperID)
     from SamplePaper sp order by sp.PaperNbr
 $$;
 
-create function func_TKSLDeMau() returns table (papid bigint, PaperNbr citext, Descr citext, SubjectNbr citext, SubjectDescr citext,
+create function func_TKSLDeMau() returns table (PaperNbr citext, Descr citext, SubjectNbr citext, SubjectDescr citext,
     NoOfQuestions integer, Approved integer, Groups integer)
 language sql stable as $$
-    select sp.PaperID, sp.PaperNbr, sp.Descr, s.SubjectNbr, s.Descr, count(*)::integer,
+    select sp.PaperNbr, sp.Descr, s.SubjectNbr, s.Descr, count(*)::integer,
            count(*) filter (where q.ApprovedYN)::integer, count(*) filter (where q.GroupYN)::integer
     from SamplePaper sp
     join SamplePaperQuestion spq on spq.PaperID = sp.PaperID
@@ -505,31 +495,9 @@ language sql stable as $$
     order by sp.PaperNbr, s.SubjectNbr
 $$;
 
-create function func_TTDeMau() returns table (papid bigint, OrderNo integer, QuestionNbr citext, SubjectNbr citext, ClassNbr citext,
-    TheAnswer integer, GroupNo integer, DiffLvlSubjective double precision)
-language sql stable as $$
-    select spq.PaperID, spq.OrderNo, q.QuestionNbr, s.SubjectNbr, c.ClassNbr, q.TheAnswer, spq.GroupNo, q.DiffLvlSubjective
-    from SamplePaperQuestion spq
-    join Question q on q.QuestionID = spq.QuestionID
-    left join Subject s on s.SubjectID = q.SubjectID
-    left join QClass c on c.ClassID = q.ClassID
-    order by spq.PaperID, spq.OrderNo
-$$;
-
-create function func_TKMTDeMau() returns table (papid bigint, ClassNbr citext, ClassDescr citext, MentalityTypeNbr citext,
-    DiffNbr citext, Num integer)
-language sql stable as $$
-    select m.PaperID, c.ClassNbr, c.Descr, mt.MentalityTypeNbr, d.DiffNbr, m.Num
-    from SampleMatrix m
-    left join QClass c on c.ClassID = m.ClassID
-    left join MentalityType mt on mt.MentalityTypeID = m.MentalID
-    left join DiffDegree d on d.DiffID = m.DiffID
-    order by m.PaperID, c.ClassNbr
-$$;
-
 -- Bank statistics: type 1 per subject, type 2 per subject and knowledge unit (subid, grpid).
 -- "from"/"to" are '' or dd/MM/yyyy bounds on InputDate; sub is a comma list of subject ids (null = all).
-create function Proc_TKNganHang("type" text, "from" text default null, "to" text default null, sub text default null)
+create function Proc_TKNganHang("type" text, "from" text, "to" text, sub text)
 returns table (subid bigint, SubjectNbr citext, SubjectDescr citext, grpid bigint, ClassNbr citext, ClassDescr citext,
     Total integer, Approved integer, Locked integer, Removed integer, Groups integer)
 language sql stable as $$
@@ -550,61 +518,57 @@ $$;
 -- Procedures ---------------------------------------------------------------------------------
 
 -- "Duyệt/Khóa": approving a standard paper locks it too (EStdList shows it locked afterwards).
+-- Each setter with a null date clears what it sets: the Un* procedures call it so.
 create function spStdPaper_Approve(PaperID bigint, ApprovedDate timestamp, ApprovedBy citext) returns integer language sql as $$
-    with u as (update StdPaper set ApprovedYN = true, ApprovedDate = $2, ApprovedBy = $3, LockedYN = true, LockedDate = $2, LockedBy = $3
+    with u as (update StdPaper set ApprovedYN = $2 is not null, ApprovedDate = $2, ApprovedBy = $3, LockedYN = $2 is not null, LockedDate = $2, LockedBy = $3
                where StdPaper.PaperID = $1 returning 1)
     select count(*)::integer from u $$;
 
 create function spStdPaper_UnApprove(PaperID bigint) returns integer language sql as $$
-    with u as (update StdPaper set ApprovedYN = false, ApprovedDate = null, ApprovedBy = null, LockedYN = false, LockedDate = null, LockedBy = null
-               where StdPaper.PaperID = $1 returning 1)
-    select count(*)::integer from u $$;
+    select spStdPaper_Approve($1, null, null) $$;
 
-create function spStdPaper_Lock(PaperID bigint, LockedDate timestamp, LockedBy citext default null) returns integer language sql as $$
-    with u as (update StdPaper set LockedYN = true, LockedDate = $2, LockedBy = $3 where StdPaper.PaperID = $1 returning 1)
+create function spStdPaper_Lock(PaperID bigint, LockedDate timestamp, LockedBy citext) returns integer language sql as $$
+    with u as (update StdPaper set LockedYN = $2 is not null, LockedDate = $2, LockedBy = $3 where StdPaper.PaperID = $1 returning 1)
     select count(*)::integer from u $$;
 
 create function spStdPaper_UnLock(PaperID bigint) returns integer language sql as $$
-    with u as (update StdPaper set LockedYN = false, LockedDate = null, LockedBy = null where StdPaper.PaperID = $1 returning 1)
-    select count(*)::integer from u $$;
+    select spStdPaper_Lock($1, null, null) $$;
 
-create function spSwapPaper_Lock(PaperID bigint, LockedDate timestamp, LockedBy citext default null) returns integer language sql as $$
-    with u as (update SwapPaper set LockedYN = true, LockedDate = $2, LockedBy = $3 where SwapPaper.PaperID = $1 returning 1)
+create function spSwapPaper_Lock(PaperID bigint, LockedDate timestamp, LockedBy citext) returns integer language sql as $$
+    with u as (update SwapPaper set LockedYN = $2 is not null, LockedDate = $2, LockedBy = $3 where SwapPaper.PaperID = $1 returning 1)
     select count(*)::integer from u $$;
 
 create function spSwapPaper_UnLock(PaperID bigint) returns integer language sql as $$
-    with u as (update SwapPaper set LockedYN = false, LockedDate = null, LockedBy = null where SwapPaper.PaperID = $1 returning 1)
+    select spSwapPaper_Lock($1, null, null) $$;
+
+create function spSamplePaper_Approve(PaperID bigint, ApprovedDate timestamp, ApprovedBy citext) returns integer language sql as $$
+    with u as (update SamplePaper set ApprovedYN = $2 is not null, ApprovedDate = $2, ApprovedBy = $3 where SamplePaper.PaperID = $1 returning 1)
     select count(*)::integer from u $$;
 
-create function spSamplePaper_Approve(PaperID bigint, ApprovedDate timestamp, ApprovedBy citext default null) returns integer language sql as $$
-    with u as (update SamplePaper set ApprovedYN = true, ApprovedDate = $2, ApprovedBy = $3 where SamplePaper.PaperID = $1 returning 1)
-    select count(*)::integer from u $$;
-
-create function spSamplePaper_UnApprove(PaperID bigint) returns integer language sql as $$
-    with u as (update SamplePaper set ApprovedYN = false, ApprovedDate = null, ApprovedBy = null, LockedYN = false, LockedDate = null, LockedBy = null
-               where SamplePaper.PaperID = $1 returning 1)
-    select count(*)::integer from u $$;
-
+-- SampleEditor locks with the date only.
 create function spSamplePaper_Lock(PaperID bigint, LockedDate timestamp, LockedBy citext default null) returns integer language sql as $$
-    with u as (update SamplePaper set LockedYN = true, LockedDate = $2, LockedBy = $3 where SamplePaper.PaperID = $1 returning 1)
+    with u as (update SamplePaper set LockedYN = $2 is not null, LockedDate = $2, LockedBy = $3 where SamplePaper.PaperID = $1 returning 1)
     select count(*)::integer from u $$;
 
 create function spSamplePaper_UnLock(PaperID bigint) returns integer language sql as $$
-    with u as (update SamplePaper set LockedYN = false, LockedDate = null, LockedBy = null where SamplePaper.PaperID = $1 returning 1)
-    select count(*)::integer from u $$;
+    select spSamplePaper_Lock($1, null, null) $$;
+
+-- Unapproving a sample paper unlocks it too.
+create function spSamplePaper_UnApprove(PaperID bigint) returns integer language sql as $$
+    select spSamplePaper_UnLock($1);
+    select spSamplePaper_Approve($1, null, null) $$;
 
 create function spSwapPaper_Delete(PaperID bigint) returns integer language sql as $$
     with a as (delete from SwapPaperQuestion where SwapPaperQuestion.PaperID = $1 returning 1),
          b as (delete from SwapPaper where SwapPaper.PaperID = $1 returning 1)
     select ((select count(*) from a) + (select count(*) from b))::integer $$;
 
+-- The client deletes the paper's swap papers (spSwapPaper_Delete) first, in the same batch.
 create function spStdPaper_Delete(PaperID bigint) returns integer language sql as $$
     with a as (delete from StdQuestionScore where StdQuestionScore.PaperID = $1 returning 1),
          b as (delete from StdScoreConvert where StdScoreConvert.PaperID = $1 returning 1),
-         c as (delete from SwapPaperQuestion where SwapPaperQuestion.PaperID in (select s.PaperID from SwapPaper s where s.StdPaperID = $1) returning 1),
-         d as (delete from SwapPaper where SwapPaper.StdPaperID = $1 returning 1),
-         e as (delete from StdPaper where StdPaper.PaperID = $1 returning 1)
-    select ((select count(*) from a) + (select count(*) from b) + (select count(*) from c) + (select count(*) from d) + (select count(*) from e))::integer $$;
+         c as (delete from StdPaper where StdPaper.PaperID = $1 returning 1)
+    select ((select count(*) from a) + (select count(*) from b) + (select count(*) from c))::integer $$;
 
 create function spSamplePaper_Delete(PaperID bigint) returns integer language sql as $$
     with a as (delete from SamplePaperQuestion where SamplePaperQuestion.PaperID = $1 returning 1),
@@ -613,11 +577,6 @@ create function spSamplePaper_Delete(PaperID bigint) returns integer language sq
          d as (delete from SampleMatrix where SampleMatrix.PaperID = $1 returning 1),
          e as (delete from SamplePaper where SamplePaper.PaperID = $1 returning 1)
     select ((select count(*) from a) + (select count(*) from b) + (select count(*) from c) + (select count(*) from d) + (select count(*) from e))::integer $$;
-
--- OK: 0 when the paper may be deleted (not locked, no standard paper uses it), else 1.
-create function spSamplePaper_DeleteAllow(PaperID bigint, OK integer default null) returns integer language sql stable as $$
-    select case when exists (select 1 from SamplePaper s where s.PaperID = $1 and coalesce(s.LockedYN, false))
-                  or exists (select 1 from StdPaper st where st.SamplePaperID = $1) then 1 else 0 end $$;
 
 -- Number of sample papers that use the question.
 create function proc_UpdateQuestionUsedInTest(QuestionID bigint) returns integer language sql as $$
