@@ -53,10 +53,13 @@ namespace Aspose.Words
             if (head == "{\\rtf")
                 throw new NotSupportedException("RTF");
             string text = new StreamReader(new MemoryStream(b), true).ReadToEnd();
+            // Flat OPC (Word's Range.XML): the package written as one XML text. Under Mono the package
+            // FromFlatOpcString returns shows no parts; the one it wrote to buf is opened again.
             if (text.Contains("<pkg:package"))
             {
-                pkg = Create();
-                LoadFlatOpc(System.Xml.Linq.XDocument.Parse(text));
+                WordprocessingDocument.FromFlatOpcString(text, buf, false).Dispose();
+                pkg = WordprocessingDocument.Open(buf, true);
+                El = pkg.MainDocumentPart.Document;
                 return;
             }
             if (text.TrimStart().StartsWith("<"))
@@ -66,25 +69,6 @@ namespace Aspose.Words
             pkg = Create();
             foreach (var line in Regex.Split(text, "\r\n|\r|\n"))
                 Body.AppendChild(new W.Paragraph(new W.Run(new W.Text(line) { Space = SpaceProcessingModeValues.Preserve })));
-        }
-
-        // Flat OPC (Word's Range.XML): the package written as one XML text. The main part, its styles
-        // and numbering, and the pictures it links to are taken over.
-        private void LoadFlatOpc(System.Xml.Linq.XDocument flat)
-        {
-            System.Xml.Linq.XNamespace p = "http://schemas.microsoft.com/office/2006/xmlPackage";
-            var parts = flat.Root.Elements(p + "part").ToDictionary(x => (string)x.Attribute(p + "name"));
-            string Xml(string name) => parts.TryGetValue(name, out var x) ? x.Element(p + "xmlData")?.Elements().First().ToString() : null;
-            var main = pkg.MainDocumentPart;
-            main.Document = new W.Document(Xml("/word/document.xml"));
-            El = main.Document;
-            if (Xml("/word/styles.xml") is string styles) main.AddNewPart<StyleDefinitionsPart>().Styles = new W.Styles(styles);
-            if (Xml("/word/numbering.xml") is string numbering) main.AddNewPart<NumberingDefinitionsPart>().Numbering = new W.Numbering(numbering);
-            var rels = System.Xml.Linq.XElement.Parse(Xml("/word/_rels/document.xml.rels") ?? "<r/>");
-            foreach (var rel in rels.Elements().Where(r => ((string)r.Attribute("Type")).EndsWith("/image")))
-                if (parts.TryGetValue("/word/" + (string)rel.Attribute("Target"), out var img))
-                    main.AddImagePart((string)img.Attribute(p + "contentType"), (string)rel.Attribute("Id"))
-                        .FeedData(new MemoryStream(Convert.FromBase64String(img.Element(p + "binaryData").Value)));
         }
 
         private WordprocessingDocument Create()
@@ -97,8 +81,6 @@ namespace Aspose.Words
 
         internal W.Body Body => pkg.MainDocumentPart.Document.Body;
         internal MainDocumentPart MainPart => pkg.MainDocumentPart;
-
-        public override NodeType NodeType => NodeType.Document;
 
         public Range Range => new Range(this);
 
@@ -144,11 +126,9 @@ namespace Aspose.Words
         internal Range(Document doc) { this.doc = doc; }
 
         // Matches against each paragraph's run text. The callback gets the run holding the first
-        // matched character; on Skip the match is left to the callback's own edits, on Replace
-        // (or without a callback) the matched text becomes the replacement.
-        public int Replace(Regex pattern, string replacement, FindReplaceOptions options)
+        // matched character and edits the match itself (it returns Skip).
+        public void Replace(Regex pattern, string replacement, FindReplaceOptions options)
         {
-            int count = 0;
             foreach (var p in doc.Body.Descendants<W.Paragraph>().ToList())
             {
                 AwXml.SplitRuns(p);
@@ -163,22 +143,11 @@ namespace Aspose.Words
                     if (!m.Success) break;
                     int start = 0, i = 0;
                     while (start + texts[i].Length <= m.Index && i < runs.Count - 1) start += texts[i++].Length;
-                    var action = options?.ReplacingCallback?.Replacing(new ReplacingArgs(AwXml.Wrap(doc, runs[i]), m.Index - start, m)) ?? ReplaceAction.Replace;
-                    if (action == ReplaceAction.Replace)
-                    {
-                        for (int s = start, j = i; j < runs.Count && (j == i || s < m.Index + m.Length); s += texts[j++].Length)
-                        {
-                            if (!AwXml.IsTextRun(runs[j])) continue;
-                            int a = Math.Max(m.Index - s, 0), e = Math.Min(m.Index + m.Length - s, texts[j].Length);
-                            new Run(doc, runs[j]).Text = texts[j].Substring(0, a) + (j == i ? replacement : "") + texts[j].Substring(e);
-                        }
-                        count++;
-                    }
+                    options.ReplacingCallback.Replacing(new ReplacingArgs(AwXml.Wrap(doc, runs[i]), m.Index - start, m));
                     string now = string.Concat(p.Descendants<W.Run>().Where(r => r.Ancestors<W.Paragraph>().First() == p).Select(r => AwXml.Text(r)));
                     pos = Math.Max(m.Index + m.Length + now.Length - text.Length, m.Index + (m.Length == 0 ? 1 : 0));
                 }
             }
-            return count;
         }
     }
 
@@ -193,18 +162,17 @@ namespace Aspose.Words
         public Underline Underline { get; set; }
     }
 
-    // Writes into a paragraph of the body, the first one until MoveToDocumentEnd.
+    // Writes into the paragraph MoveToDocumentEnd finds (the callers always move there first).
     public class DocumentBuilder
     {
         private readonly Document doc;
-        private Node cursor;
         private W.Paragraph para;
-        public DocumentBuilder(Document doc) { this.doc = doc; para = doc.Body.Elements<W.Paragraph>().FirstOrDefault(); }
+        public DocumentBuilder(Document doc) { this.doc = doc; }
 
         public Font Font { get; } = new Font();
 
-        // Only places the cursor; nothing the code calls writes at it.
-        public void MoveTo(Node node) => cursor = node;
+        // Nothing the code calls writes at this cursor, so it is not kept.
+        public void MoveTo(Node node) { }
 
         // The last paragraph of the body, or a new one when the body ends with a table.
         public void MoveToDocumentEnd()

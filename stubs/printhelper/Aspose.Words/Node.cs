@@ -8,7 +8,7 @@ using W = DocumentFormat.OpenXml.Wordprocessing;
 
 namespace Aspose.Words
 {
-    public enum NodeType { Document, Paragraph, Run, Other }
+    public enum NodeType { Run, Other }
 
     public class Node
     {
@@ -17,7 +17,7 @@ namespace Aspose.Words
         internal Node(Document doc, OpenXmlElement el) { this.doc = doc; El = el; }
 
         public Document Document => doc ?? (Document)this;
-        public virtual NodeType NodeType => El is W.Paragraph ? NodeType.Paragraph : NodeType.Other;
+        public NodeType NodeType => this is Run ? NodeType.Run : NodeType.Other;
         public Node NextSibling => AwXml.Wrap(Document, El.NextSibling());
         public CompositeNode ParentNode => AwXml.Wrap(Document, El.Parent) as CompositeNode;
         public Node Clone(bool isCloneChildren) => AwXml.Wrap(Document, El.CloneNode(isCloneChildren));
@@ -41,8 +41,6 @@ namespace Aspose.Words
     public class Run : Node
     {
         internal Run(Document doc, W.Run el) : base(doc, el) { }
-
-        public override NodeType NodeType => NodeType.Run;
 
         // The run's text elements (w:t, w:tab, w:br ...) read as one string; setting it rewrites
         // them and keeps the run's w:rPr.

@@ -3,7 +3,7 @@ using System.Text.RegularExpressions;
 
 namespace Aspose.Words.Replacing
 {
-    public enum ReplaceAction { Replace, Skip }
+    public enum ReplaceAction { Skip }
 
     public interface IReplacingCallback
     {
