@@ -20,9 +20,9 @@ namespace PerpetuumSoft.Reporting.DOM
 
     public class ReportContainer : ReportControl
     {
-        public List<ReportControl> Controls { get; } = new List<ReportControl>();
+        internal List<ReportControl> Controls { get; } = new List<ReportControl>();
 
-        public IEnumerable<ReportControl> All() =>
+        internal IEnumerable<ReportControl> All() =>
             Controls.SelectMany(c => new[] { c }.Concat((c as ReportContainer)?.All() ?? Enumerable.Empty<ReportControl>()));
 
         public ReportControl ControlByName(string name) => All().FirstOrDefault(c => c.Name == name);
@@ -35,15 +35,15 @@ namespace PerpetuumSoft.Reporting.DOM
     // Its text boxes are the columns of the rows; Prepare() fills Rows from the data source.
     public class Detail : ReportContainer
     {
-        public string DataSource { get; set; }
-        public List<string[]> Rows { get; set; }
+        internal string DataSource { get; set; }
+        internal List<string[]> Rows { get; set; }
     }
 
     // Bound: shows the value of its first data field; unbound: its Text.
     public class TextBox : ReportControl
     {
         public string Text { get; set; } = "";
-        public string Format { get; set; }
+        internal string Format { get; set; }
         public List<string> DataBindings { get; } = new List<string>();
     }
 }
