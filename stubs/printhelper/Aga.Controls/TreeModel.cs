@@ -21,17 +21,7 @@ namespace Aga.Controls.Tree
         public Node Parent { get; internal set; }
         public Collection<Node> Nodes => nodes;
 
-        public int Index
-        {
-            get
-            {
-                if (Parent == null) return -1;
-                var list = Parent.nodes;
-                for (int i = 0; i < list.Count; i++)
-                    if (ReferenceEquals(list[i], this)) return i;
-                return -1;
-            }
-        }
+        public int Index => Parent?.nodes.IndexOf(this) ?? -1;
 
         internal void Changed()
         {
