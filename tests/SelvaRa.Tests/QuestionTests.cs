@@ -4,11 +4,14 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DocumentFormat.OpenXml;
+using DocumentFormat.OpenXml.Packaging;
 using Microsoft.Office.Interop.Word;
 using SelvaRa.Question;
 using SelvaRa.WordApp;
 using Xunit;
 using static TestEnv;
+using W = DocumentFormat.OpenXml.Wordprocessing;
 
 namespace SelvaRa.Tests
 {
@@ -49,6 +52,23 @@ namespace SelvaRa.Tests
             return r;
         }
 
+        // A document of the Word stand-in opened from a DOCX of the paragraphs of text, those named in
+        // italic set in italics as a user marks an answer that keeps its place.
+        static Document Typed(string text, params string[] italic)
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".docx");
+            using (var p = WordprocessingDocument.Create(file, WordprocessingDocumentType.Document))
+                p.AddMainDocumentPart().Document = new W.Document(new W.Body(text.Split('\r').Select(s => new W.Paragraph(new W.Run(
+                    new W.RunProperties(italic.Contains(s) ? new W.Italic() : null), new W.Text(s) { Space = SpaceProcessingModeValues.Preserve })))));
+            object name = file, missing = Type.Missing;
+            try
+            {
+                return new ApplicationClass().Documents.Open(ref name, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing,
+                    ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing);
+            }
+            finally { File.Delete(file); }
+        }
+
         // Clicks Lưu; returns the text of the message box it shows, if any.
         static string Save(QEditor q)
         {
@@ -76,11 +96,14 @@ namespace SelvaRa.Tests
             long sub = NewSubject(out long cls);
             var q = Open();
             var doc = Doc(q);
-            doc.Content.Text = "Câu 1: Thủ đô của Việt Nam? [<O C=`CH1`>]\rA. Huế\rB. Hà Nội\rC. Đà Nẵng\rD. Cần Thơ\r[<br>]\r" +
+            // Typed elsewhere and pasted in (all but the last paragraph mark).
+            var typed = Typed("Câu 1: Thủ đô của Việt Nam? [<O C=`CH1`>]\rA. Huế\rB. Hà Nội\rC. Đà Nẵng\rD. Cần Thơ\r[<br>]\r" +
                 "Câu 2: Chọn số chẵn:\rA. 1\rB. 3\rC. 4\rD. 7\r[<br>]\r" +
-                "[<g>]Đọc đoạn sau:\r(<1>) Câu con một?\rA. Đúng một\rB. Sai một\r(<2>) Câu con hai?\rA. Đúng hai\rB. Sai hai\r[</g>]";
+                "[<g>]Đọc đoạn sau:\r(<1>) Câu con một?\rA. Đúng một\rB. Sai một\r(<2>) Câu con hai?\rA. Đúng hai\rB. Sai hai\r[</g>]", "D. Cần Thơ").Content;
+            typed.End -= 1;
+            typed.Copy();
+            doc.Content.Paste();
             At(doc, "B. Hà Nội").Underline = WdUnderline.wdUnderlineSingle;
-            At(doc, "D. Cần Thơ").Font.Italic = 1;
             At(doc, "C. 4").Underline = WdUnderline.wdUnderlineSingle;
             At(doc, "A. Đúng một").Underline = WdUnderline.wdUnderlineSingle;
             At(doc, "B. Sai hai").Underline = WdUnderline.wdUnderlineSingle;
@@ -144,11 +167,9 @@ namespace SelvaRa.Tests
         [Fact]
         public void AnswerKeyAndChildren_FollowTheTags()
         {
-            var doc = new ApplicationClass().Documents.Add();
-            doc.Content.Text = "[<g>]Đọc đoạn sau:\r(<1>) Câu một?\rA. x\rB. y\rC. z\r(<2>) Câu hai? [<O A=`C`>]\rA. u\rB. v\rC. w\r[</g>]";
+            var doc = Typed("[<g>]Đọc đoạn sau:\r(<1>) Câu một?\rA. x\rB. y\rC. z\r(<2>) Câu hai? [<O A=`C`>]\rA. u\rB. v\rC. w\r[</g>]", "B. y");
             At(doc, "A. x").Underline = WdUnderline.wdUnderlineSingle;
             At(doc, "C. z").Underline = WdUnderline.wdUnderlineSingle;
-            At(doc, "B. y").Font.Italic = 1;
             At(doc, "A. u").Underline = WdUnderline.wdUnderlineSingle;
             var tb = new DataTable();
             foreach (var c in "Content Question Answer1 Answer2 Answer3 Answer4 Answer5 Answer1SwapYN Answer2SwapYN Answer3SwapYN Answer4SwapYN Answer5SwapYN NoOfAnswers TheAnswer SkipAnswersYN GroupYN NoOfChildren ClassID MentalityTypeID DiffLvlSubjective".Split(' '))

@@ -16,7 +16,7 @@ namespace Microsoft.Office.Core
 namespace Microsoft.Office.Interop.Word
 {
     public enum WdSaveFormat { wdFormatDocument = 0 }
-    public enum WdUnderline { wdUnderlineNone = 0, wdUnderlineSingle = 1, wdUnderlineWords = 2, wdUnderlineDouble = 3 }
+    public enum WdUnderline { wdUnderlineNone = 0, wdUnderlineSingle = 1, wdUnderlineDouble = 3 }
     public enum WdFindWrap { wdFindStop = 0, wdFindContinue = 1 }
     public enum WdReplace { wdReplaceNone = 0, wdReplaceAll = 2 }
     public enum WdInformation { wdWithInTable = 12 }
@@ -57,7 +57,6 @@ namespace Microsoft.Office.Interop.Word
         public Document OpenOld(ref object FileName, ref object ConfirmConversions, ref object ReadOnly, ref object AddToRecentFiles, ref object PasswordDocument,
             ref object PasswordTemplate, ref object Revert, ref object WritePasswordDocument, ref object WritePasswordTemplate, ref object Format)
             => Load(new Document(app, FileName.ToString(), Equals(ReadOnly, true)));
-        public Document Add() => Load(new Document(app, null, false));
         public void Close(ref object SaveChanges, ref object OriginalFormat, ref object RouteDocument)
         {
             foreach (var d in app.Docs.ToList()) d.Close(ref SaveChanges, ref OriginalFormat, ref RouteDocument);
@@ -73,16 +72,8 @@ namespace Microsoft.Office.Interop.Word
         internal Document(Application app, string path, bool readOnly)
         {
             this.app = app; FullName = path; this.readOnly = readOnly;
-            if (path != null)
-            {
-                var b = File.ReadAllBytes(path); ms.Write(b, 0, b.Length);
-                Pkg = WordprocessingDocument.Open(ms, true);
-            }
-            else
-            {
-                Pkg = WordprocessingDocument.Create(ms, WordprocessingDocumentType.Document);
-                Pkg.AddMainDocumentPart().Document = new W.Document(new W.Body(new W.Paragraph(), new W.SectionProperties()));
-            }
+            var b = File.ReadAllBytes(path); ms.Write(b, 0, b.Length);
+            Pkg = WordprocessingDocument.Open(ms, true);
         }
         internal WStory Story(OpenXmlElement root, OpenXmlPart part)
         {
@@ -92,7 +83,7 @@ namespace Microsoft.Office.Interop.Word
         W.Body Body => Pkg.MainDocumentPart.Document.Body;
         internal WStory Main => Story(Body, Pkg.MainDocumentPart);
 
-        public Application Application => app;
+        internal Application Application => app;
         public Range Content => new Range(Main, 0, Main.Len);
         public Paragraphs Paragraphs => Content.Paragraphs;
         public Tables Tables => new Tables(Main, Body.Elements<W.Table>().Select(t => new Table(Main, t)).ToList());
@@ -111,7 +102,6 @@ namespace Microsoft.Office.Interop.Word
 
         public void Save()
         {
-            if (FullName == null) throw new InvalidOperationException("The document has no file name yet.");
             Pkg.Save(); File.WriteAllBytes(FullName, ms.ToArray());
         }
         public void SaveAs(ref object FileName, ref object FileFormat, ref object LockComments, ref object Password, ref object AddToRecentFiles, ref object WritePassword,
@@ -122,7 +112,7 @@ namespace Microsoft.Office.Interop.Word
         }
         public void Close(ref object SaveChanges, ref object OriginalFormat, ref object RouteDocument)
         {
-            if ((Equals(SaveChanges, true) || Equals(SaveChanges, -1)) && !readOnly && FullName != null) Save();
+            if ((Equals(SaveChanges, true) || Equals(SaveChanges, -1)) && !readOnly) Save();
             Pkg.Dispose(); app.Docs.Remove(this);
         }
     }
@@ -148,7 +138,7 @@ namespace Microsoft.Office.Interop.Word
         public Characters Characters => new Characters(this);
         public Paragraphs Paragraphs => new Paragraphs(this);
         public Font Font => new Font(this);
-        public WdUnderline Underline { get => Font.Underline; set => Font.Underline = value; }
+        public WdUnderline Underline { set => Font.Underline = value; }
         public ParagraphFormat ParagraphFormat => new ParagraphFormat(this);
         public Rows Rows => new Rows(this);
         public Find Find => find ?? (find = new Find(this));
@@ -231,8 +221,8 @@ namespace Microsoft.Office.Interop.Word
         void Set<T>(T el) where T : OpenXmlElement => r.S.Format(r.Start, r.End, p => { p.RemoveAllChildren<T>(); p.AddChild(el.CloneNode(true)); });
         static int On(W.OnOffType x) => x != null && (x.Val == null || x.Val.Value) ? -1 : 0;
 
-        public int Bold { get => On(Get<W.Bold>()); set => Set(new W.Bold { Val = value != 0 }); }
-        public int Italic { get => On(Get<W.Italic>()); set => Set(new W.Italic { Val = value != 0 }); }
+        public int Bold { set => Set(new W.Bold { Val = value != 0 }); }
+        public int Italic => On(Get<W.Italic>());
         public float Size
         {
             get
@@ -248,12 +238,12 @@ namespace Microsoft.Office.Interop.Word
             {
                 var u = Get<W.Underline>()?.Val?.Value;
                 return u == null || u == W.UnderlineValues.None ? WdUnderline.wdUnderlineNone : u == W.UnderlineValues.Double ? WdUnderline.wdUnderlineDouble
-                    : u == W.UnderlineValues.Words ? WdUnderline.wdUnderlineWords : WdUnderline.wdUnderlineSingle;
+                    : WdUnderline.wdUnderlineSingle;
             }
             set => Set(new W.Underline
             {
                 Val = value == WdUnderline.wdUnderlineNone ? W.UnderlineValues.None : value == WdUnderline.wdUnderlineDouble ? W.UnderlineValues.Double
-                    : value == WdUnderline.wdUnderlineWords ? W.UnderlineValues.Words : W.UnderlineValues.Single
+                    : W.UnderlineValues.Single
             });
         }
     }
@@ -269,8 +259,7 @@ namespace Microsoft.Office.Interop.Word
                 foreach (var p in r.S.A.Skip(r.Start).Take(Math.Max(1, r.End - r.Start)).Select(x => x.Para).Where(p => p != null).Distinct().ToList())
                     (p.ParagraphProperties ?? (p.ParagraphProperties = new W.ParagraphProperties())).Justification = new W.Justification
                     {
-                        Val = value == WdParagraphAlignment.wdAlignParagraphCenter ? W.JustificationValues.Center : (int)value == 2 ? W.JustificationValues.Right
-                            : (int)value == 3 ? W.JustificationValues.Both : W.JustificationValues.Left
+                        Val = value == WdParagraphAlignment.wdAlignParagraphCenter ? W.JustificationValues.Center : W.JustificationValues.Left
                     };
             }
         }
@@ -458,7 +447,7 @@ namespace Microsoft.Office.Interop.Word
         {
             if (kind != WdWordDialog.wdDialogFileSaveAs) return 0;
             var d = app.ActiveDocument;
-            using (var dlg = new System.Windows.Forms.SaveFileDialog { Filter = "Word Document|*.doc;*.docx", FileName = Path.GetFileName(d.FullName ?? "") })
+            using (var dlg = new System.Windows.Forms.SaveFileDialog { Filter = "Word Document|*.doc;*.docx", FileName = Path.GetFileName(d.FullName) })
             {
                 if (dlg.ShowDialog() != System.Windows.Forms.DialogResult.OK) return 0;
                 d.FullName = dlg.FileName; d.Save();
