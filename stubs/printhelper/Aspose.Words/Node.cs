@@ -66,6 +66,13 @@ namespace Aspose.Words
         // are copied.
         internal static void Import(List<OpenXmlElement> els, MainDocumentPart src, MainDocumentPart dst)
         {
+            Rehome(els, src, dst);
+            CopyStyles(els, src, dst);
+        }
+
+        // Points the relationship ids of elements moved from src's package at copies in dst's.
+        internal static void Rehome(IEnumerable<OpenXmlElement> els, OpenXmlPart src, OpenXmlPart dst)
+        {
             var map = new Dictionary<string, string>();
             foreach (var el in els.SelectMany(x => x.Descendants().Prepend(x)).ToList())
                 foreach (var at in el.GetAttributes().Where(a => a.NamespaceUri == RelNs).ToList())
@@ -81,6 +88,11 @@ namespace Aspose.Words
                     }
                     if (id != null) el.SetAttribute(new OpenXmlAttribute(at.Prefix, at.LocalName, at.NamespaceUri, id));
                 }
+        }
+
+        // The styles els name (with their base styles) that dst lacks are copied from src.
+        internal static void CopyStyles(IEnumerable<OpenXmlElement> els, MainDocumentPart src, MainDocumentPart dst)
+        {
             var ss = src.StyleDefinitionsPart?.Styles;
             if (ss == null) return;
             var dp = dst.StyleDefinitionsPart ?? dst.AddNewPart<StyleDefinitionsPart>();

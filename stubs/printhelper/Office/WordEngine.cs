@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
 using W = DocumentFormat.OpenXml.Wordprocessing;
@@ -57,9 +58,7 @@ namespace Microsoft.Office.Interop.Word
                             else if (open.Count > 0) { var x = open.Pop(); x[2] = a.Count; fields?.Add(x); }
                             continue;
                         case W.SimpleField sf: var y = new[] { a.Count, a.Count, 0 }; Go(sf, p); y[2] = a.Count; fields?.Add(y); continue;
-                        case W.TabChar _: ch = '\t'; break;
-                        case W.Break b: ch = b.Type?.Value == W.BreakValues.Page ? '\f' : b.Type?.Value == W.BreakValues.Column ? '\x0e' : '\v'; break;
-                        case W.CarriageReturn _: ch = '\v'; break;
+                        case W.TabChar _: case W.Break _: case W.CarriageReturn _: ch = Aspose.Words.AwXml.PartText(c)[0]; break;
                         case W.Drawing _: case W.Picture _: case W.EmbeddedObject _: case W.SymbolChar _: case AlternateContent _: ch = '\x01'; break;
                         case W.TextBoxContent _: case W.FieldCode _: case W.DeletedText _: continue;
                         default: Go(c, p); continue;
@@ -196,15 +195,9 @@ namespace Microsoft.Office.Interop.Word
 
         static W.Run MakeRun(string s, W.RunProperties rp)
         {
-            var r = new W.Run(); var sb = new StringBuilder();
+            var r = new W.Run();
             if (rp != null) r.Append(rp.CloneNode(true));
-            void Flush() { if (sb.Length > 0) r.Append(new W.Text(sb.ToString()) { Space = SpaceProcessingModeValues.Preserve }); sb.Clear(); }
-            foreach (var ch in s)
-            {
-                var el = ch == '\t' ? new W.TabChar() : ch == '\v' ? new W.Break() : ch == '\f' ? new W.Break { Type = W.BreakValues.Page } : (OpenXmlElement)null;
-                if (el == null) sb.Append(ch); else { Flush(); r.Append(el); }
-            }
-            Flush();
+            foreach (Match m in Regex.Matches(s, "[\t\v\f]|[^\t\v\f]+")) r.Append(Aspose.Words.AwXml.Part(m.Value, false));
             return r;
         }
 
@@ -303,7 +296,6 @@ namespace Microsoft.Office.Interop.Word
     // Word's clipboard inside the stand-in: a copied fragment kept as its own small Open XML package.
     internal sealed class WClip
     {
-        const string RelNs = "http://schemas.openxmlformats.org/officeDocument/2006/relationships";
         static WClip cur; static string sysText;
         internal readonly WordprocessingDocument Pkg; internal readonly bool Open;
 
@@ -326,7 +318,7 @@ namespace Microsoft.Office.Interop.Word
             foreach (var x in src) body.Append(x.CloneNode(true));
             var ca = WStory.Walk(body, null);
             for (int i = ca.Count - 1; i >= 0; i--) if ((b0 + i < s || b0 + i >= e) && ca[i].Run != null) WStory.Drop(ca[i]);
-            Rehome(body.ChildElements, st.Part, main);
+            Aspose.Words.AwXml.Rehome(body.ChildElements, st.Part, main);
         }
 
         internal static void Copy(WStory st, int s, int e)
@@ -352,40 +344,10 @@ namespace Microsoft.Office.Interop.Word
             int p = st.Fix(s), len0 = st.Len;
             var main = cur.Pkg.MainDocumentPart; var dm = st.Doc.Pkg.MainDocumentPart;
             var blocks = main.Document.Body.ChildElements.Select(x => x.CloneNode(true)).ToList();
-            Rehome(blocks, main, st.Part);
-            var cs = main.StyleDefinitionsPart?.Styles;
-            if (cs != null)
-            {
-                var ds = (dm.StyleDefinitionsPart ?? dm.AddNewPart<StyleDefinitionsPart>()).Styles ?? (dm.StyleDefinitionsPart.Styles = new W.Styles());
-                var ids = blocks.SelectMany(x => x.Descendants()).Where(x => x is W.ParagraphStyleId || x is W.RunStyle || x is W.TableStyle)
-                    .Select(x => x.GetAttributes().FirstOrDefault(t => t.LocalName == "val").Value).Distinct();
-                foreach (var id in ids.Where(id => !ds.Elements<W.Style>().Any(x => x.StyleId?.Value == id)).ToList())
-                {
-                    var def = cs.Elements<W.Style>().FirstOrDefault(x => x.StyleId?.Value == id);
-                    if (def != null) ds.Append(def.CloneNode(true));
-                }
-            }
+            Aspose.Words.AwXml.Rehome(blocks, main, st.Part);
+            Aspose.Words.AwXml.CopyStyles(blocks, main, dm);
             st.PutBlocks(p, blocks, cur.Open);
             return (p, st.Len - len0);
-        }
-
-        // Points the relationship ids (pictures, objects, links) of moved elements at the target part,
-        // copying the parts over from another package.
-        static void Rehome(IEnumerable<OpenXmlElement> els, OpenXmlPart src, OpenXmlPart dst)
-        {
-            if (src == dst) return;
-            foreach (var el in els.SelectMany(x => x.Descendants().Prepend(x)).ToList())
-                foreach (var at in el.GetAttributes().Where(x => x.NamespaceUri == RelNs).ToList())
-                {
-                    string id = null;
-                    var part = src.Parts.FirstOrDefault(x => x.RelationshipId == at.Value).OpenXmlPart;
-                    var h = src.HyperlinkRelationships.FirstOrDefault(x => x.Id == at.Value);
-                    var x2 = src.ExternalRelationships.FirstOrDefault(x => x.Id == at.Value);
-                    if (part != null) id = dst.GetIdOfPart(dst.AddPart(part));
-                    else if (h != null) id = dst.AddHyperlinkRelationship(h.Uri, h.IsExternal).Id;
-                    else if (x2 != null) id = dst.AddExternalRelationship(x2.RelationshipType, x2.Uri).Id;
-                    if (id != null) el.SetAttribute(new OpenXmlAttribute(at.Prefix, at.LocalName, at.NamespaceUri, id));
-                }
         }
     }
 }
