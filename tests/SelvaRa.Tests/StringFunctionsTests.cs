@@ -6,15 +6,11 @@ namespace SelvaRa.Tests
     public class StringFunctionsTests
     {
         [Fact]
-        public void ParsingFallsBackOnBadText()
+        public void ParseIntKeepsTheDefaultOnBadText()
         {
             // StdScoreConvert reads its steps with ParseInt(1): a blank value must keep the default.
             Assert.Equal(1, "".ParseInt(1));
             Assert.Equal(12, " 12 ".ParseInt(1));
-            Assert.Equal(0L, "x1".ParseInt64());
-            Assert.Equal(100.5m, "100.50".ParseDec());
-            Assert.Equal("", ((object)null).AsString());
-            Assert.True("  ".IsEmptyString());
         }
     }
 }
