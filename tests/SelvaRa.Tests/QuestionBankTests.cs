@@ -292,12 +292,22 @@ namespace SelvaRa.Tests
             // As Câu Hỏi › In Thống Kê Ngân Hàng-Mẫu 1 and Mẫu 2 do.
             Bank(out long subj, "A", "AL", "K2", "RK2", "AC");
             string nbr = "M" + subj;
-            List<string> one = null, two = null;
+            PublicVars.RegCoName1 = "SỞ GIÁO DỤC VÀ ĐÀO TẠO";
+            PublicVars.RegCoName2 = "TRƯỜNG THPT THỬ NGHIỆM";
+            List<string> one = null, two = null, names = null;
             Run(() => new Report().Report1("", ""),
-                top => { if (!(top is PreviewForm)) return false; one = Shown(top, "SubjectNbr", nbr, "Total", "Approved", "Locked", "Removed"); top.Close(); return true; });
+                top =>
+                {
+                    if (!(top is PreviewForm)) return false;
+                    one = Shown(top, "SubjectNbr", nbr, "Total", "Approved", "Locked", "Removed");
+                    names = new List<string> { Find<Control>(top, "cq1").Text, Find<Control>(top, "cq2").Text };
+                    top.Close();
+                    return true;
+                });
             Run(() => new Report().Report2("", "", ""),
                 top => { if (!(top is PreviewForm)) return false; two = Shown(top, "SubjectNbr", nbr, "ClassNbr", "Total", "Approved", "Locked", "Removed"); top.Close(); return true; });
             Assert.Equal(new[] { "4 2 1 1" }, one);
+            Assert.Equal(new[] { PublicVars.RegCoName1, PublicVars.RegCoName2 }, names);
             Assert.Equal(new[] { "K1 2 2 1 0", "K2 2 0 0 1" }, two.OrderBy(x => x));
         }
 

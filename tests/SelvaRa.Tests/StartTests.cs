@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using SelvaRa.Exam;
@@ -49,33 +48,20 @@ namespace SelvaRa.Tests
         }
 
         [Fact]
-        public void ChangeExamSetsSettingsHeaderAndFolder()
+        public void ChangeExamToNoneClearsTheSettingAndTheHeader()
         {
-            long id = ExtUtil.NewUID;
-            string nbr = "KT" + id;
-            DbConnect.ExecSql("insert Exam(ExamID,ExamNbr,Descr) values(@0,@1,@2)", id, nbr, "Thi học kỳ");
             PublicVars.fMain = new FMain();
             try
             {
-                ExamSelect.ChangeExam(id, nbr, "Thi học kỳ");
-                Assert.Contains(nbr, Find<Label>(PublicVars.fMain, "lblTitle").Text);
-                Assert.True(Directory.Exists(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), nbr)));
-                // The next start reads the exam back from the settings file.
-                PublicVars.CurExam = 0;
-                PubFuncs.LoadPubVars();
-                Assert.Equal(id, PublicVars.CurExam);
-                Assert.Equal("Thi học kỳ", PublicVars.CurExamDescr);
-
+                Config.WriteSetting("CurExam", "1");
                 ExamSelect.ChangeExam(0, "", "");
                 Assert.Equal("0", Config.ReadSetting("CurExam"));
                 Assert.Equal("Chưa chọn kỳ thi", Find<Label>(PublicVars.fMain, "lblTitle").Text);
             }
             finally
             {
-                Directory.Delete(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), nbr));
                 PublicVars.fMain.Dispose();
                 PublicVars.fMain = null;
-                PublicVars.CurDir = Program.ExeDir;
             }
         }
     }

@@ -95,23 +95,17 @@ namespace SelvaRa.Tests
         }
 
         [Fact]
-        public void Define_FromAnApprovedSamplePaper_SavesTheStandardPaper()
-        {
-            var shown = DefineFromMenu();
-            Assert.Equal(new[] { "Đã lưu xong! Đóng lại?" }, shown);
-            var row = DbConnect.Select("Select * From StdPaper Where ExamID=@0", exam).Rows.Cast<DataRow>().Single();
-            Assert.Equal(new object[] { sample, "M" + sample, "Đề mẫu sinh", N, 4, "Admin" },
-                new[] { row["SamplePaperID"], row["PaperNbr"], row["Descr"], row["NoOfQuestions"], row["NoOfAnswers"], row["CreatedBy"] });
-        }
-
-        [Fact]
-        public void Define_OffersOnlyApprovedSamplePapersWithTheSameCountsAndSubject()
+        public void Define_OffersOnlyApprovedSamplePapersWithTheSameCountsAndSubject_AndSavesTheStandardPaper()
         {
             long other = NewSubject("Địa lý");
             long unapproved = Sample(subject, N, false), longer = Sample(subject, N + 1, true), elsewhere = Sample(other, N, true);
             var offered = new List<object>();
-            DefineFromMenu(f => offered.AddRange(((DataTable)TestEnv.Find<ComboBox>(f, "cboSamplePaper").DataSource).Rows.Cast<DataRow>().Select(r => r["PaperID"])));
+            var shown = DefineFromMenu(f => offered.AddRange(((DataTable)TestEnv.Find<ComboBox>(f, "cboSamplePaper").DataSource).Rows.Cast<DataRow>().Select(r => r["PaperID"])));
             Assert.Equal(new object[] { sample }, offered);
+            Assert.Equal(new[] { "Đã lưu xong! Đóng lại?" }, shown);
+            var row = DbConnect.Select("Select * From StdPaper Where ExamID=@0", exam).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { sample, "M" + sample, "Đề mẫu sinh", N, 4, "Admin" },
+                new[] { row["SamplePaperID"], row["PaperNbr"], row["Descr"], row["NoOfQuestions"], row["NoOfAnswers"], row["CreatedBy"] });
         }
 
         [Fact]

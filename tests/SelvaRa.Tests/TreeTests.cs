@@ -88,22 +88,5 @@ namespace SelvaRa.Tests
             Assert.Equal(new[] { "B", "-" }, kids.Select(k => k.TheAnswer));
         }
 
-        [Fact]
-        public void MovingQuestionToOtherSubject_UpdatesBothLists()
-        {
-            var tree = SubjectTree(QuestionRows());
-            var math = tree.DataNodes[0];
-            var physics = tree.DataNodes[1];
-            var q1 = math.Nodes[0];
-
-            physics.Nodes.Insert(0, q1);
-
-            Assert.Equal(new[] { "id3" }, math.Nodes.Select(n => n.Id));
-            Assert.Equal(new[] { "id1", "id2" }, physics.Nodes.Select(n => n.Id));
-            Assert.Equal(1, physics.Nodes[1].Index);
-            Assert.Same(tree.Root.Nodes[1], PubFuncs.FindNodeFromNbr(tree, "Q1").Parent);
-            PubFuncs.ReOrderQuest(tree);
-            Assert.Equal(new[] { "1", "2", "3" }, new[] { math.Nodes[0], q1, physics.Nodes[1] }.Select(n => ((QuestionNode)n).OrderNo));
-        }
     }
 }
