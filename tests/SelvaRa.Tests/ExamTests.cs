@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using Aga.Controls.Tree;
 using SelvaRa.Exam;
 using Xunit;
 using static TestEnv;
@@ -17,14 +15,6 @@ namespace SelvaRa.Tests
     public class ExamTests
     {
         static ExamTests() { TestEnv.Init(); }
-
-        /// <summary>Selects the tree's rows with these ids (top level).</summary>
-        internal static void Select(PmtTree tree, params object[] ids)
-        {
-            tree.ClearSelection();
-            foreach (var id in ids)
-                tree.Root.Nodes.First(n => (n.Tag as Node)?.Id == id.ToString()).IsSelected = true;
-        }
 
         internal static long NewSubject(string descr)
         {
@@ -139,7 +129,7 @@ namespace SelvaRa.Tests
             try
             {
                 Drive(() => Call(main, "mnuEXMList_Click"),
-                    f => { Select(Get<PmtTree>(f, "tvMain"), id); Call(f, "mnuitEdit_Click"); },
+                    f => { Select(Tree(f), id); Call(f, "mnuitEdit_Click"); },
                     f =>
                     {
                         Assert.False(TestEnv.Find<TextBox>(f, "dbeExamNbr").Enabled);
@@ -165,7 +155,7 @@ namespace SelvaRa.Tests
             try
             {
                 Drive(() => Call(main, "mnuEXMSelect_Click"),
-                    f => { Select(Get<PmtTree>(f, "tvMain"), id); Call(f, "bnOK_Click"); });
+                    f => { Select(Tree(f), id); Call(f, "bnOK_Click"); });
                 Assert.Equal(id, PublicVars.CurExam);
                 Assert.Equal("Kỳ thi: K" + id + " - Thi tốt nghiệp", TestEnv.Find<Label>(main, "lblTitle").Text);
                 // The next start reads the exam back from the settings file.
@@ -195,7 +185,7 @@ namespace SelvaRa.Tests
                 Assert.Equal(0, PublicVars.CurExam);
                 // Chosen: the list opens for that exam.
                 Drive(() => Call(main, "mnuEXMStdList_Click"),
-                    f => { Select(Get<PmtTree>(f, "tvMain"), id); Call(f, "bnOK_Click"); },
+                    f => { Select(Tree(f), id); Call(f, "bnOK_Click"); },
                     f => { opened.Add(f.GetType().Name); f.Close(); });
                 Assert.Equal(new[] { "ExamSelect", "EStdList" }, opened);
                 Assert.Equal(id, PublicVars.CurExam);

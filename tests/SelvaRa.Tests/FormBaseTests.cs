@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -15,7 +14,6 @@ namespace SelvaRa.Tests
             // drives the dialog from inside its loop: OK through the form's own handler, first
             // with no date (the warning box is closed when it shows), then with a chosen date.
             var form = new ApprovedForm();
-            var ok = typeof(ApprovedForm).GetMethod("button1_Click", BindingFlags.Instance | BindingFlags.NonPublic);
             var chosen = new DateTime(2024, 5, 17);
             Form warning = null;
             bool openAfterRefusal = false, savedAfterRefusal = true;
@@ -29,11 +27,11 @@ namespace SelvaRa.Tests
                 form.BeginInvoke(new Action(() =>
                 {
                     form.ApprovedDate.CustomText = "";
-                    ok.Invoke(form, new object[] { form, EventArgs.Empty });
+                    TestEnv.Call(form, "button1_Click");
                     openAfterRefusal = form.Visible;
                     savedAfterRefusal = form.SaveOK;
                     form.ApprovedDate.Value = chosen;
-                    ok.Invoke(form, new object[] { form, EventArgs.Empty });
+                    TestEnv.Call(form, "button1_Click");
                 }));
             };
             timer.Start();

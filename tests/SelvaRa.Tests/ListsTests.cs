@@ -6,7 +6,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Aga.Controls.Tree;
-using DocumentFormat.OpenXml.Packaging;
 using SelvaRa.Lists;
 using SelvaRa.TreeHelper;
 using Xunit;
@@ -21,23 +20,11 @@ namespace SelvaRa.Tests
     {
         static ListsTests() { Init(); }
 
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-        internal static PmtTree Tree(Form f) => Find<PmtTree>(f, "tvMain");
-
         /// <summary>Types into the boxes (name, text, ...) and leaves them, as a click on OK does.</summary>
         internal static void Type(Form f, params string[] boxText)
         {
             for (int i = 0; i < boxText.Length; i += 2) Find<TextBox>(f, boxText[i]).Text = boxText[i + 1];
             f.ValidateChildren();
-        }
-
-        internal static TreeNodeAdv Node(PmtTree tree, Func<Node, bool> match) => All(tree.Root).First(n => match((Node)n.Tag));
-        static IEnumerable<TreeNodeAdv> All(TreeNodeAdv n) => n.Nodes.SelectMany(c => new[] { c }.Concat(All(c)));
-
-        internal static void Select(PmtTree tree, Func<Node, bool> match)
-        {
-            tree.ClearSelection();
-            Node(tree, match).IsSelected = true;
         }
 
         static int Count(string sql, params object[] args) => DbConnect.Select(sql, args).Rows.Count;
@@ -150,14 +137,14 @@ namespace SelvaRa.Tests
         [Fact]
         public void DifficultyBoundOutside0To1_IsRefused()
         {
-            var make = typeof(DataGridViewCellValidatingEventArgs).GetConstructors(Any).Single();
+            var make = typeof(DataGridViewCellValidatingEventArgs).GetConstructors(BindingFlags.Instance | BindingFlags.NonPublic).Single();
             var cancel = new List<bool>();
             var shown = Drive(new DiffDegree(), f =>
             {
                 foreach (var value in new[] { "1.5", "0", "0.4" })
                 {
                     var e = (DataGridViewCellValidatingEventArgs)make.Invoke(new object[] { 3, 0, value });
-                    f.GetType().GetMethod("grdMain_CellValidating", Any).Invoke(f, new object[] { null, e });
+                    Call(f, "grdMain_CellValidating", e);
                     cancel.Add(e.Cancel);
                 }
             });
@@ -217,12 +204,6 @@ namespace SelvaRa.Tests
             Drive(list, delete);
             Assert.Equal(0, Count("Select 1 From PrintTemplate Where TemplateID=@0", t));
             Assert.DoesNotContain(Tree(list).DataNodes, n => n.Id == t.ToString());
-        }
-
-        static string Text(byte[] docx)
-        {
-            using (var doc = WordprocessingDocument.Open(new MemoryStream(docx), false))
-                return string.Join("|", doc.MainDocumentPart.Document.Body.ChildElements.Select(p => p.InnerText));
         }
 
         /// <summary>Steps that add a block under the group root (Id "1" header, "0" footer): a line of text and a field from the picker.</summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DocumentFormat.OpenXml.Packaging;
@@ -24,11 +23,11 @@ namespace SelvaRa.Tests
 
         static long Paper(string subject)
         {
-            long paper = ExtUtil.NewUID, sub = ExtUtil.NewUID;
-            DbConnect.ExecSql("insert Subject(SubjectID,SubjectNbr,Descr) values(@0,@1,@2);insert SamplePaperSubject(PaperID,SubjectID,OrderNo) values(@3,@0,1);"
+            long paper = ExtUtil.NewUID, sub = ExamTests.NewSubject(subject);
+            DbConnect.ExecSql("insert SamplePaperSubject(PaperID,SubjectID,OrderNo) values(@1,@0,1);"
                 + "insert SamplePaper(PaperID,PaperNbr,Descr,NoOfQuestions,SelectedQuestion,NoOfAnswers,OptSwapStrategy,CreatedDate,ApprovedDate,ApprovedBy,LockedDate) "
-                + "values(@3,@4,N'Kiểm tra 15 phút',4,3,4,1,@5,@6,N'Lê Văn A',@7)",
-                sub, "M" + sub, subject, paper, "P" + paper, new DateTime(2024, 5, 1), new DateTime(2024, 5, 2), new DateTime(2024, 5, 3));
+                + "values(@1,@2,N'Kiểm tra 15 phút',4,3,4,1,@3,@4,N'Lê Văn A',@5)",
+                sub, paper, "P" + paper, new DateTime(2024, 5, 1), new DateTime(2024, 5, 2), new DateTime(2024, 5, 3));
             return paper;
         }
 
@@ -40,25 +39,22 @@ namespace SelvaRa.Tests
                 + "insert SamplePaperQuestion(PaperID,QuestionID,OrderNo,GroupNo) values(@7,@0,@8,@9)",
                 q, q.ToString().Substring(0, 9), key, children > 0, parent != 0, parent == 0 ? (object)DBNull.Value : parent, children, paper, order,
                 group == 0 ? (object)DBNull.Value : group);
-            DbConnect.UpdateWithBin("Update Question Set Question=@0 Where QuestionID=@1", TestEnv.Docx(stem), new object[] { q });
-            for (int i = 0; i < answers.Length; i++)
-                DbConnect.UpdateWithBin("Update Question Set Answer" + (i + 1) + "=@0 Where QuestionID=@1", TestEnv.Docx(answers[i]), new object[] { q });
+            TestEnv.SetContent(q, stem, answers);
             return q;
         }
 
         // Shows the form until its worker has built (and saved) the document; gives the document's text.
         static string Run(PrintForm form)
         {
-            var field = typeof(PrintForm).GetField("thread", BindingFlags.NonPublic | BindingFlags.Instance);
             var clock = Stopwatch.StartNew();
             string text = null;
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                var t = (Thread)field.GetValue(form);
+                var t = TestEnv.Get<Thread>(form, "thread");
                 if ((t == null || t.ThreadState.HasFlag(System.Threading.ThreadState.Unstarted) || t.IsAlive) && clock.Elapsed.TotalSeconds < 60) return;
                 timer.Stop();
-                text = ((WordControl)form.Controls.Find("oWeb", true)[0]).oWordDoc.Content.Text;
+                text = TestEnv.Find<WordControl>(form, "oWeb").oWordDoc.Content.Text;
                 form.Close();
             };
             timer.Start();
@@ -145,7 +141,7 @@ namespace SelvaRa.Tests
             {
                 foreach (var f in Application.OpenForms.OfType<PreviewForm>().ToList())
                 {
-                    rows.AddRange(((DataGridView)f.Controls.Find("detail0", true)[0]).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value?.ToString()));
+                    rows.AddRange(TestEnv.Find<DataGridView>(f, "detail0").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value?.ToString()));
                     f.Close();
                 }
             };

@@ -4,7 +4,6 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Aga.Controls.Tree;
 using DocumentFormat.OpenXml.Packaging;
 using PerpetuumSoft.Reporting.View;
 using SelvaRa.Print;
@@ -22,11 +21,11 @@ namespace SelvaRa.Tests
     {
         static QuestionBankTests() { TestEnv.Init(); }
 
-        static List<string> Listed(Form f) => Find<PmtTree>(f, "tvMain").Root.Nodes.Select(n => ((BaseNode)n.Tag).Nbr).ToList();
+        static List<string> Listed(Form f) => Tree(f).Root.Nodes.Select(n => ((BaseNode)n.Tag).Nbr).ToList();
 
         static void Choose(Form f, params int[] rows)
         {
-            var tree = Find<PmtTree>(f, "tvMain");
+            var tree = Tree(f);
             tree.ClearSelection();
             foreach (int i in rows) tree.Root.Nodes[i].IsSelected = true;
         }
@@ -236,8 +235,7 @@ namespace SelvaRa.Tests
             for (int i = 0; i < 2; i++)
             {
                 DbConnect.ExecSql("Update Question Set TheAnswer=@0 Where QuestionID=@1", i + 1, q[i]);
-                foreach (var (col, text) in new[] { ("Question", parts[i][0]), ("Answer1", parts[i][1]), ("Answer2", parts[i][2]) })
-                    DbConnect.UpdateWithBin("Update Question Set " + col + "=@0 Where QuestionID=@1", TestEnv.Docx(text), new object[] { q[i] });
+                SetContent(q[i], parts[i][0], parts[i][1], parts[i][2]);
             }
             string saved = Path.Combine(Program.ExeDir, "Temp", "Blank.doc");
             string body = null;

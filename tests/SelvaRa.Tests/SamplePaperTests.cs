@@ -74,13 +74,6 @@ namespace SelvaRa.Tests
 
         static Func<Form, bool> Box(DialogResult r = DialogResult.Yes) => f => Answer(f, r);
 
-        static TreeNodeAdv Adv(TreeNodeAdv root, object id) =>
-            root.Nodes.Select(n => ((Node)n.Tag).Id == id.ToString() ? n : Adv(n, id)).FirstOrDefault(n => n != null);
-
-        static void Select(PmtTree tree, object id) => tree.SelectedNode = Adv(tree.Root, id);
-
-        static PmtTree Tree(Form f) => Get<PmtTree>(f, "tvMain");
-
         static IEnumerable<QuestionNode> Questions(Collection<Node> nodes) =>
             nodes.SelectMany(n => (n is QuestionNode q ? new[] { q } : new QuestionNode[0]).Concat(Questions(n.Nodes)));
 
@@ -277,8 +270,8 @@ namespace SelvaRa.Tests
                     // Question 3 dragged onto question 1.
                     var tree = Tree(f);
                     typeof(TreeViewAdv).GetProperty("DropPosition").SetValue(tree, Activator.CreateInstance(typeof(DropPosition),
-                        BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { Adv(tree.Root, b.Q[0]) }, null));
-                    Call(f, "tvMain_DragDrop", new DragEventArgs(new DataObject(new[] { Adv(tree.Root, b.Q[2]) }), 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move));
+                        BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { Node(tree, b.Q[0]) }, null));
+                    Call(f, "tvMain_DragDrop", new DragEventArgs(new DataObject(new[] { Node(tree, b.Q[2]) }), 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move));
                     Call(f, "mnuitmMainDeSelectM_Click");
                 }),
                 On<MoveQuestion>(f => { Get<TextBox>(f, "txtList").Text = b.Nbr(b.Q[3]); Call(f, "bnOK_Click"); }),
@@ -343,7 +336,7 @@ namespace SelvaRa.Tests
                     text.Modified = true;
                     Call(f, "bnOK_Click");
                 }),
-                On<SampleEditor>(f => { tip = new ToolTipProvider().GetToolTip(Adv(Tree(f).Root, 2)); f.Close(); }));
+                On<SampleEditor>(f => { tip = new ToolTipProvider().GetToolTip(Node(Tree(f), 2)); f.Close(); }));
 
             Assert.Contains("Đọc đoạn văn sau và trả lời", tip);
         }

@@ -4,7 +4,6 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Aga.Controls.Tree;
 using DocumentFormat.OpenXml.Packaging;
 using SelvaRa.Exam;
 using Xunit;
@@ -48,9 +47,7 @@ namespace SelvaRa.Tests
                 long q = ExtUtil.NewUID;
                 DbConnect.ExecSql("insert Question(QuestionID,QuestionNbr,SubjectID,NoOfAnswers,TheAnswer,ApprovedYN) values(@0,@1,@2,4,@3,1);" +
                     "insert SamplePaperQuestion(PaperID,QuestionID,OrderNo,GroupNo) values(@4,@0,@5,0)", q, "Q" + q, subject, Keys[(i - 1) % 4], paper, i * 100);
-                DbConnect.UpdateWithBin("Update Question Set Question=@0 Where QuestionID=@1", TestEnv.Docx("Câu gốc " + i), new object[] { q });
-                for (int k = 1; k <= 4; k++)
-                    DbConnect.UpdateWithBin("Update Question Set Answer" + k + "=@0 Where QuestionID=@1", TestEnv.Docx(i + "-" + k), new object[] { q });
+                SetContent(q, "Câu gốc " + i, Enumerable.Range(1, 4).Select(k => i + "-" + k).ToArray());
             }
             return paper;
         }
@@ -67,8 +64,6 @@ namespace SelvaRa.Tests
         DataRow Row(long std) => DbConnect.Select("Select * From StdPaper Where PaperID=@0", std).Rows.Cast<DataRow>().SingleOrDefault();
 
         static EStdList List(string part) => new EStdList { PartFrom = part };
-
-        static PmtTree Tree(Form f) => Get<PmtTree>(f, "tvMain");
 
         static IEnumerable<string> Ids(Form f) => Tree(f).DataNodes.Select(n => n.Id);
 
@@ -209,11 +204,6 @@ namespace SelvaRa.Tests
             finally { Directory.Delete(PubFuncs.ExamDir, true); }
         }
 
-        static void WaitFor(Func<bool> done)
-        {
-            for (var end = DateTime.Now.AddMinutes(2); !done() && DateTime.Now < end; System.Threading.Thread.Sleep(50)) Application.DoEvents();
-        }
-
         [Fact]
         public void AnswerKey_ShowsTheKeyOfEachQuestion()
         {
@@ -233,8 +223,7 @@ namespace SelvaRa.Tests
             string text = null;
             Drive(List(""), f => { Select(Tree(f), std); Call(f, "mnuPrintCustomAnswer_Click"); }, f => Call(f, "bnOK_Click"), f =>
             {
-                var thread = typeof(Print.PrintForm).GetField("thread", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-                WaitFor(() => thread.GetValue(f) is System.Threading.Thread t && !t.ThreadState.HasFlag(System.Threading.ThreadState.Unstarted) && !t.IsAlive);
+                WaitFor(() => Get<System.Threading.Thread>(f, "thread") is System.Threading.Thread t && !t.ThreadState.HasFlag(System.Threading.ThreadState.Unstarted) && !t.IsAlive);
                 text = Get<WordApp.WordControl>(f, "oWeb").oWordDoc.Content.Text;
                 f.Close();
             });

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using Aga.Controls.Tree;
 using DocumentFormat.OpenXml.Packaging;
 using NPOI.HSSF.UserModel;
 using SelvaRa.Exam;
@@ -30,8 +28,8 @@ namespace SelvaRa.Tests
         /// <summary>The exam becomes current; returns the standard paper's id.</summary>
         static long NewStdPaper()
         {
-            long exam = ExtUtil.NewUID, subj = ExtUtil.NewUID, sample = ExtUtil.NewUID, std = ExtUtil.NewUID;
-            DbConnect.ExecSql("insert Exam(ExamID,ExamNbr,Descr) values(@0,@1,N'Kỳ thi thử');insert Subject(SubjectID,SubjectNbr,Descr) values(@2,'TOAN',N'Toán');" +
+            long exam = ExtUtil.NewUID, subj = ExamTests.NewSubject("Toán"), sample = ExtUtil.NewUID, std = ExtUtil.NewUID;
+            DbConnect.ExecSql("insert Exam(ExamID,ExamNbr,Descr) values(@0,@1,N'Kỳ thi thử');" +
                 "insert SamplePaper(PaperID,PaperNbr,Descr,NoOfQuestions,NoOfAnswers,ApprovedYN,LockedYN) values(@3,'M1',N'Đề mẫu',@4,4,1,1);" +
                 "insert SamplePaperSubject(PaperID,SubjectID,OrderNo) values(@3,@2,1);" +
                 "insert StdPaper(PaperID,ExamID,PaperNbr,SamplePaperID,Descr,NoOfQuestions,NoOfAnswers,ApprovedYN,LockedYN,Score100Max,Score10Max,Score100Step,Score10Step) values(@5,@0,'101',@3,N'Toán 12',@4,4,1,1,10,10,4,4)",
@@ -42,9 +40,7 @@ namespace SelvaRa.Tests
                 DbConnect.ExecSql("insert Question(QuestionID,QuestionNbr,SubjectID,NoOfAnswers,TheAnswer,ApprovedYN,Answer4SwapYN) values(@0,@1,@2,4,@3,1,@4);" +
                     "insert SamplePaperQuestion(PaperID,QuestionID,OrderNo,GroupNo) values(@5,@0,@6,0)", q, "0000000" + Q(i), subj, i % 4 + 1, i % 2 == 0, sample, i * 100);
                 // Contents go as binary, the way the editors store them.
-                DbConnect.UpdateWithBin("Update Question Set Question=@0 Where QuestionID=@1", TestEnv.Docx("Gốc " + Q(i)), new object[] { q });
-                for (int k = 1; k <= 4; k++)
-                    DbConnect.UpdateWithBin("Update Question Set Answer" + k + "=@0 Where QuestionID=@1", TestEnv.Docx("Q" + Q(i) + "-" + k), new object[] { q });
+                SetContent(q, "Gốc " + Q(i), Enumerable.Range(1, 4).Select(k => "Q" + Q(i) + "-" + k).ToArray());
             }
             PublicVars.CurExam = exam;
             PublicVars.CurExamDescr = "Kỳ thi thử";
@@ -64,21 +60,6 @@ namespace SelvaRa.Tests
         static string Order(long paper) => string.Join(" ", Rows(paper).AsEnumerable().Select(r => $"{r["QuestionNbr"]}:{r["Answer1"]}{r["Answer2"]}{r["Answer3"]}{r["Answer4"]}"));
         static string StdOrder => string.Join(" ", Enumerable.Range(1, N).Select(i => "0000000" + Q(i) + ":1234"));
         static long[] Swaps(long std) => DbConnect.Select("Select PaperID From SwapPaper Where StdPaperID=@0 Order By PaperNbr", std).AsEnumerable().Select(r => (long)r[0]).ToArray();
-
-        static void Select(Form f, params long[] ids)
-        {
-            var tree = Get<PmtTree>(f, "tvMain");
-            tree.ClearSelection();
-            foreach (long id in ids)
-                All(tree.Root).First(n => (n.Tag as Node)?.Id == id.ToString()).IsSelected = true;
-        }
-
-        static IEnumerable<TreeNodeAdv> All(TreeNodeAdv n) => n.Nodes.SelectMany(c => new[] { c }.Concat(All(c)));
-
-        static void WaitFor(Func<bool> done)
-        {
-            for (var end = DateTime.Now.AddMinutes(2); !done() && DateTime.Now < end; System.Threading.Thread.Sleep(50)) Application.DoEvents();
-        }
 
         static EStdSwapList List(int filter = 0) => new EStdSwapList { FilterNumber = filter };
 
@@ -104,13 +85,13 @@ namespace SelvaRa.Tests
             long std = NewStdPaper();
             var list = List();
             Drive(list,
-                f => { Select(f, std); Call(f, "mnuitmSwapNewList_Click"); },
+                f => { Select(Tree(f), std); Call(f, "mnuitmSwapNewList_Click"); },
                 f => { Get<NumericUpDown>(f, "dbeNoOfSwaps").Value = 4; Call(f, "button1_Click"); });
             long[] swaps = Swaps(std);
             Assert.Equal(4, swaps.Length);
             Assert.Equal(4, DbConnect.Select("Select distinct PaperNbr From SwapPaper Where StdPaperID=@0", std).Rows.Count);
             Assert.All(swaps, p => Assert.Equal(N, Rows(p).Rows.Count));
-            Assert.Equal(4, Get<PmtTree>(list, "tvMain").DataNodes.Single(n => n.Id == std.ToString()).Nodes.Count);
+            Assert.Equal(4, Tree(list).DataNodes.Single(n => n.Id == std.ToString()).Nodes.Count);
         }
 
         [Fact]
@@ -138,19 +119,13 @@ namespace SelvaRa.Tests
         [Fact]
         public void PerSubjectStrategy_KeepsEachSubjectsQuestionsTogether()
         {
-            long std = NewStdPaper(), subj = ExtUtil.NewUID;
-            DbConnect.ExecSql("insert Subject(SubjectID,SubjectNbr,Descr) values(@0,'LY',N'Lý');" +
-                "update SamplePaper set OptSwapStrategy=2 where PaperID=(select SamplePaperID from StdPaper where PaperID=@1);" +
+            long std = NewStdPaper(), subj = ExamTests.NewSubject("Lý");
+            DbConnect.ExecSql("update SamplePaper set OptSwapStrategy=2 where PaperID=(select SamplePaperID from StdPaper where PaperID=@1);" +
                 "insert SamplePaperSubject(PaperID,SubjectID,OrderNo) select SamplePaperID,@0,2 from StdPaper where PaperID=@1;" +
                 "update Question set SubjectID=@0 where QuestionNbr>'000000004' and QuestionID in (select QuestionID from vEStdPaperQuestion where StdPaperID=@1)", subj, std);
             string order = Order(NewSwapPaper(std, "091"));
             Assert.NotEqual(StdOrder, order);
             Assert.Contains(string.Concat(order.Split(' ').Select(x => string.CompareOrdinal(x, "000000005") < 0 ? "A" : "B")), new[] { "AAAABBBB", "BBBBAAAA" });
-        }
-
-        static string Text(byte[] docx)
-        {
-            using (var doc = WordprocessingDocument.Open(new MemoryStream(docx), false)) return doc.MainDocumentPart.Document.Body.InnerText;
         }
 
         [Fact]
@@ -160,7 +135,7 @@ namespace SelvaRa.Tests
             long paper = NewSwapPaper(std, "021");
             string before = Order(paper);
             Drive(List(),
-                f => { Select(f, paper); Call(f, "mnuitmSwapEdit_Click"); },
+                f => { Select(Tree(f), paper); Call(f, "mnuitmSwapEdit_Click"); },
                 f => { Call(f, "bnRandom_Click"); Call(f, "bnSave_Click"); });
             string after = Order(paper);
             Assert.NotEqual(before, after);
@@ -172,7 +147,7 @@ namespace SelvaRa.Tests
         {
             long std = NewStdPaper();
             Drive(List(),
-                f => { Select(f, std); Call(f, "mnuitmStdAnswers_Click"); },
+                f => { Select(Tree(f), std); Call(f, "mnuitmStdAnswers_Click"); },
                 f => Call(f, "bnOK_Click"),
                 f => Call(f, "mnuitmStdScoreConvert_Click"),
                 f => Call(f, "bnOK_Click"));
@@ -195,11 +170,11 @@ namespace SelvaRa.Tests
             Action<Form, long> choose = (f, id) => { Get<ListBox>(f, "lstMain").SelectedValue = id; Call(f, "bnOK_Click"); };
             var list = List(3);
             Drive(list,
-                f => { Select(f, a, b); Call(f, "mnuitmFormatHeader_Click"); }, f => choose(f, head),
+                f => { Select(Tree(f), a, b); Call(f, "mnuitmFormatHeader_Click"); }, f => choose(f, head),
                 f => Call(f, "mnuitmFormatFooter_Click"), f => choose(f, foot),
                 f => Call(f, "mnuitmFormatTemplate_Click"), f => choose(f, tpl));
             Assert.Equal(2, DbConnect.Select("Select 1 From SwapPaper Where StdPaperID=@0 And HeaderID=@1 And FooterID=@2 And TemplateID=@3", std, head, foot, tpl).Rows.Count);
-            Assert.Equal("Mẫu " + tpl, ((SelvaRa.TreeHelper.EPaperNode)Get<PmtTree>(list, "tvMain").SelectedDataNode).TemplateDescr);
+            Assert.Equal("Mẫu " + tpl, ((SelvaRa.TreeHelper.EPaperNode)Tree(list).SelectedDataNode).TemplateDescr);
         }
 
         [Fact]
@@ -209,11 +184,11 @@ namespace SelvaRa.Tests
             long paper = NewSwapPaper(std, "041");
             var locking = List(2);
             Drive(locking,
-                f => { Select(f, paper); Call(f, "mnuitmSwapLock_Click"); },
+                f => { Select(Tree(f), paper); Call(f, "mnuitmSwapLock_Click"); },
                 f => Call(f, "button1_Click"));
             Assert.Equal(true, DbConnect.Select("Select LockedYN From SwapPaper Where PaperID=@0", paper).Rows[0][0]);
-            Assert.Empty(Get<PmtTree>(locking, "tvMain").DataNodes.Where(n => n.Id == std.ToString()));
-            Drive(List(1), f => { Select(f, paper); Call(f, "mnuitmSwapUnLock_Click"); });
+            Assert.Empty(Tree(locking).DataNodes.Where(n => n.Id == std.ToString()));
+            Drive(List(1), f => { Select(Tree(f), paper); Call(f, "mnuitmSwapUnLock_Click"); });
             Assert.Equal(false, DbConnect.Select("Select LockedYN From SwapPaper Where PaperID=@0", paper).Rows[0][0]);
         }
 
@@ -224,7 +199,7 @@ namespace SelvaRa.Tests
             long paper = NewSwapPaper(std, "042");
             DbConnect.ExecSql("Exec spSwapPaper_Lock @0,@1,@2", paper, DateTime.Now, "Admin");
             var list = List();
-            Drive(list, f => { Select(f, paper); Call(f, "popupMain_Popup"); });
+            Drive(list, f => { Select(Tree(f), paper); Call(f, "popupMain_Popup"); });
             Assert.False(Get<MenuItem>(list, "mnuitmSwapEdit").Enabled);
             Assert.False(Get<MenuItem>(list, "mnuitmSwapDelete").Enabled);
             Assert.True(Get<MenuItem>(list, "mnuitmSwapUnLock").Enabled);
@@ -244,8 +219,8 @@ namespace SelvaRa.Tests
             string dir = Path.Combine(PubFuncs.ExamDir, "101"), one = Path.Combine(dir, "DeM1_M051.doc"), two = Path.Combine(dir, "DeM1_M052.doc");
             foreach (var f in new[] { one, two }) File.Delete(f);
             Drive(List(),
-                f => { Select(f, a); Call(f, "mnuitmSwapPrint_Click"); }, f => { WaitFor(() => File.Exists(one)); f.Close(); },
-                f => { Select(f, a, b); Call(f, "mnuitmSwapPrint_Click"); }, f => { WaitFor(() => File.Exists(two)); f.Close(); });
+                f => { Select(Tree(f), a); Call(f, "mnuitmSwapPrint_Click"); }, f => { WaitFor(() => File.Exists(one)); f.Close(); },
+                f => { Select(Tree(f), a, b); Call(f, "mnuitmSwapPrint_Click"); }, f => { WaitFor(() => File.Exists(two)); f.Close(); });
             string text = Printed(one);
             int at = 0;
             foreach (DataRow r in Rows(a).Rows)
@@ -270,7 +245,7 @@ namespace SelvaRa.Tests
             long[] papers = { NewSwapPaper(std, "061"), NewSwapPaper(std, "062") };
             string file = Path.Combine(PubFuncs.ExamDir, "101", "Dapan_M1.doc");
             File.Delete(file);
-            Drive(List(), f => { Select(f, std); Call(f, "mnuitmSwapPrintInfo_Click"); }, f => WaitFor(() => File.Exists(file)));
+            Drive(List(), f => { Select(Tree(f), std); Call(f, "mnuitmSwapPrintInfo_Click"); }, f => WaitFor(() => File.Exists(file)));
             using (var doc = WordprocessingDocument.Open(file, false))
             {
                 var rows = doc.MainDocumentPart.Document.Body.Descendants<W.TableRow>().Select(r => r.Descendants<W.TableCell>().Select(c => c.InnerText).ToArray()).ToList();
@@ -293,7 +268,7 @@ namespace SelvaRa.Tests
             string dir = Path.Combine(Path.GetTempPath(), "export" + std);
             Directory.CreateDirectory(dir);
             Drive(new EExportAnswer(),
-                f => { Select(f, std); Get<RadioButton>(f, "radExcel").Checked = true; Call(f, "bnOK_Click"); },
+                f => { Select(Tree(f), std); Get<RadioButton>(f, "radExcel").Checked = true; Call(f, "bnOK_Click"); },
                 f => { ((FolderBrowserDialog)Get<CommonDialog>(f, "owner")).SelectedPath = dir; f.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick(); });
             var expected = new Dictionary<string, string>
             {
@@ -319,10 +294,10 @@ namespace SelvaRa.Tests
             long std = NewStdPaper();
             long a = NewSwapPaper(std, "081"), b = NewSwapPaper(std, "082");
             var list = List();
-            Drive(list, f => { Select(f, a); Call(f, "mnuitmSwapDelete_Click"); });
+            Drive(list, f => { Select(Tree(f), a); Call(f, "mnuitmSwapDelete_Click"); });
             Assert.Equal(new[] { b }, Swaps(std));
             Assert.Equal(0, Rows(a).Rows.Count);
-            Assert.Equal(new[] { b.ToString() }, Get<PmtTree>(list, "tvMain").DataNodes.Single().Nodes.Select(n => n.Id));
+            Assert.Equal(new[] { b.ToString() }, Tree(list).DataNodes.Single().Nodes.Select(n => n.Id));
         }
     }
 }

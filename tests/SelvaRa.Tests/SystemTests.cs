@@ -66,7 +66,7 @@ namespace SelvaRa.Tests
             var shown = Drive(list, f =>
             {
                 Select(Tree(f), n => n.Id == u);
-                var edit = (MenuItem)f.GetType().GetField("mnuitEdit", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                var edit = Get<MenuItem>(f, "mnuitEdit");
                 for (int i = 0; i < 2; i++)
                 {
                     Call(f, "popupMain_Popup");

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Aga.Controls.Tree;
 using DocumentFormat.OpenXml.Packaging;
 using W = DocumentFormat.OpenXml.Wordprocessing;
 using SelvaRa;
@@ -130,6 +131,49 @@ static class TestEnv
         if (box is FormBase) return false;
         box.DialogResult = result;
         return true;
+    }
+
+    /// <summary>Lets the program work (its events, its worker threads) until done holds, at most 2 minutes.</summary>
+    public static void WaitFor(Func<bool> done)
+    {
+        for (var end = DateTime.Now.AddMinutes(2); !done() && DateTime.Now < end; System.Threading.Thread.Sleep(50)) Application.DoEvents();
+    }
+
+    public static PmtTree Tree(Form f) => Find<PmtTree>(f, "tvMain");
+
+    /// <summary>Every node under n, depth first.</summary>
+    public static IEnumerable<TreeNodeAdv> All(TreeNodeAdv n) => n.Nodes.SelectMany(c => new[] { c }.Concat(All(c)));
+
+    public static TreeNodeAdv Node(PmtTree tree, Func<Node, bool> match) => All(tree.Root).First(n => n.Tag is Node d && match(d));
+    public static TreeNodeAdv Node(PmtTree tree, object id) => Node(tree, n => n.Id == id.ToString());
+
+    /// <summary>Selects the node that matches, as a click on it does.</summary>
+    public static void Select(PmtTree tree, Func<Node, bool> match)
+    {
+        tree.ClearSelection();
+        Node(tree, match).IsSelected = true;
+    }
+
+    /// <summary>Selects the nodes with these ids.</summary>
+    public static void Select(PmtTree tree, params object[] ids)
+    {
+        tree.ClearSelection();
+        foreach (var id in ids) Node(tree, id).IsSelected = true;
+    }
+
+    /// <summary>The paragraphs' text of a DOCX, joined by "|".</summary>
+    public static string Text(byte[] docx)
+    {
+        using (var doc = WordprocessingDocument.Open(new MemoryStream(docx), false))
+            return string.Join("|", doc.MainDocumentPart.Document.Body.ChildElements.Select(p => p.InnerText));
+    }
+
+    /// <summary>Stores a question's stem and options as DOCX, the way the editors do.</summary>
+    public static void SetContent(long question, string stem, params string[] answers)
+    {
+        DbConnect.UpdateWithBin("Update Question Set Question=@0 Where QuestionID=@1", Docx(stem), new object[] { question });
+        for (int i = 0; i < answers.Length; i++)
+            DbConnect.UpdateWithBin("Update Question Set Answer" + (i + 1) + "=@0 Where QuestionID=@1", Docx(answers[i]), new object[] { question });
     }
 
     /// <summary>A one-paragraph DOCX fragment, as the bank stores a stem or an answer.</summary>
