@@ -4,7 +4,6 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Aga.Controls.Tree;
 using DocumentFormat.OpenXml.Packaging;
 using PerpetuumSoft.Reporting.View;
 using SelvaRa.Print;
@@ -22,11 +21,11 @@ namespace SelvaRa.Tests
     {
         static QuestionBankTests() { TestEnv.Init(); }
 
-        static List<string> Listed(Form f) => Find<PmtTree>(f, "tvMain").Root.Nodes.Select(n => ((BaseNode)n.Tag).Nbr).ToList();
+        static List<string> Listed(Form f) => Tree(f).Root.Nodes.Select(n => ((BaseNode)n.Tag).Nbr).ToList();
 
         static void Choose(Form f, params int[] rows)
         {
-            var tree = Find<PmtTree>(f, "tvMain");
+            var tree = Tree(f);
             tree.ClearSelection();
             foreach (int i in rows) tree.Root.Nodes[i].IsSelected = true;
         }
@@ -236,8 +235,7 @@ namespace SelvaRa.Tests
             for (int i = 0; i < 2; i++)
             {
                 DbConnect.ExecSql("Update Question Set TheAnswer=@0 Where QuestionID=@1", i + 1, q[i]);
-                foreach (var (col, text) in new[] { ("Question", parts[i][0]), ("Answer1", parts[i][1]), ("Answer2", parts[i][2]) })
-                    DbConnect.UpdateWithBin("Update Question Set " + col + "=@0 Where QuestionID=@1", TestEnv.Docx(text), new object[] { q[i] });
+                SetContent(q[i], parts[i][0], parts[i][1], parts[i][2]);
             }
             string saved = Path.Combine(Program.ExeDir, "Temp", "Blank.doc");
             string body = null;
@@ -292,12 +290,22 @@ namespace SelvaRa.Tests
             // As Câu Hỏi › In Thống Kê Ngân Hàng-Mẫu 1 and Mẫu 2 do.
             Bank(out long subj, "A", "AL", "K2", "RK2", "AC");
             string nbr = "M" + subj;
-            List<string> one = null, two = null;
+            PublicVars.RegCoName1 = "SỞ GIÁO DỤC VÀ ĐÀO TẠO";
+            PublicVars.RegCoName2 = "TRƯỜNG THPT THỬ NGHIỆM";
+            List<string> one = null, two = null, names = null;
             Run(() => new Report().Report1("", ""),
-                top => { if (!(top is PreviewForm)) return false; one = Shown(top, "SubjectNbr", nbr, "Total", "Approved", "Locked", "Removed"); top.Close(); return true; });
+                top =>
+                {
+                    if (!(top is PreviewForm)) return false;
+                    one = Shown(top, "SubjectNbr", nbr, "Total", "Approved", "Locked", "Removed");
+                    names = new List<string> { Find<Control>(top, "cq1").Text, Find<Control>(top, "cq2").Text };
+                    top.Close();
+                    return true;
+                });
             Run(() => new Report().Report2("", "", ""),
                 top => { if (!(top is PreviewForm)) return false; two = Shown(top, "SubjectNbr", nbr, "ClassNbr", "Total", "Approved", "Locked", "Removed"); top.Close(); return true; });
             Assert.Equal(new[] { "4 2 1 1" }, one);
+            Assert.Equal(new[] { PublicVars.RegCoName1, PublicVars.RegCoName2 }, names);
             Assert.Equal(new[] { "K1 2 2 1 0", "K2 2 0 0 1" }, two.OrderBy(x => x));
         }
 
