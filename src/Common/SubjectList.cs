@@ -23,8 +23,8 @@ namespace SelvaRa.Common
         /// <summary>Fills both lists for an owner row (e.g. an exam) from its link table.</summary>
         public void LoadList(long id, string keyField, string linkTable)
         {
-            LoadList("Select * From Subject Where SubjectID not in (Select SubjectID From " + linkTable + " Where " + keyField + "='" + id + "') Order By SubjectNbr",
-                "Select a.* From Subject a, " + linkTable + " b Where a.SubjectID=b.SubjectID And b." + keyField + "='" + id + "' Order By SubjectNbr");
+            FillTree(tvLeft, DbConnect.Select("Select * From Subject Where SubjectID not in (Select SubjectID From " + linkTable + " Where " + keyField + "=@0) Order By SubjectNbr", id));
+            FillTree(tvMain, DbConnect.Select("Select a.* From Subject a, " + linkTable + " b Where a.SubjectID=b.SubjectID And b." + keyField + "=@0 Order By SubjectNbr", id));
         }
 
         public void LoadList(string sqlAvailable, string sqlSelected)
