@@ -1,10 +1,7 @@
 using System;
 using System.Data;
-using System.IO;
-using System.Linq;
-using DocumentFormat.OpenXml.Packaging;
-using W = DocumentFormat.OpenXml.Wordprocessing;
 using PmtSoft.Windows.Forms;
+using SelvaRa.WordApp;
 
 namespace SelvaRa.Lists
 {
@@ -30,8 +27,7 @@ namespace SelvaRa.Lists
             if (HfftID == 0) return;
             byte[] content = DbConnect.ReadImage("Select Content From HFFT Where HFFTID=@0", "Content", HfftID);
             if (content == null || content.Length == 0) return;
-            using (var doc = WordprocessingDocument.Open(new MemoryStream(content), false))
-                txtContent.Lines = doc.MainDocumentPart.Document.Body.Elements<W.Paragraph>().Select(p => p.InnerText).ToArray();
+            txtContent.Lines = WordCommon.DocxLines(content);
         }
 
         private void bnField_Click(object sender, EventArgs e)
@@ -43,17 +39,6 @@ namespace SelvaRa.Lists
             txtContent.Focus();
         }
 
-        static byte[] ToDocx(string[] lines)
-        {
-            using (var ms = new MemoryStream())
-            {
-                using (var doc = WordprocessingDocument.Create(ms, DocumentFormat.OpenXml.WordprocessingDocumentType.Document))
-                    doc.AddMainDocumentPart().Document = new W.Document(new W.Body(lines.Select(l =>
-                        new W.Paragraph(new W.Run(new W.Text(l) { Space = DocumentFormat.OpenXml.SpaceProcessingModeValues.Preserve })))));
-                return ms.ToArray();
-            }
-        }
-
         protected override void RunCmdDefault()
         {
             if (txtDescr.Text.Trim() == "")
@@ -63,7 +48,7 @@ namespace SelvaRa.Lists
                 return;
             }
             Descr = txtDescr.Text.Trim();
-            byte[] content = ToDocx(txtContent.Lines);
+            byte[] content = WordCommon.LinesToDocx(txtContent.Lines);
             if (HfftID == 0)
             {
                 HfftID = PubFuncs.GetNewGUID();

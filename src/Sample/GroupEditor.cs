@@ -1,10 +1,7 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
-using DocumentFormat.OpenXml;
-using DocumentFormat.OpenXml.Packaging;
-using DocumentFormat.OpenXml.Wordprocessing;
+using SelvaRa.WordApp;
 
 namespace SelvaRa.Sample
 {
@@ -36,23 +33,8 @@ namespace SelvaRa.Sample
         {
             txtContent.Text = "";
             if (content != null && content.Length > 0)
-                using (var ms = new MemoryStream(content))
-                using (var doc = WordprocessingDocument.Open(ms, false))
-                    txtContent.Text = string.Join("\r\n", doc.MainDocumentPart.Document.Body.Descendants<Paragraph>().Select(p => p.InnerText).ToArray());
+                txtContent.Text = string.Join("\r\n", WordCommon.DocxLines(content));
             txtContent.Modified = false;
-        }
-
-        static byte[] TextToDocx(string text)
-        {
-            using (var ms = new MemoryStream())
-            {
-                using (var doc = WordprocessingDocument.Create(ms, WordprocessingDocumentType.Document))
-                {
-                    doc.AddMainDocumentPart().Document = new Document(new Body(text.Replace("\r\n", "\n").Split('\n')
-                        .Select(l => new Paragraph(new Run(new Text(l) { Space = SpaceProcessingModeValues.Preserve })))));
-                }
-                return ms.ToArray();
-            }
         }
 
         private void bnFile_Click(object sender, EventArgs e)
@@ -67,7 +49,7 @@ namespace SelvaRa.Sample
 
         protected override void RunCmdDefault()
         {
-            if (content == null || txtContent.Modified) content = TextToDocx(txtContent.Text);
+            if (content == null || txtContent.Modified) content = WordCommon.LinesToDocx(txtContent.Text.Replace("\r\n", "\n").Split('\n'));
             var p = new object[] { PaperID, GroupNo };
             if (DbConnect.UpdateWithBin("Update SamplePaperGroup Set Content=@0 Where PaperID=@1 And GroupNo=@2", content, p) == 0)
                 DbConnect.UpdateWithBin("Insert Into SamplePaperGroup (PaperID, GroupNo, Content) Values(@1,@2,@0)", content, p);

@@ -3,6 +3,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data;
 using System.IO;
+using System.Linq;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Wordprocessing;
 
@@ -35,6 +36,26 @@ namespace SelvaRa.WordApp
                 }
             }
         }
+        // The text of a Word document, one line per paragraph.
+        internal static string[] DocxLines(byte[] docx)
+        {
+            using (var ms = new MemoryStream(docx))
+            using (var doc = WordprocessingDocument.Open(ms, false))
+                return doc.MainDocumentPart.Document.Body.Descendants<Paragraph>().Select(p => p.InnerText).ToArray();
+        }
+
+        // A Word document with one paragraph per line.
+        internal static byte[] LinesToDocx(string[] lines)
+        {
+            using (var ms = new MemoryStream())
+            {
+                using (var doc = WordprocessingDocument.Create(ms, DocumentFormat.OpenXml.WordprocessingDocumentType.Document))
+                    doc.AddMainDocumentPart().Document = new Document(new Body(lines.Select(l =>
+                        new Paragraph(new Run(new Text(l) { Space = DocumentFormat.OpenXml.SpaceProcessingModeValues.Preserve })))));
+                return ms.ToArray();
+            }
+        }
+
         public static void WriteToWord(Microsoft.Office.Interop.Word.Range range, object content)
         {
             if (content == DBNull.Value || content == null) return;
