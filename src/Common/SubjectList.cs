@@ -36,12 +36,7 @@ namespace SelvaRa.Common
         public void FillTree(PmtTree tree, DataTable table)
         {
             tree.DataNodes.Clear();
-            foreach (DataRow dr in table.Rows)
-                tree.DataNodes.Add(new BaseNode(dr["SubjectID"])
-                {
-                    Nbr = table.Columns.Contains("SubjectNbr") ? dr["SubjectNbr"].ToString() : "",
-                    Descr = dr["Descr"].ToString()
-                });
+            foreach (DataRow dr in table.Rows) TreeNodeHelper.AddSubject(tree, dr);
         }
 
         // The callers make the picker 315 to 757 wide: the lists share the width, the buttons sit between them.
