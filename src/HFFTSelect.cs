@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
 using PmtSoft.Windows.Forms;
 
@@ -21,20 +20,16 @@ namespace SelvaRa
 
         private void HFFTSelect_Load(object sender, EventArgs e)
         {
-            DataTable dt;
             if (IsHeader == 2)
             {
                 lblTitle.Text = shadow.Text = "Chọn Trang Mẫu";
-                dt = DbConnect.Select("Select TemplateID ID, Descr From PrintTemplate Order By Descr");
+                PubFuncs.BindListbox(ref lstMain, "Select TemplateID, Descr From PrintTemplate", "TemplateID", "Descr");
             }
             else
             {
                 lblTitle.Text = shadow.Text = IsHeader == 1 ? "Chọn Phần Đầu" : "Chọn Phần Cuối";
-                dt = DbConnect.Select("Select HFFTID ID, Descr From HFFT Where HeaderYN=@0 Order By Descr", IsHeader);
+                PubFuncs.BindListbox(ref lstMain, "Select HFFTID, Descr From HFFT Where HeaderYN=" + (IsHeader == 1 ? "1" : "0"), "HFFTID", "Descr");
             }
-            lstMain.DisplayMember = "Descr";
-            lstMain.ValueMember = "ID";
-            lstMain.DataSource = dt;
         }
 
         protected override void RunCmdDefault()
