@@ -72,7 +72,6 @@ namespace SelvaRa.Question
             this.Controls.Add(this.body);
             this.Name = "QBank";
             this.Load += new System.EventHandler(this.QBank_Load);
-            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.QBank_KeyUp);
             this.Controls.SetChildIndex(this.bnOK1, 0);
             this.Controls.SetChildIndex(this.bnExit1, 0);
             this.Controls.SetChildIndex(this.LineLabel, 0);

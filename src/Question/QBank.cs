@@ -88,24 +88,6 @@ namespace SelvaRa.Question
             body.cboSubject_SelectedIndexChanged(this, EventArgs.Empty);
         }
 
-        private void QBank_KeyUp(object sender, KeyEventArgs e)
-        {
-            if (e.KeyData != (Keys.F | Keys.Control)) return;
-            QFind f = new QFind();
-            f.ShowDialog(this);
-            if (!f.SaveOK) return;
-            TreeNodeAdv tn = body.tvMain.Root.Nodes.FirstOrDefault(n =>
-                ((BaseNode)n.Tag).Nbr.IndexOf(f.txtQNbr.Text.Trim(), StringComparison.OrdinalIgnoreCase) >= 0);
-            if (tn == null)
-            {
-                MsgBox.Show("Không có câu hỏi này trong trang đang xem!", PublicVars.msgTitle, MsgBoxButton.OK, MsgBoxIcon.Information);
-                return;
-            }
-            body.tvMain.ClearSelection();
-            tn.IsSelected = true;
-            body.tvMain.ScrollTo(tn);
-        }
-
         private void bnOK_Click(object sender, EventArgs e)
         {
             RunCmdDefault();

@@ -5,8 +5,8 @@ using PmtSoft.Windows.Forms;
 namespace SelvaRa.Question
 {
     /// <summary>
-    /// Asks for a question number to look for (Ctrl+F in the bank and in the sample paper's question
-    /// picker); the caller reads txtQNbr when SaveOK.
+    /// Asks for a question number to look for (Ctrl+F in the sample paper's question picker); the
+    /// caller reads txtQNbr when SaveOK.
     /// </summary>
     public partial class QFind : FormBase
     {
