@@ -123,9 +123,6 @@ namespace SelvaRa.Sample
                 int o = 1;
                 foreach (var n in subjectList.tvMain.DataNodes)
                     DbConnect.ExecSql("Insert Into SamplePaperSubject (PaperID, SubjectID, OrderNo) Values(@0,@1,@2)", PaperID, n.Id, o++);
-                // Matrix rows of knowledge units outside the paper's subjects would still be
-                // picked by the matrix generation.
-                DbConnect.ExecSql("Delete SampleMatrix Where PaperID=@0 And ClassID not in (Select ClassID From QClass Where SubjectID in (Select SubjectID From SamplePaperSubject Where PaperID=@0))", PaperID);
             }
             SaveOK = r > 0;
             if (!SaveOK) MsgBox.Show("Error!");
