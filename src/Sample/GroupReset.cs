@@ -3,12 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using PmtSoft.Windows.Forms;
 
 namespace SelvaRa.Sample
 {
     /// <summary>
-    /// Sets the number of question groups of a one-subject sample paper and renumbers them 1..N
+    /// Sets the number of question groups of a sample paper and renumbers them 1..N
     /// in their order, each keeping its heading and questions. Questions of groups past N go to
     /// group N, questions outside any group to group 1; N = 0 removes the grouping.
     /// </summary>
@@ -37,12 +36,6 @@ namespace SelvaRa.Sample
 
         protected override void RunCmdDefault()
         {
-            // A paper of several subjects is laid out by subject, and its questions carry no group.
-            if (DbConnect.Select("Select SubjectID From SamplePaperSubject Where PaperID=@0", paperId).Rows.Count > 1)
-            {
-                MsgBox.Show("Đề gồm nhiều môn, không chia nhóm được!", PublicVars.msgTitle, MsgBoxButton.OK, MsgBoxIcon.Warning);
-                return;
-            }
             int n = (int)nGroups.Value;
             var old = Groups();
             // Old numbers are first moved out of the way (to -1-GroupNo), so no new number can meet
