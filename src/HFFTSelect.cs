@@ -22,12 +22,12 @@ namespace SelvaRa
         {
             if (IsHeader == 2)
             {
-                lblTitle.Text = shadow.Text = "Chọn Trang Mẫu";
+                lblTitle.Text = "Chọn Trang Mẫu";
                 PubFuncs.BindListbox(ref lstMain, "Select TemplateID, Descr From PrintTemplate", "TemplateID", "Descr");
             }
             else
             {
-                lblTitle.Text = shadow.Text = IsHeader == 1 ? "Chọn Phần Đầu" : "Chọn Phần Cuối";
+                lblTitle.Text = IsHeader == 1 ? "Chọn Phần Đầu" : "Chọn Phần Cuối";
                 PubFuncs.BindListbox(ref lstMain, "Select HFFTID, Descr From HFFT Where HeaderYN=" + (IsHeader == 1 ? "1" : "0"), "HFFTID", "Descr");
             }
         }

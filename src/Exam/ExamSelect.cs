@@ -8,7 +8,7 @@ namespace SelvaRa.Exam
     {
         public ExamSelect()
         {
-            lblTitle.Text = shadow.Text = "Chọn Kỳ Thi Xử Lý";
+            lblTitle.Text = "Chọn Kỳ Thi Xử Lý";
             bnOK1.Visible = true;
         }
 

@@ -22,7 +22,7 @@ namespace SelvaRa.Lists
 
         private void HfftEditor_Load(object sender, EventArgs e)
         {
-            lblTitle.Text = shadow.Text = IsHeader == "1" ? "Thêm/Sửa Phần Đầu" : "Thêm/Sửa Phần Cuối";
+            lblTitle.Text = IsHeader == "1" ? "Thêm/Sửa Phần Đầu" : "Thêm/Sửa Phần Cuối";
             txtDescr.Text = Descr;
             if (HfftID == 0) return;
             byte[] content = DbConnect.ReadImage("Select Content From HFFT Where HFFTID=@0", "Content", HfftID);
