@@ -198,7 +198,7 @@ namespace SelvaRa.Question
                 bnNew_Click(null, null);
                 return;
             }
-            OrginalText = AfterCheckedText = oWeb.oWordDoc.Content.Text.Trim();
+            AfterCheckedText = oWeb.oWordDoc.Content.Text.Trim();
             SetInitVals();
         }
 
@@ -211,7 +211,7 @@ namespace SelvaRa.Question
             DataTable tb = SelectQuest();
             bindData.Filter = null;
             bindData.DataSource = tb;
-            OrginalText = AfterCheckedText = "";
+            AfterCheckedText = "";
             childRows = tb.Select("ParentID=" + QuestionID, "ChildOrderNo");
             DataRow row = tb.Select("QuestionID=" + QuestionID).FirstOrDefault();
             PmtCustomPicker[] pickers = { edInputDate, edApprovedDate, edLUpdateDate, edActiveSetDate, edLockedDate };
