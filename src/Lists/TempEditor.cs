@@ -61,7 +61,8 @@ namespace SelvaRa.Lists
                     if (StringFunctions.IsEmptyString(this.txtFile.Text))
                         this.SaveOK = DbConnect.ExecSql(sql, new object[] { 0 }.Concat(param).ToArray()) > 0;
                     else
-                        this.SaveOK = DbConnect.UpdateWithBin(sql.Replace(" where", ",Content=@0 where"), (byte[])row["content"], param.ToArray()) > 0;
+                        this.SaveOK = DbConnect.UpdateWithBin("update printtemplate set Descr=@1,ParQSpaceBefore=@2,ParMQSpaceBefore=@3,ParQLeftIndent=@4,ParMQLeftIndent=@5,Content=@0 where templateid=@6",
+                            (byte[])row["content"], param.ToArray()) > 0;
                 }
                 else
                 {
