@@ -15,14 +15,8 @@ namespace SelvaRa.Question
             Name = "QNew";
             lblTitle.Text = "Nhập Câu Hỏi Mới";
             bnOK1.Text = "Đồng ý";
-        }
-
-        // Only real subjects are offered; the last subject worked on is chosen first.
-        protected override void OnLoad(EventArgs e)
-        {
-            base.OnLoad(e);
-            PubFuncs.BindCombo(ref cboSubject, "Subject", "SubjectID", "Descr");
-            cboSubject.SetSelected(StringFunctions.ParseInt64(PublicVars.CurSubject));
+            // Only real subjects are offered.
+            offerAll = false;
         }
 
         protected override void RunCmdDefault()

@@ -20,9 +20,12 @@ namespace SelvaRa.Question
             InitializeComponent();
         }
 
+        // Whether the list starts with "(Tất cả)", the whole bank.
+        protected bool offerAll = true;
+
         private void QPrint_Load(object sender, EventArgs e)
         {
-            PubFuncs.BindCombo(ref cboSubject, "Subject", "SubjectID", "Descr", "");
+            PubFuncs.BindCombo(ref cboSubject, "Subject", "SubjectID", "Descr", offerAll ? new[] { "" } : new string[0]);
             cboSubject.SetSelected(StringFunctions.ParseInt64(PublicVars.CurSubject));
         }
 
