@@ -11,14 +11,7 @@ namespace SelvaRa.Question
     {
         public static bool HasCustomAnswer()
         {
-            try
-            {
-                return DbConnect.Select("Select top 0 * From Question").Columns.Contains("CustomAnswer");
-            }
-            catch
-            {
-                return false;
-            }
+            return DbConnect.Select("Select top 0 * From Question").Columns.Contains("CustomAnswer");
         }
 
         public static bool HasCustomAnswer(string paperId)
