@@ -39,7 +39,7 @@ namespace SelvaRa.Sample
 
         private void bnFile_Click(object sender, EventArgs e)
         {
-            using (var dlg = new OpenFileDialog { Filter = "Tài liệu Word (*.docx;*.doc)|*.docx;*.doc" })
+            using (var dlg = new OpenFileDialog { Filter = "Tài liệu Word (*.docx)|*.docx" })
             {
                 if (dlg.ShowDialog(this) != DialogResult.OK) return;
                 content = File.ReadAllBytes(dlg.FileName);
