@@ -23,8 +23,8 @@ namespace SelvaRa.Common
         /// <summary>Fills both lists for an owner row (e.g. an exam) from its link table.</summary>
         public void LoadList(long id, string keyField, string linkTable)
         {
-            LoadList("Select * From Subject Where SubjectID not in (Select SubjectID From " + linkTable + " Where " + keyField + "='" + id + "') Order By SubjectNbr",
-                "Select a.* From Subject a, " + linkTable + " b Where a.SubjectID=b.SubjectID And b." + keyField + "='" + id + "' Order By SubjectNbr");
+            FillTree(tvLeft, DbConnect.Select("Select * From Subject Where SubjectID not in (Select SubjectID From " + linkTable + " Where " + keyField + "=@0) Order By SubjectNbr", id));
+            FillTree(tvMain, DbConnect.Select("Select a.* From Subject a, " + linkTable + " b Where a.SubjectID=b.SubjectID And b." + keyField + "=@0 Order By SubjectNbr", id));
         }
 
         public void LoadList(string sqlAvailable, string sqlSelected)
@@ -36,12 +36,7 @@ namespace SelvaRa.Common
         public void FillTree(PmtTree tree, DataTable table)
         {
             tree.DataNodes.Clear();
-            foreach (DataRow dr in table.Rows)
-                tree.DataNodes.Add(new BaseNode(dr["SubjectID"])
-                {
-                    Nbr = table.Columns.Contains("SubjectNbr") ? dr["SubjectNbr"].ToString() : "",
-                    Descr = dr["Descr"].ToString()
-                });
+            foreach (DataRow dr in table.Rows) TreeNodeHelper.AddSubject(tree, dr);
         }
 
         // The callers make the picker 315 to 757 wide: the lists share the width, the buttons sit between them.
