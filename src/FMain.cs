@@ -673,6 +673,14 @@ namespace SelvaRa
             if (logForm.SaveOK)
             {
                 Logged = true;
+                // Every menu is enabled again; a user without the ADMINISTRATOR right then keeps
+                // only the items that his rights name.
+                AccessRights.SetEnableMenu(mainMenu);
+                if (DbConnect.Select("select 1 from AccessRights where userid=@0 and rightid='ADMINISTRATOR'", PublicVars.currentUser.UserName).Rows.Count == 0)
+                {
+                    new AccessRights();
+                    AccessRights.SetEnableMenu(PublicVars.currentUser.UserName, mainMenu);
+                }
             }
         }
 

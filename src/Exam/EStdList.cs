@@ -271,8 +271,9 @@ namespace SelvaRa.Exam
            this.menuItem20.Visible=PartFrom=="Print" || PartFrom=="";
            mnuPrintCustomAnswer.Enabled = true;
            // The essay answer item needs exactly one paper, the feature switched on, and a sample
-           // paper that has essay answers.
-           mnuPrintCustomAnswer.Visible = tvMain.SelectedNodes.Count == 1 && Program.HasCustomAnswer && PublicVars.fMain.mnuStdPaper.Enabled
+           // paper that has essay answers. While this list is a modal dialog, Mono disables the main
+           // form, and the menu's Enabled with it; Windows keeps both true.
+           mnuPrintCustomAnswer.Visible = tvMain.SelectedNodes.Count == 1 && Program.HasCustomAnswer && (PublicVars.fMain.mnuStdPaper.Enabled || !PublicVars.fMain.Enabled)
                && SelvaRa.Question.CustomAnswer.HasCustomAnswer((tvMain.SelectedDataNode as StdPaperNode).SamplePaperID);
 
         }

@@ -990,7 +990,10 @@ where sw.StdPaperID=st.PaperID and st.SamplePaperID=sp.PaperID and sw.PaperID='"
 
         private void mnuitmAutoSwapAnswers_Click(object sender, EventArgs e)
         {
-
+            if (!(tvSwap.SelectedDataNode is TreeHelper.QuestionNode)) return;
+            SwapAns(tvSwap.SelectedDataNode);
+            bModified = true;
+            tvSwap.Refresh();
         }
 
         private void popupMain_Popup(object sender, EventArgs e)

@@ -53,9 +53,9 @@ namespace SelvaRa.Exam
                 // the standard option.
                 Node.Id = AnswerHelper.ChangeToABC(i);
                 Node.Nbr = qTemp[i - 1];
-                // Only the first character of TheAnswer counts: 'C' is 67, and 67 - 64 = 3 marks
-                // the third row with X.
-                if (i == quest.TheAnswer[0] - 64) Node.Descr = "X";
+                // The row that holds the standard key (TheAnswer, a letter such as 'C') is marked
+                // with X.
+                if (qTemp[i - 1] == quest.TheAnswer) Node.Descr = "X";
                 else Node.Descr = "";
 
                 Node.ChildSwapYN = qSwap[i - 1];

@@ -91,11 +91,10 @@ namespace SelvaRa.Question
             // The cast assumes the database returns count(*) as a 32-bit int.
             int cnt = (int)dt.Rows[0][0];
 
-            nPage.Value = 1;
             // This is ceiling division. With 250 rows and a page size of 100, 250/100 gives 2, and
-            // the remainder of 50 adds a third page.
-            nPage.Maximum = cnt / (int)nPageSize.Value;
-            if (cnt % (int)nPageSize.Value > 0) nPage.Maximum += 1;
+            // the remainder of 50 adds a third page; there is always a first page.
+            nPage.Maximum = Math.Max(cnt / (int)nPageSize.Value + (cnt % (int)nPageSize.Value > 0 ? 1 : 0), 1);
+            nPage.Value = 1;
 
             // Math.Max keeps the page-size maximum at 1 or more even when no rows match.
             nPageSize.Maximum = Math.Max(cnt, 1);

@@ -34,9 +34,8 @@ namespace SelvaRa.TreeHelper
                     buf = DbConnect.ReadImage("Select Content From SamplePaperGroup Where GroupNo=@0 And PaperID=@1", "Content", (node.Tag as Node).Id, (node.Tag as GroupNode).PaperID);
                 }
 
-                // Empty content gives no tooltip; null content for a group still goes on to the
-                // MemoryStream constructor.
-                if (buf != null ? buf.Length == 0 : false)
+                // Null or empty content gives no tooltip.
+                if (buf == null || buf.Length == 0)
                     return null;
 
                 using (MemoryStream ms = new MemoryStream(buf))

@@ -32,7 +32,7 @@ namespace SelvaRa.WordApp
                 {
                     Body body = doc.MainDocumentPart.Document.Body;
                     Clipboard.Clear();
-                    Clipboard.SetText(body.InnerText, TextDataFormat.UnicodeText);
+                    Clipboard.SetText(string.Join("\r\n", body.Descendants<Paragraph>().Select(p => p.InnerText)), TextDataFormat.UnicodeText);
                 }
             }
         }

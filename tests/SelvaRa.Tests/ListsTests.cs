@@ -27,6 +27,15 @@ namespace SelvaRa.Tests
             f.ValidateChildren();
         }
 
+        /// <summary>Types a number into the box, then moves on to the next control, as a person does.</summary>
+        static void TypeNumber(Form f, string box, string text, string next)
+        {
+            var n = Find<NumericUpDown>(f, box);
+            n.Focus();
+            n.Controls.OfType<TextBox>().Single().Text = text;
+            Find<Control>(f, next).Focus();
+        }
+
         static int Count(string sql, params object[] args) => DbConnect.Select(sql, args).Rows.Count;
 
         /// <summary>A subject with one knowledge unit K1 and one thinking type T1.</summary>
@@ -169,8 +178,8 @@ namespace SelvaRa.Tests
                 f =>
                 {
                     Type(f, "txtDescr", name, "txtFile", first);
-                    Find<NumericUpDown>(f, "nQSpace").Value = 6;
-                    Find<NumericUpDown>(f, "nQMSpace").Value = 3;
+                    TypeNumber(f, "nQSpace", "6", "nQMSpace");
+                    TypeNumber(f, "nQMSpace", "3", "nQIndent");
                     Find<NumericUpDown>(f, "nQIndent").Value = 0.5m;
                     Find<NumericUpDown>(f, "nQMIndent").Value = 1;
                     Click(f, "bnOK1");
@@ -179,7 +188,7 @@ namespace SelvaRa.Tests
                 f =>
                 {
                     Assert.Equal(6, Find<NumericUpDown>(f, "nQSpace").Value);
-                    Find<NumericUpDown>(f, "nQSpace").Value = 12;
+                    TypeNumber(f, "nQSpace", "12", "nQMSpace");
                     Type(f, "txtFile", second);
                     Click(f, "bnOK1");
                 });

@@ -58,9 +58,14 @@ namespace SelvaRa.Tests
         {
             Bank(out _, Enumerable.Repeat("", 27).ToArray());
             var f = new QBank();
-            List<string> first = null, second = null;
+            List<string> all = null, first = null, second = null;
+            decimal page = 0;
             Run(() => f.ShowDialog(), top =>
             {
+                // The subject opens with fewer questions than the 100 of a page: one page, Xem lists them all.
+                page = Find<NumericUpDown>(f, "nPage").Value;
+                Click(f, "bnPageView");
+                all = Listed(f);
                 Find<NumericUpDown>(f, "nPageSize").Value = 25;
                 // Choosing the subject again counts its pages at the new size.
                 var cbo = Find<ComboBox>(f, "cboSubject");
@@ -74,6 +79,8 @@ namespace SelvaRa.Tests
                 f.Close();
                 return true;
             });
+            Assert.Equal(1, page);
+            Assert.Equal(27, all.Count);
             Assert.Equal(Enumerable.Range(1, 25).Select(Nbr), first);
             Assert.Equal(new[] { Nbr(26), Nbr(27) }, second);
         }

@@ -326,9 +326,9 @@ namespace SelvaRa.Tests
             var b = NewBank();
             long paper = NewPaper(b, 2, b.Q[0], b.Q[1]);
             DbConnect.ExecSql("insert SamplePaperGroup(PaperID,GroupNo) values(@0,1);insert SamplePaperGroup(PaperID,GroupNo) values(@0,2);Update SamplePaperQuestion Set GroupNo=2 Where PaperID=@0 And QuestionID=@1", paper, b.Q[1]);
-            string tip = null;
+            string tip = null, noHeading = "";
             Editor(paper,
-                On<SampleEditor>(f => { Select(Tree(f), 2); Call(f, "mnuitmEditGroup_Click"); }),
+                On<SampleEditor>(f => { noHeading = new ToolTipProvider().GetToolTip(Node(Tree(f), 2)); Select(Tree(f), 2); Call(f, "mnuitmEditGroup_Click"); }),
                 On<SelvaRa.Sample.GroupEditor>(f =>
                 {
                     var text = Get<TextBox>(f, "txtContent");
@@ -338,6 +338,7 @@ namespace SelvaRa.Tests
                 }),
                 On<SampleEditor>(f => { tip = new ToolTipProvider().GetToolTip(Node(Tree(f), 2)); f.Close(); }));
 
+            Assert.Null(noHeading);
             Assert.Contains("Đọc đoạn văn sau và trả lời", tip);
         }
 

@@ -221,12 +221,28 @@ namespace SelvaRa.Tests
             DbConnect.UpdateWithBin("Update Question Set CustomAnswer=@0, SkipAnswersYN=1 Where QuestionID=(Select QuestionID From SamplePaperQuestion Where PaperID=@1 And OrderNo=300)",
                 TestEnv.Docx("Quang hợp cần ánh sáng"), new object[] { sample });
             string text = null;
-            Drive(List(""), f => { Select(Tree(f), std); Call(f, "mnuPrintCustomAnswer_Click"); }, f => Call(f, "bnOK_Click"), f =>
+            bool offered = false;
+            // The list opens from the shown main window's Đề Chuẩn menu, as a modal dialog.
+            var main = ExamTests.Main();
+            Program.HasCustomAnswer = Question.CustomAnswer.HasCustomAnswer();
+            main.Show();
+            try
             {
-                WaitFor(() => Get<System.Threading.Thread>(f, "thread") is System.Threading.Thread t && !t.ThreadState.HasFlag(System.Threading.ThreadState.Unstarted) && !t.IsAlive);
-                text = Get<WordApp.WordControl>(f, "oWeb").oWordDoc.Content.Text;
-                f.Close();
-            });
+                Drive(() => Call(main, "mnuEXMStdList_Click"), f =>
+                {
+                    Select(Tree(f), std);
+                    Call(f, "popupMain_Popup");
+                    offered = Get<MenuItem>(f, "mnuPrintCustomAnswer").Visible;
+                    Call(f, "mnuPrintCustomAnswer_Click");
+                }, f => Call(f, "bnOK_Click"), f =>
+                {
+                    WaitFor(() => Get<System.Threading.Thread>(f, "thread") is System.Threading.Thread t && !t.ThreadState.HasFlag(System.Threading.ThreadState.Unstarted) && !t.IsAlive);
+                    text = Get<WordApp.WordControl>(f, "oWeb").oWordDoc.Content.Text;
+                    f.Close();
+                });
+            }
+            finally { ExamTests.EndMain(); }
+            Assert.True(offered);
             Assert.Contains("Câu 3:\rQuang hợp cần ánh sáng", text);
             Assert.DoesNotContain("Câu 1:", text);
         }

@@ -143,6 +143,35 @@ namespace SelvaRa.Tests
         }
 
         [Fact]
+        public void AnswersOfOneQuestion_ShuffledFromThePopup_AreSaved_AndTheDialogMarksTheKey()
+        {
+            long std = NewStdPaper();
+            long paper = NewSwapPaper(std, "025");
+            // Question 1 has the key B and its option D fixed.
+            DataRow first = Rows(paper).AsEnumerable().Single(r => (string)r["QuestionNbr"] == "000000001");
+            SelvaRa.TreeHelper.QuestionNode q = null;
+            string marked = null;
+            Drive(List(),
+                f => { Select(Tree(f), paper); Call(f, "mnuitmSwapEdit_Click"); },
+                f =>
+                {
+                    var tree = Find<Aga.Controls.Tree.PmtTree>(f, "tvSwap");
+                    Select(tree, first["QuestionID"]);
+                    q = (SelvaRa.TreeHelper.QuestionNode)tree.SelectedDataNode;
+                    string before = q.A1 + q.A2 + q.A3 + q.A4;
+                    for (int i = 0; i < 100 && (q.A1 + q.A2 + q.A3 + q.A4 == before || q.A2 == "B"); i++) Call(f, "mnuitmAutoSwapAnswers_Click");
+                    Call(f, "bnSave_Click");
+                    Call(f, "mnuitmManualSwapAnswers_Click");
+                },
+                f => { marked = Tree(f).DataNodes.Cast<SelvaRa.TreeHelper.QuestionNode>().Single(n => n.Descr == "X").Nbr; f.Close(); });
+            Assert.Equal("D", q.A4);
+            Assert.NotEqual("B", q.A2);
+            Assert.Equal("B", marked);
+            DataRow saved = Rows(paper).AsEnumerable().Single(r => (string)r["QuestionNbr"] == "000000001");
+            Assert.Equal(new[] { q.A1, q.A2, q.A3, q.A4 }, Enumerable.Range(1, 4).Select(k => ((char)('@' + (int)saved["Answer" + k])).ToString()));
+        }
+
+        [Fact]
         public void QuestionScoresAndScoreConversion_AreSaved()
         {
             long std = NewStdPaper();
@@ -216,6 +245,12 @@ namespace SelvaRa.Tests
         {
             long std = NewStdPaper();
             long a = NewSwapPaper(std, "051"), b = NewSwapPaper(std, "052");
+            // A heading of three lines on both papers; a's print template was saved with no file.
+            long head = ExtUtil.NewUID, tpl = ExtUtil.NewUID;
+            string[] heading = { "SỞ GIÁO DỤC VÀ ĐÀO TẠO", "TRƯỜNG THPT", "ĐỀ KIỂM TRA" };
+            DbConnect.ExecSql("insert HFFT(HFFTID,Descr,HeaderYN) values(@0,'Đầu',1);insert PrintTemplate(TemplateID,Descr,Content) values(@1,'Trống',@2);" +
+                "update SwapPaper set HeaderID=@0 where StdPaperID=@3;update SwapPaper set TemplateID=@1 where PaperID=@4", head, tpl, new byte[0], std, a);
+            DbConnect.UpdateWithBin("Update HFFT Set Content=@0 Where HFFTID=@1", SelvaRa.WordApp.WordCommon.LinesToDocx(heading), new object[] { head });
             string dir = Path.Combine(PubFuncs.ExamDir, "101"), one = Path.Combine(dir, "DeM1_M051.doc"), two = Path.Combine(dir, "DeM1_M052.doc");
             foreach (var f in new[] { one, two }) File.Delete(f);
             Drive(List(),
@@ -234,7 +269,13 @@ namespace SelvaRa.Tests
                     at = found;
                 }
             }
-            Assert.Equal(2, Printed(two).Split(new[] { "Gốc 01" }, StringSplitOptions.None).Length - 1);
+            // Each paper of the second print has its heading, one paragraph a line, and its own questions.
+            using (var doc = WordprocessingDocument.Open(two, false))
+            {
+                var lines = doc.MainDocumentPart.Document.Body.Descendants<W.Paragraph>().Select(p => p.InnerText).ToList();
+                Assert.Equal(2, lines.Count(l => l.Contains("Gốc 01")));
+                foreach (string l in heading) Assert.Equal(2, lines.Count(x => x == l));
+            }
             Directory.Delete(PubFuncs.ExamDir, true);
         }
 

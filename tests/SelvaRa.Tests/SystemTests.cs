@@ -124,6 +124,31 @@ namespace SelvaRa.Tests
             Assert.Equal(new[] { "PRINT_BANK", "QUESTION_EDIT" }, Rights(u));
         }
 
+        [Fact]
+        public void MenusFollowTheRightsOfWhoLogsIn_AdminHasThemAll()
+        {
+            string u = "gv" + ExtUtil.NewUID;
+            Drive(new UserList(),
+                f => Call(f, "mnuitAddUser_Click"),
+                f => { Type(f, "txtUser", u, "txtName", "Lê Văn Nam", "txtNew1", "bimat", "txtNew2", "bimat"); Click(f, "bnOK1"); });
+            DbConnect.ExecSql("insert AccessRights(UserID,RightID) values(@0,'mnuQDBList');insert AccessRights(UserID,RightID) values(@0,'mnuQDBNew')", u);
+            var main = new FMain();
+            main.Show();
+            Func<ToolStripItemCollection, ToolStripMenuItem[]> items = null;
+            items = c => c.OfType<ToolStripMenuItem>().SelectMany(i => new[] { i }.Concat(items(i.DropDownItems))).ToArray();
+            Func<string, string, string[]> logIn = (user, pass) =>
+            {
+                Drive(() => Call(main, "mnuLogOff_Click"), f => { Type(f, "txtUser", user, "txtPass", pass); Click(f, "bnOK1"); });
+                return items(main.mainMenu.Items).Where(i => AccessRights.sysMenu.Contains(i.Name) && i.Enabled).Select(i => i.Name).OrderBy(n => n).ToArray();
+            };
+            try
+            {
+                Assert.Equal(new[] { "mnuQDBList", "mnuQDBNew" }, logIn(u, "bimat"));
+                Assert.Equal(items(main.mainMenu.Items).Count(i => AccessRights.sysMenu.Contains(i.Name)), logIn("Admin", "admin").Length);
+            }
+            finally { main.Dispose(); LogIn("Admin", "admin"); }
+        }
+
         // Mono has no OleDb: Xuất Dữ Liệu Sang Access throws out of the menu click (Program's
         // ThreadException handler shows it), the import shows its own message; the half-built
         // connection's finalizer throws again, which SelvaRa.exe.config's policy lets the program survive.

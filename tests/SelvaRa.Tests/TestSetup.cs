@@ -27,6 +27,7 @@ static class TestEnv
         Program.ExeDir = PublicVars.CurDir = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
         PubFuncs.LoadPubVars();
         PublicVars.CurDir = Program.ExeDir;
+        Directory.CreateDirectory(Path.Combine(Program.ExeDir, "Temp"));
         ExtUtil.Login("Admin", "admin");
     }
 

@@ -73,6 +73,10 @@ namespace Microsoft.Office.Interop.Word
         {
             this.app = app; FullName = path; this.readOnly = readOnly;
             var b = File.ReadAllBytes(path); ms.Write(b, 0, b.Length);
+            // Word opens an empty file as an empty document.
+            if (b.Length == 0)
+                using (var d = WordprocessingDocument.Create(ms, WordprocessingDocumentType.Document))
+                    d.AddMainDocumentPart().Document = new W.Document(new W.Body(new W.Paragraph()));
             Pkg = WordprocessingDocument.Open(ms, true);
         }
         internal WStory Story(OpenXmlElement root, OpenXmlPart part)

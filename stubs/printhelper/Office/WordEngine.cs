@@ -321,11 +321,18 @@ namespace Microsoft.Office.Interop.Word
             Aspose.Words.AwXml.Rehome(body.ChildElements, st.Part, main);
         }
 
+        // Word's copy also puts the text on the system clipboard, so a later Clipboard.SetText of the
+        // program replaces it, even with the text it put there before.
         internal static void Copy(WStory st, int s, int e)
         {
             cur?.Pkg.Dispose();
             cur = new WClip(st, s, e);
-            sysText = SystemText();
+            string text = st.Text(s, e);
+            sysText = OnUi(() =>
+            {
+                if (text.Length == 0) System.Windows.Forms.Clipboard.Clear(); else System.Windows.Forms.Clipboard.SetText(text);
+                return SystemText();
+            });
         }
 
         static string SystemText()
@@ -334,11 +341,22 @@ namespace Microsoft.Office.Interop.Word
             catch { return null; }
         }
 
-        // Pastes over [s,e): the last fragment copied in the stand-in, or the system clipboard's text
-        // when that has changed since (WordCommon.WriteToWord puts text there).
+        // Mono's X11 clipboard is read reliably only on the thread that runs the forms (the print
+        // screens drive Word from a thread of their own).
+        static string OnUi(Func<string> f)
+        {
+            System.Windows.Forms.Form ui = null;
+            try { ui = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(x => x.IsHandleCreated); }
+            catch (InvalidOperationException) { }
+            return ui != null && ui.InvokeRequired ? (string)ui.Invoke(f) : f();
+        }
+
+        // Pastes over [s,e) what was put on the clipboard last: the fragment copied in the stand-in,
+        // or the system clipboard's text when that has changed since (WordCommon.WriteToWord puts
+        // text there).
         internal static (int, int) Paste(WStory st, int s, int e)
         {
-            var sys = SystemText();
+            var sys = OnUi(SystemText);
             if (cur == null || sys != sysText) return sys == null ? (s, e - s) : st.Replace(s, e, sys);
             st.Delete(s, e);
             int p = st.Fix(s), len0 = st.Len;

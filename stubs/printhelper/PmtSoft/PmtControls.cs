@@ -14,7 +14,12 @@ namespace PmtSoft.Windows.Forms
 
     public class PmtTextBox : TextBox { }
     public class PmtRichTextBox : RichTextBox { }
-    public class PmtNumericUpDown : NumericUpDown { }
+    public class PmtNumericUpDown : NumericUpDown
+    {
+        // Mono puts the old value back into the text when the box loses focus; Windows takes the
+        // typed number.
+        protected override void OnLostFocus(EventArgs e) { ValidateEditText(); base.OnLostFocus(e); }
+    }
     public class PmtRadioButton : RadioButton { }
     public class PmtCheckBox : CheckBox { }
     public class PmtPanel : Panel { }
