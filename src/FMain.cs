@@ -676,7 +676,7 @@ namespace SelvaRa
                 // Every menu is enabled again; a user without the ADMINISTRATOR right then keeps
                 // only the items that his rights name.
                 AccessRights.SetEnableMenu(mainMenu);
-                if (DbConnect.Select("select 1 from AccessRights where userid=@0 and rightid='ADMINISTRATOR'", PublicVars.currentUser.UserName).Rows.Count == 0)
+                if (DbConnect.Select("select 1 from AccessRights where userid=@0 and rightid=@1", PublicVars.currentUser.UserName, "ADMINISTRATOR").Rows.Count == 0)
                 {
                     new AccessRights();
                     AccessRights.SetEnableMenu(PublicVars.currentUser.UserName, mainMenu);

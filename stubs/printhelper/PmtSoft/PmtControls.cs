@@ -3,6 +3,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace PmtSoft.Windows.Forms
@@ -19,6 +20,16 @@ namespace PmtSoft.Windows.Forms
         // Mono puts the old value back into the text when the box loses focus; Windows takes the
         // typed number.
         protected override void OnLostFocus(EventArgs e) { ValidateEditText(); base.OnLostFocus(e); }
+
+        // Mono lays its text box under the spin buttons, which hide a right-aligned number; the box
+        // ends where the buttons begin, as on Windows.
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            var box = Controls.OfType<TextBox>().FirstOrDefault();
+            var buttons = Controls.Cast<Control>().FirstOrDefault(c => !(c is TextBox));
+            if (box != null && buttons != null) box.Width = buttons.Left;
+        }
     }
     public class PmtRadioButton : RadioButton { }
     public class PmtCheckBox : CheckBox { }
