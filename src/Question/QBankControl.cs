@@ -93,7 +93,7 @@ namespace SelvaRa.Question
 
             // This is ceiling division. With 250 rows and a page size of 100, 250/100 gives 2, and
             // the remainder of 50 adds a third page; there is always a first page.
-            nPage.Maximum = Math.Max(cnt / (int)nPageSize.Value + (cnt % (int)nPageSize.Value > 0 ? 1 : 0), 1);
+            nPage.Maximum = Math.Max((cnt + (int)nPageSize.Value - 1) / (int)nPageSize.Value, 1);
             nPage.Value = 1;
 
             // Math.Max keeps the page-size maximum at 1 or more even when no rows match.
