@@ -597,6 +597,9 @@ where sw.StdPaperID=st.PaperID and st.SamplePaperID=sp.PaperID and sw.PaperID='"
             frm.NoOfAnswers = noOfAnswer;
             frm.quest = tvSwap.SelectedDataNode as TreeHelper.QuestionNode;
             frm.ShowDialog(this);
+            if (!frm.SaveOK) return;
+            bModified = true;
+            tvSwap.Refresh();
         }
 
         /// <summary>
@@ -849,7 +852,8 @@ where sw.StdPaperID=st.PaperID and st.SamplePaperID=sp.PaperID and sw.PaperID='"
                 if (n.Tag is TreeHelper.QuestionNode)
                 {
                     TreeHelper.QuestionNode q = n.Tag as TreeHelper.QuestionNode;
-                    if (q.QuestionType != TreeHelper.QuestionType.qtCombo)
+                    // A question without a one-letter key (an essay's "-", "0" or several letters) is not counted.
+                    if (q.QuestionType != TreeHelper.QuestionType.qtCombo && q.SwapAnswer != "")
                     {
                         result[q.SwapAnswer[0] - 65]++;
                     }
@@ -896,7 +900,7 @@ where sw.StdPaperID=st.PaperID and st.SamplePaperID=sp.PaperID and sw.PaperID='"
             while ((qlist.Count > 0) && (!CheckAnswers(len)))
             {
                 q = qlist[rd.Next(qlist.Count - 1)] as SelvaRa.TreeHelper.QuestionNode;
-                if (q.SkipAnswers)
+                if (q.SkipAnswers || q.SwapAnswer == "")
                 {
                     qlist.Remove(q);
                     continue;

@@ -29,6 +29,7 @@ namespace SelvaRa.Exam
             if (NoOfAnswers > 2) quest.A3 = (tvMain.DataNodes[2] as QuestionNode).Nbr;
             if (NoOfAnswers > 3) quest.A4 = (tvMain.DataNodes[3] as QuestionNode).Nbr;
             if (NoOfAnswers > 4) quest.A5 = (tvMain.DataNodes[4] as QuestionNode).Nbr;
+            SaveOK = true;
             this.Close();
         }
 

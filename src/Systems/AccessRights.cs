@@ -18,8 +18,29 @@ namespace SelvaRa.Systems
         /// </summary>
         public AccessRights()
         {
-            rights = DbConnect.Select("select * from AccessRights where userid=@0", PublicVars.currentUser.UserName).AsEnumerable().Select(x => x["RightID"].ToString()).ToArray();
+            string[] own = DbConnect.Select("select * from AccessRights where userid=@0", PublicVars.currentUser.UserName).AsEnumerable().Select(x => x["RightID"].ToString()).ToArray();
+            // A stored right opens its own name and the menus listed for it in rightMenus.
+            rights = own.Concat(rightMenus.Where(r => own.Contains(r.name, StringComparer.OrdinalIgnoreCase)).SelectMany(r => r.menus)).ToArray();
         }
+
+        /// <summary>
+        /// The menu items each right code of sysRight opens. Codes not listed open none; Danh Mục and
+        /// Hệ Thống are left to ADMINISTRATOR, who has every menu.
+        /// </summary>
+        static List<rightonmenu> rightMenus = new List<rightonmenu>
+        {
+            new rightonmenu("QUESTION_EDIT", new[] { "mnuQDBNew", "mnuQDBList" }),
+            new rightonmenu("QUESTION_CHECK", new[] { "mnuQDBApprove", "mnuQDBUnApprove", "mnuQDBLock", "mnuQDBUnLock", "mnuQDBActive", "mnuQDBInActive" }),
+            new rightonmenu("PRINT_BANK", new[] { "mnuQDBPrint" }),
+            new rightonmenu("SAMPLEPAPER_EDIT", new[] { "mnuSPNew", "mnuSPList", "mnuSPPrint" }),
+            new rightonmenu("SAMPLEPAPER_CHECK", new[] { "mnuSPApprove", "mnuSPUnApprove", "mnuSPLock", "mnuSPUnLock" }),
+            new rightonmenu("VIEWREPORT", new[] { "mnuPrintSpList", "mnuPrintSpStat" }),
+            new rightonmenu("EXAM_EDIT", new[] { "mnuEXMNew", "mnuEXMList", "mnuEXMSelect" }),
+            new rightonmenu("STDPAPER_EDIT", new[] { "mnuEXMSelect", "mnuEXMStdNew", "mnuEXMStdList", "mnuEXMStdTemplate", "mnuEXMStdPrint" }),
+            new rightonmenu("STDPAPER_CHECK", new[] { "mnuEXMSelect", "mnuEXMStdApprove", "mnuEXMStdUnApprove", "mnuEXMStdLock", "mnuEXMStdUnLock" }),
+            new rightonmenu("SWAPPAPER_EDIT", new[] { "mnuEXMSelect", "mnuEXMSwapNew", "mnuEXMSwapList", "mnuEXAMSwapTemplate", "mnuEXMSwapPrint", "mnuEXMExcel" }),
+            new rightonmenu("SWAPPAPER_CHECK", new[] { "mnuEXMSelect", "mnuEXMSwapLock", "mnuEXMSwapUnLock" })
+        };
 
         /// <summary>
         /// Null until an instance is built; AccessMenu then throws.

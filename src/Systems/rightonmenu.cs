@@ -10,7 +10,7 @@ using Newtonsoft.Json;
 namespace SelvaRa.Systems
 {
     /// <summary>
-    /// Holds a menu name and the list of entries shown under it.
+    /// Holds a right code (a key of AccessRights.sysRight) and the names of the menu items it opens.
     /// </summary>
     internal class rightonmenu
     {

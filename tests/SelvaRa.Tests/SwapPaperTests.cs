@@ -150,8 +150,10 @@ namespace SelvaRa.Tests
             // Question 1 has the key B and its option D fixed.
             DataRow first = Rows(paper).AsEnumerable().Single(r => (string)r["QuestionNbr"] == "000000001");
             SelvaRa.TreeHelper.QuestionNode q = null;
-            string marked = null;
-            Drive(List(),
+            string marked = null, shuffled = null;
+            // The random shuffle is saved; then the hand reorder (the first two rows swapped, Đồng ý)
+            // is saved on Trở lại.
+            var shown = Drive(List(),
                 f => { Select(Tree(f), paper); Call(f, "mnuitmSwapEdit_Click"); },
                 f =>
                 {
@@ -160,15 +162,25 @@ namespace SelvaRa.Tests
                     q = (SelvaRa.TreeHelper.QuestionNode)tree.SelectedDataNode;
                     string before = q.A1 + q.A2 + q.A3 + q.A4;
                     for (int i = 0; i < 100 && (q.A1 + q.A2 + q.A3 + q.A4 == before || q.A2 == "B"); i++) Call(f, "mnuitmAutoSwapAnswers_Click");
+                    shuffled = q.A1 + q.A2 + q.A3 + q.A4;
                     Call(f, "bnSave_Click");
                     Call(f, "mnuitmManualSwapAnswers_Click");
                 },
-                f => { marked = Tree(f).DataNodes.Cast<SelvaRa.TreeHelper.QuestionNode>().Single(n => n.Descr == "X").Nbr; f.Close(); });
-            Assert.Equal("D", q.A4);
-            Assert.NotEqual("B", q.A2);
+                f =>
+                {
+                    marked = Tree(f).DataNodes.Cast<SelvaRa.TreeHelper.QuestionNode>().Single(n => n.Descr == "X").Nbr;
+                    var row = Tree(f).DataNodes[0];
+                    Tree(f).DataNodes.RemoveAt(0);
+                    Tree(f).DataNodes.Insert(1, row);
+                    Click(f, "bnOK1");
+                },
+                f => Call(f, "bnExit_Click"));
+            Assert.Equal("D", shuffled[3].ToString());
+            Assert.NotEqual("B", shuffled[1].ToString());
             Assert.Equal("B", marked);
+            Assert.Equal(new[] { "Đã lưu xong đề thi!", "Đề thi đã sửa, lưu lại không?", "Đã lưu xong đề thi!" }, shown);
             DataRow saved = Rows(paper).AsEnumerable().Single(r => (string)r["QuestionNbr"] == "000000001");
-            Assert.Equal(new[] { q.A1, q.A2, q.A3, q.A4 }, Enumerable.Range(1, 4).Select(k => ((char)('@' + (int)saved["Answer" + k])).ToString()));
+            Assert.Equal(new[] { shuffled[1], shuffled[0], shuffled[2], shuffled[3] }.Select(c => c.ToString()), Enumerable.Range(1, 4).Select(k => ((char)('@' + (int)saved["Answer" + k])).ToString()));
         }
 
         [Fact]
@@ -244,7 +256,10 @@ namespace SelvaRa.Tests
         public void PrintOneAndSeveral_WritesTheDocWithTheShuffledOrder()
         {
             long std = NewStdPaper();
+            // Question 01 is an essay, as imported with no options.
+            DbConnect.ExecSql("update Question set NoOfAnswers=0,SkipAnswersYN=1,TheAnswer=0 where QuestionNbr='000000001' and QuestionID in (select QuestionID from vEStdPaperQuestion where StdPaperID=@0)", std);
             long a = NewSwapPaper(std, "051"), b = NewSwapPaper(std, "052");
+            Assert.NotEqual(StdOrder, Order(a));
             // A heading of three lines on both papers; a's print template was saved with no file.
             long head = ExtUtil.NewUID, tpl = ExtUtil.NewUID;
             string[] heading = { "SỞ GIÁO DỤC VÀ ĐÀO TẠO", "TRƯỜNG THPT", "ĐỀ KIỂM TRA" };
@@ -257,12 +272,13 @@ namespace SelvaRa.Tests
                 f => { Select(Tree(f), a); Call(f, "mnuitmSwapPrint_Click"); }, f => { WaitFor(() => File.Exists(one)); f.Close(); },
                 f => { Select(Tree(f), a, b); Call(f, "mnuitmSwapPrint_Click"); }, f => { WaitFor(() => File.Exists(two)); f.Close(); });
             string text = Printed(one);
+            Assert.DoesNotContain("Q01-", text);
             int at = 0;
             foreach (DataRow r in Rows(a).Rows)
             {
                 string q = r["QuestionNbr"].ToString().Substring(7);
                 // The stem, then the options in the swap paper's order, one after the other.
-                foreach (string part in new[] { "Gốc " + q }.Concat(Enumerable.Range(1, 4).Select(k => "Q" + q + "-" + r["Answer" + k])))
+                foreach (string part in new[] { "Gốc " + q }.Concat(Enumerable.Range(1, q == "01" ? 0 : 4).Select(k => "Q" + q + "-" + r["Answer" + k])))
                 {
                     int found = text.IndexOf(part, at, StringComparison.Ordinal);
                     Assert.True(found >= at, part + " out of order");

@@ -131,7 +131,7 @@ namespace SelvaRa.Tests
             Drive(new UserList(),
                 f => Call(f, "mnuitAddUser_Click"),
                 f => { Type(f, "txtUser", u, "txtName", "Lê Văn Nam", "txtNew1", "bimat", "txtNew2", "bimat"); Click(f, "bnOK1"); });
-            DbConnect.ExecSql("insert AccessRights(UserID,RightID) values(@0,'mnuQDBList');insert AccessRights(UserID,RightID) values(@0,'mnuQDBNew')", u);
+            Grant(u, new[] { "QUESTION_EDIT", "PRINT_BANK" }, new string[0]);
             var main = new FMain();
             main.Show();
             Func<ToolStripItemCollection, ToolStripMenuItem[]> items = null;
@@ -143,7 +143,7 @@ namespace SelvaRa.Tests
             };
             try
             {
-                Assert.Equal(new[] { "mnuQDBList", "mnuQDBNew" }, logIn(u, "bimat"));
+                Assert.Equal(new[] { "mnuQDBList", "mnuQDBNew", "mnuQDBPrint" }, logIn(u, "bimat"));
                 Assert.Equal(items(main.mainMenu.Items).Count(i => AccessRights.sysMenu.Contains(i.Name)), logIn("Admin", "admin").Length);
             }
             finally { main.Dispose(); LogIn("Admin", "admin"); }
