@@ -26,15 +26,9 @@ namespace SelvaRa.WordApp
 
         static void DocxToClipboard(byte[] bytes)
         {
-            using (MemoryStream memStream = new MemoryStream(bytes))
-            {
-                using (WordprocessingDocument doc = WordprocessingDocument.Open(memStream, false))
-                {
-                    Body body = doc.MainDocumentPart.Document.Body;
-                    Clipboard.Clear();
-                    Clipboard.SetText(string.Join("\r\n", body.Descendants<Paragraph>().Select(p => p.InnerText)), TextDataFormat.UnicodeText);
-                }
-            }
+            string text = string.Join("\r\n", DocxLines(bytes));
+            Clipboard.Clear();
+            Clipboard.SetText(text, TextDataFormat.UnicodeText);
         }
         // The text of a Word document, one line per paragraph.
         internal static string[] DocxLines(byte[] docx)
