@@ -36,7 +36,8 @@ static class TestEnv
     // Runs show (which opens a modal form); each timer tick hands this thread's newest form to the
     // next step, which returns false to be tried again. A step may open a nested dialog: the
     // following steps run inside it, so each tick arms a new timer first (Mono does not fire a
-    // timer again while its Tick is still running).
+    // timer again while its Tick is still running). A dialog that a step closed leaves its modal
+    // loop a moment later: until it has, no step runs (the code after its ShowDialog is still due).
     public static void Run(Action show, params Func<Form, bool>[] steps)
     {
         int k = 0, ticks = 0;
@@ -54,6 +55,7 @@ static class TestEnv
                 arm();
                 if (k >= steps.Length) return;
                 if (open.Count == 0) return;
+                if (Unwinding(open)) return;
                 int i = k++;
                 if (!steps[i](open.Last())) k = i;
             };
@@ -62,6 +64,10 @@ static class TestEnv
         arm();
         try { show(); } finally { done = true; }
     }
+
+    // True while a dialog that was closed has not yet left its modal loop.
+    static bool Unwinding(IEnumerable<Form> open) =>
+        new System.Diagnostics.StackTrace().GetFrames().Count(fr => fr.GetMethod().Name == "RunLoop") > open.Count(f => f.Modal);
 
     const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
@@ -96,7 +102,7 @@ static class TestEnv
         timer.Tick += (s, e) =>
         {
             Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !f.InvokeRequired);
-            if (top == null) return;
+            if (top == null || Unwinding(Application.OpenForms.Cast<Form>().Where(f => !f.InvokeRequired))) return;
             if (top.GetType().Name == "MessageBoxForm")
             {
                 string text = top.GetType().GetField("msgbox_text", Any)?.GetValue(top) as string ?? top.Text;
