@@ -31,13 +31,14 @@ namespace SelvaRa.Tests
             return paper;
         }
 
-        // A question of the paper: stem and options as DOCX, the key, its order and group.
+        // A question of the paper: stem and options as DOCX, the key, its order and group. Its number has nine
+        // digits, as the editor gives them (the editor numbers new questions from the greatest).
         static long Quest(long paper, int order, string stem, int key, string[] answers, long parent = 0, int children = 0, int group = 0)
         {
             long q = ExtUtil.NewUID;
             DbConnect.ExecSql("insert Question(QuestionID,QuestionNbr,TheAnswer,GroupYN,ChildYN,ParentID,NoOfChildren) values(@0,@1,@2,@3,@4,@5,@6);"
                 + "insert SamplePaperQuestion(PaperID,QuestionID,OrderNo,GroupNo) values(@7,@0,@8,@9)",
-                q, q.ToString().Substring(0, 9), key, children > 0, parent != 0, parent == 0 ? (object)DBNull.Value : parent, children, paper, order,
+                q, Math.Abs(q % 1000000000).ToString("000000000"), key, children > 0, parent != 0, parent == 0 ? (object)DBNull.Value : parent, children, paper, order,
                 group == 0 ? (object)DBNull.Value : group);
             TestEnv.SetContent(q, stem, answers);
             return q;
