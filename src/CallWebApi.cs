@@ -8,10 +8,13 @@ namespace SelvaRa
 {
     class CallWebApi
     {
+        [ThreadStatic]
+        private static Exception lastError;
         private static string uri(string resource) => $"{Config.ReadStrSetting("baseUrl")}/{resource}"
             .Replace("//", "/").Replace(":/","://");
         static string create(string resource, object body, string method, string type = "application/json")
         {
+            lastError = null;
             try
             {
                 var url = uri(resource) ?? "";
@@ -41,8 +44,9 @@ namespace SelvaRa
                         return responseStream.ReadToEnd();
                     }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                lastError = ex;
             }
             return null;
         }
@@ -57,11 +61,15 @@ namespace SelvaRa
         public static T Post<T>(string resource, object body, string type = "application/json")
         {
             var ret = create(resource, body, "POST", type);
+            if (ret == null && lastError != null)
+                throw new InvalidOperationException($"Request to {resource} failed.", lastError);
             return Newtonsoft.Json.JsonConvert.DeserializeObject<T>(ret);
         }
         public static T Get<T>(string resource, string type = "application/json")
         {
             var ret = create(resource, null, "GET", type);
+            if (ret == null && lastError != null)
+                throw new InvalidOperationException($"Request to {resource} failed.", lastError);
             return Newtonsoft.Json.JsonConvert.DeserializeObject<T>(ret);
         }
 
