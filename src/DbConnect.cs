@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
 using SelvaRa.Question;
@@ -29,6 +30,7 @@ namespace SelvaRa
             if (obj != null && obj.Length > 0)
             {
                 BinaryFormatter bf2 = new BinaryFormatter();
+                bf2.Binder = new TableBinder();
                 using (MemoryStream ms = new MemoryStream(obj))
                 {
                     object obj22 = bf2.Deserialize(ms);
@@ -38,6 +40,22 @@ namespace SelvaRa
             else
                 return null;
 
+        }
+        private sealed class TableBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                var t = Type.GetType(typeName + ", " + assemblyName, false);
+                var e = t;
+                while (e != null && e.IsArray)
+                    e = e.GetElementType();
+                if (e != null && (e.IsPrimitive || e == typeof(string) || e == typeof(decimal) || e == typeof(DateTime)
+                    || e == typeof(DateTimeOffset) || e == typeof(TimeSpan) || e == typeof(Guid) || e == typeof(DBNull)
+                    || e == typeof(System.Collections.BitArray) || e == typeof(Version)
+                    || (e.Assembly == typeof(DataTable).Assembly && e.Namespace == "System.Data")))
+                    return t;
+                throw new SerializationException("Type not allowed: " + typeName);
+            }
         }
         public static DataTable Select(string sql, params object[] Params)
         {
