@@ -187,8 +187,8 @@ namespace SelvaRa.Exam
             dv["FirstExecuteDate"] = dbeFirstExecDate.Value;
             bindData.EndEdit();
             // Parameter positions are fixed: @0 is ExamID, @1–@5 are the bound fields, @6–@10 are
-            // txt1–txt5, @11 is the date. The insert binds them all, and the update's @6–@10
-            // depend on this order.
+            // txt1–txt5, @11 is the date. The insert binds them all, and the update all but the
+            // code.
             object s = new object[] { ExamID, dv["examnbr"].ToString(), dv["descr"].ToString(), dv["ManagerName"].ToString(), dv["SecretaryName"].ToString(), dv["Notes"].ToString(), txt1.Text, txt2.Text, txt3.Text, txt4.Text, txt5.Text, dbeFirstExecDate.Value };
             if (!edited)
             {
@@ -204,7 +204,7 @@ namespace SelvaRa.Exam
                 ExamSelect.ChangeExam(ExamID, dv["ExamNbr"].ToString(), dv["Descr"].ToString());
             }
             else
-                DbConnect.ExecSql("Update Exam Set text1=@6,text2=@7,text3=@8,text4=@9,text5=@10"
+                DbConnect.ExecSql("Update Exam Set Descr=@2,ManagerName=@3,SecretaryName=@4,Notes=@5,FirstExecuteDate=@11,text1=@6,text2=@7,text3=@8,text4=@9,text5=@10"
                                     + " Where ExamID=@0", (object[])s);
             SaveSubject();
             SaveOK = true;

@@ -133,6 +133,7 @@ namespace SelvaRa.Tests
                     f =>
                     {
                         Assert.False(TestEnv.Find<TextBox>(f, "dbeExamNbr").Enabled);
+                        TestEnv.Find<TextBox>(f, "dbeDescr").Text = "Thi thử lần 2";
                         TestEnv.Find<TextBox>(f, "txt2").Text = "Hội đồng thi số 2";
                         AddSubjects(f, b);
                         var picker = Get<Common.SubjectList>(f, "subjectList");
@@ -143,7 +144,7 @@ namespace SelvaRa.Tests
                     });
             }
             finally { EndMain(); }
-            Assert.Equal("Hội đồng thi số 2", DbConnect.Select("Select text2 From Exam Where ExamID=@0", id).Rows[0][0]);
+            Assert.Equal(new object[] { "Thi thử lần 2", "Hội đồng thi số 2" }, DbConnect.Select("Select Descr, text2 From Exam Where ExamID=@0", id).Rows[0].ItemArray);
             Assert.Equal(new[] { b }, Subjects(id).Rows.Cast<DataRow>().Select(r => (long)r[0]));
         }
 
