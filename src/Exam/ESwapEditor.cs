@@ -53,10 +53,10 @@ namespace SelvaRa.Exam
         int swapOption = 1;
         bool bModified = false;
         /// <summary>
-        /// Static and seeded with a fixed value, so every editor in the process shares one
-        /// sequence, and that sequence repeats each time the application starts.
+        /// Static, so every editor in the process shares one sequence, which is seeded
+        /// differently each time the application starts.
         /// </summary>
-        public static Random rd = new Random(-1);
+        public static Random rd = new Random();
 
         public long PaperID;
 
