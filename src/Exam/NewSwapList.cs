@@ -65,6 +65,7 @@ namespace SelvaRa.Exam
 					lsource.Remove(l.Last());
 				}
 			}
+			List<string> failed = new List<string>();
 			foreach(var a in l)
 			{
 				ESwapPaper sw = new ESwapPaper();
@@ -80,8 +81,8 @@ namespace SelvaRa.Exam
 				se.PaperID = sw.PaperID;
 				se.MessageAfterSave = false;
 				se.ESwapPaperEditor_Load(null,null);
-				// If shuffling or saving fails, the loop moves on to the next code, and the
-				// variant created above remains.
+				// If shuffling or saving fails, the loop moves on to the next code, the variant
+				// created above remains, and the failures are shown at the end.
 				try
 				{
 					se.RandomOrder(false);
@@ -91,8 +92,15 @@ namespace SelvaRa.Exam
 
 					se.bnSave_Click(null,null);
 				}
-				catch(Exception)
-				{}
+				catch(Exception ex)
+				{
+					failed.Add(a + ": " + ex.Message);
+				}
+			}
+
+			if(failed.Count > 0)
+			{
+				MsgBox.Show(string.Join(Environment.NewLine, failed.ToArray()), PublicVars.msgTitle, MsgBoxButton.OK, MsgBoxIcon.Error);
 			}
 
 
