@@ -76,7 +76,7 @@ WHERE isnull(GroupYN,0)=0 AND st.PaperID=@0 Order by OrderNo", PaperID);
                 }
             }
 
-            txtMax100.Text = source.Rows[0]["Score100Max"].ToString();
+            if (source.Rows.Count > 0) txtMax100.Text = source.Rows[0]["Score100Max"].ToString();
 
             // Recomputes the total after each cell edit. Sum skips null scores.
             grdMain.CellValidated += (sd, ar) =>
@@ -84,8 +84,11 @@ WHERE isnull(GroupYN,0)=0 AND st.PaperID=@0 Order by OrderNo", PaperID);
                 txtSum.Text = source.Compute("Sum(Score)", "").ToString();
             };
 
-            txtPaperID.Text = source.Rows[0]["PaperNbr"].ToString();
-            txtPaperDescr.Text = source.Rows[0]["Descr"].ToString();
+            if (source.Rows.Count > 0)
+            {
+                txtPaperID.Text = source.Rows[0]["PaperNbr"].ToString();
+                txtPaperDescr.Text = source.Rows[0]["Descr"].ToString();
+            }
             grdMain.AutoGenerateColumns = false;
             grdMain.DataSource = source;
         }
