@@ -133,6 +133,7 @@ Where sc.PaperID=st.PaperID And st.PaperID=@0 Order by Score", PaperID);
             new PmtSoft.Windows.Forms.PmtGraphicMenu().Init(popupMain);
             grdMain.CellMouseUp += (sd, ag) => {
                 // Select the clicked cell first so the context menu acts on that row.
+                if (ag.ColumnIndex < 0 || ag.RowIndex < 0) return;
                 grdMain.CurrentCell = grdMain[ag.ColumnIndex, ag.RowIndex];
                 if (ag.Button == MouseButtons.Right) {
                     Point point = grdMain.CurrentCell.GetContentBounds(ag.RowIndex).Location;
@@ -163,6 +164,10 @@ Where sc.PaperID=st.PaperID And st.PaperID=@0 Order by Score", PaperID);
             // table, limited to the columns named in ext.
             DbConnect.ExecSql("Delete StdScoreConvert Where PaperID=@0", PaperID);
             bool b = CallWebApi.Post<bool>("api/selvara/copy", new ParamApi() { q = "StdScoreConvert", data = DbConnect.Serialize(source), ext="PaperID,ConvertTo,Score" });
+            if (!b) {
+                PmtSoft.Windows.Forms.MsgBox.Show("Lưu không thành công, vui lòng lưu lại");
+                return;
+            }
             Close();
         }
 
@@ -178,7 +183,7 @@ Where sc.PaperID=st.PaperID And st.PaperID=@0 Order by Score", PaperID);
                     decimal val = Convert.ToDecimal(e.FormattedValue);
                     // The value must be a whole number of steps. With a step of 0.25, 1.3 / 0.25 =
                     // 5.2 is rejected. Empty input reaches the throw and is rejected too.
-                    if (Math.Round(val / step100) == val / step100) return;
+                    if (val >= 0 && val <= max100 && Math.Round(val / step100) == val / step100) return;
                 }
                 throw new Exception();
             } catch {
