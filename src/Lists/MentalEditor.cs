@@ -116,8 +116,10 @@ namespace SelvaRa.Lists
                 return;
             }
 
-            // EndEdit pushes the typed values into the bound row before it is handed to the caller
-            // through dvs.
+            // WriteValue pushes the typed values into the bound row and EndEdit commits it before it
+            // is handed to the caller through dvs.
+            txtNbr.DataBindings["Text"].WriteValue();
+            txtDescr.DataBindings["Text"].WriteValue();
             bindData.EndEdit();
             dvs.Add(bindData.Current as DataRowView);
             // The order fixes the placeholders: @0 ID, @1 code, @2 name, @3 subject. The update
