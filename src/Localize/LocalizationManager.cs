@@ -274,6 +274,7 @@ namespace SelvaRa.Localize
 				}
 
 				Hashtable sectionHash = GetSectionHashtable( section );
+				RestoreRootFromHash( control, sectionHash );
 				LocalizeSubControlsFromHash( control, sectionHash );
 			}
 		}
@@ -328,12 +329,28 @@ namespace SelvaRa.Localize
 					if ( sectionHash != null )
 					{
 						object oldValue = property.GetValue( child, null );
-						sectionHash.Add( child.Name + "." + propertyName, oldValue );
+						sectionHash[ child.Name + "." + propertyName ] = oldValue;
 					}
 
 					object newValue = TypeUtils.CastType( strings.Current.Value, property.PropertyType );
 					property.SetValue( child, newValue, null );
 				}
+			}
+		}
+
+		private static void RestoreRootFromHash( Control control, Hashtable sectionHash )
+		{
+			foreach ( string key in sectionHash.Keys )
+			{
+				string[] parts = key.Split( new char[] { '.' } );
+
+				if ( parts[0] != control.Name ) continue;
+
+				PropertyInfo property = control.GetType().GetProperty( parts[1] );
+
+				if ( property == null ) continue;
+
+				property.SetValue( control, sectionHash[ key ], null );
 			}
 		}
 
