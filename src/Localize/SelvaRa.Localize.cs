@@ -16,6 +16,7 @@ namespace SelvaRa.Localize
 		private System.ComponentModel.Container components;
 		private Control control;
 		private bool needMirror;
+		private bool mirrored;
 		private String section;
 
 		public event EventHandler Localize;
@@ -64,6 +65,7 @@ namespace SelvaRa.Localize
                 }
 
                 control = value;
+                mirrored = false;
 
                 if( control != null )
                 {
@@ -241,15 +243,16 @@ namespace SelvaRa.Localize
 
 		public void PerformLocalization()
 		{
-			// Mirroring runs after text is applied, and only when the strings file says
+			// Mirroring runs after text is applied, and follows whether the strings file says
 			// RightToLeft is Yes.
 			if ( control != null && !DesignMode )
 			{
 				LocalizationManager.LocalizeControl( control, section );
 
-				if ( NeedMirror && LocalizationManager.RightToLeft )
+				if ( NeedMirror && LocalizationManager.RightToLeft != mirrored )
 				{
 					Mirror( control );
+					mirrored = !mirrored;
 				}
 			}
 			// Subscribers are notified even when no control is set or in design mode.
