@@ -119,13 +119,17 @@ namespace SelvaRa.Print
             // Merges row 1 across all paper columns. For example, 3 papers give 4 columns, and
             // cells 2 to 4 become one. With a single paper there is nothing to merge.
             if (table.Columns.Count > 2) newTable.Cell(1, 2).Merge(newTable.Cell(1, table.Columns.Count));
-            newTable.Cell(1, 2).Range.Text = "Đề thi";
-            newTable.Cell(1, 2).Range.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
-            newTable.Cell(1, 2).Range.Font.Bold = 1;
+            if (table.Columns.Count > 1)
+            {
+                newTable.Cell(1, 2).Range.Text = "Đề thi";
+                newTable.Cell(1, 2).Range.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
+                newTable.Cell(1, 2).Range.Font.Bold = 1;
+            }
 
             Microsoft.Office.Interop.Word.Range wdRg = oWeb.oWordDoc.Content;
-            // Row 2 still has every column, so its last cell marks the end of both header rows.
-            wdRg.SetRange(newTable.Cell(1, 1).Range.Start, newTable.Cell(2, table.Columns.Count).Range.End);
+            // Row 2 still has every paper column, so its last cell marks the end of both header rows;
+            // with no paper the merged first cell does.
+            wdRg.SetRange(newTable.Cell(1, 1).Range.Start, newTable.Cell(table.Columns.Count > 1 ? 2 : 1, table.Columns.Count).Range.End);
             wdRg.Select();
             // Marks both header rows as heading rows so Word repeats them when the table runs onto
             // another page.
