@@ -49,7 +49,7 @@ namespace SelvaRa.Print
                 }
                 else
                 {
-                    chkBreak.Enabled = true;
+                    chkBreak.Enabled = chkBreak.Visible;
                 }
                 // Clears a leftover tick when the box is disabled for any reason other than
                 // subject order.
