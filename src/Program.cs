@@ -26,7 +26,8 @@ namespace SelvaRa
 
             AppDomain.CurrentDomain.AssemblyResolve += (obj, arg) =>
             {
-                return oldxom;
+                // The outside libraries are merged into printhelper.dll; a culture's resources are not.
+                return new AssemblyName(arg.Name).Name.EndsWith(".resources") ? null : oldxom;
             };
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
