@@ -337,7 +337,7 @@ namespace SelvaRa
                 return FontConvert.UniToAbc(text);
             }
             else if (PublicVars.CodeTable.ToLower() == "vni")
-                return FontConvert.UniToAbc(text);
+                return FontConvert.UniToVni(text);
             else return text;
         }
 

@@ -1,4 +1,4 @@
-// Replaces PmtSoft.Utilities.FontConvert.FontConvert (PmtSoft.Utilities.dll): Unicode to TCVN3 (ABC) text.
+// Replaces PmtSoft.Utilities.FontConvert.FontConvert (PmtSoft.Utilities.dll): Unicode to TCVN3 (ABC) and VNI text.
 namespace PmtSoft.Utilities.FontConvert
 {
     public static class FontConvert
@@ -24,6 +24,34 @@ namespace PmtSoft.Utilities.FontConvert
                 int i = Uni.IndexOf(c);
                 if (i < 0 && c > 0x7F) i = Uni.IndexOf(char.ToLowerInvariant(c));
                 s.Append(i < 0 ? c : Abc[i]);
+            }
+            return s.ToString();
+        }
+
+        // VNI writes a letter as its base letter and mark characters: the circumflex and the breve
+        // each have one mark per tone, ơ ư i ỵ đ have characters of their own, a capital takes capital
+        // marks. Other characters pass unchanged.
+        public static string UniToVni(string text)
+        {
+            var s = new System.Text.StringBuilder(text.Length * 2);
+            foreach (char c in text)
+            {
+                string d = c.ToString().Normalize(System.Text.NormalizationForm.FormD), v;
+                char b = char.ToLowerInvariant(d[0]);
+                int t = "\u0300\u0309\u0303\u0301\u0323".IndexOfAny(d.Substring(1).ToCharArray());
+                if (b == 'đ') v = "ñ";
+                else if (d.Length == 1 || b > 'z' || d.Substring(1).Trim("\u0300\u0309\u0303\u0301\u0323\u0302\u0306\u031B".ToCharArray()) != "")
+                {
+                    s.Append(c);
+                    continue;
+                }
+                else if (b == 'i' && t >= 0) v = "ìæóíò"[t].ToString();
+                else if (b == 'y' && t == 4) v = "î";
+                else if (d.IndexOf('\u031B') > 0) v = (b == 'o' ? "ô" : "ö") + (t < 0 ? "" : "øûõùï"[t].ToString());
+                else if (d.IndexOf('\u0302') > 0) v = b.ToString() + (t < 0 ? 'â' : "àåãáä"[t]);
+                else if (d.IndexOf('\u0306') > 0) v = b.ToString() + (t < 0 ? 'ê' : "èúüéë"[t]);
+                else v = b.ToString() + "øûõùï"[t];
+                s.Append(char.IsUpper(c) ? v.ToUpperInvariant() : v);
             }
             return s.ToString();
         }
