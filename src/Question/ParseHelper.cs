@@ -100,8 +100,7 @@ namespace SelvaRa.Question
                 range.SetRange(foundIdx - 1, foundIdx);
                 var anytext = (range.Text ?? "");
                 // An answer symbol with a visible character just before it sits inside a word, not
-                // at a choice; that hit is skipped. The do-while(false) runs once, so continue
-                // leaves the loop and -1 is returned.
+                // at a choice; that hit is skipped and the search goes on past it.
                 if (foundIdx > 0 && answerSymbols.Contains(text.AsString()) && anytext.Trim() != "" && white_spaces.IndexOf(anytext.Trim()) <= 0) //case at start of paragraph
                 {
                     start = range.End + 1;
@@ -119,7 +118,7 @@ namespace SelvaRa.Question
                     }
                 }
                 return foundIdx;
-            } while (false);
+            } while (true);
 
             return -1;
         }
@@ -184,7 +183,7 @@ namespace SelvaRa.Question
         {
             // Parts like KEY=value become "KEY":value; backticks become quotes and commas become
             // dots for decimals.
-            var lst = inp.Split(new string[] { " " }, StringSplitOptions.RemoveEmptyEntries).Where(x => x.Contains('=')).Select(x => 
+            var lst = Regex.Split(inp, " (?=(?:[^`]*`[^`]*`)*[^`]*$)").Where(x => x != "").Where(x => x.Contains('=')).Select(x => 
             {
                 var ss = x.Split('=');
                 return "\"" + ss[0] + "\":" + ss[1].Replace('`', '"').Replace(",",".");
@@ -196,7 +195,7 @@ namespace SelvaRa.Question
         {
             option = new Hashtable();
             var openIndex = range.FindOrReplaceText("[<O ");
-            var closeIndex = range.FindOrReplaceText(">]");
+            var closeIndex = range.FindOrReplaceText(">]", openIndex);
             // No option tag, or a ">]" that comes before "[<O ", gives 0.
             if (closeIndex - openIndex <= 0)
             {
@@ -456,7 +455,7 @@ namespace SelvaRa.Question
                 {
                     try
                     {
-                        charRange.SetRange(charRange.Start - 1, charRange.Start);
+                        charRange.SetRange(charRange.Start, charRange.Start + 1);
                         if (charRange.Text == "`" && charRange.Font.Size == 1)
                         {
                             //clean temp field

@@ -167,7 +167,8 @@ namespace SelvaRa.Tests
         [Fact]
         public void AnswerKeyAndChildren_FollowTheTags()
         {
-            var doc = Typed("[<g>]Đọc đoạn sau:\r(<1>) Câu một?\rA. x\rB. y\rC. z\r(<2>) Câu hai? [<O A=`C`>]\rA. u\rB. v\rC. w\r[</g>]", "B. y");
+            // "a." of "Cuba." is no choice: the search goes on to "A. x".
+            var doc = Typed("[<g>]Đọc đoạn sau:\r(<1>) Thủ đô của Cuba. Câu một?\rA. x\rB. y\rC. z\r(<2>) Câu hai? [<O A=`C`>]\rA. u\rB. v\rC. w\r[</g>]", "B. y");
             At(doc, "A. x").Underline = WdUnderline.wdUnderlineSingle;
             At(doc, "C. z").Underline = WdUnderline.wdUnderlineSingle;
             At(doc, "A. u").Underline = WdUnderline.wdUnderlineSingle;

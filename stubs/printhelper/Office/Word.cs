@@ -185,6 +185,7 @@ namespace Microsoft.Office.Interop.Word
     {
         readonly Range r;
         internal Find(Range r) { this.r = r; }
+        int hitStart = -1, hitEnd = -1;
         public bool Found { get; private set; }
         public bool Execute(ref object FindText, ref object MatchCase, ref object MatchWholeWord, ref object MatchWildcards, ref object MatchSoundsLike,
             ref object MatchAllWordForms, ref object Forward, ref object Wrap, ref object Format, ref object ReplaceWith, ref object Replace)
@@ -193,6 +194,8 @@ namespace Microsoft.Office.Interop.Word
             var cmp = Equals(MatchCase, true) ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase;
             bool wrap = Application.Num(Wrap, 0) == (int)WdFindWrap.wdFindContinue;
             int from = r.Start, to = r.Start == r.End ? text.Length : r.End, i;
+            // A range still holding the last hit searches on after it, as Word's repeated Execute does.
+            if (Found && r.Start == hitStart && r.End == hitEnd) { from = r.End; to = text.Length; }
             Found = false;
             if (ft.Length == 0) return false;
             if (Application.Num(Replace, 0) == (int)WdReplace.wdReplaceAll)
@@ -208,7 +211,7 @@ namespace Microsoft.Office.Interop.Word
             }
             i = text.IndexOf(ft, from, to - from, cmp);
             if (i < 0 && wrap) i = text.IndexOf(ft, cmp);
-            if (Found = i >= 0) r.SetRange(i, i + ft.Length);
+            if (Found = i >= 0) r.SetRange(hitStart = i, hitEnd = i + ft.Length);
             return Found;
         }
         public bool ExecuteOld(ref object FindText, ref object MatchCase, ref object MatchWholeWord, ref object MatchWildcards, ref object MatchSoundsLike,
