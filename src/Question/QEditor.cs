@@ -14,7 +14,7 @@ namespace SelvaRa.Question
     {
         /// <summary>
         /// Decides whether the form may be left. With no unsaved change it always returns true.
-        /// Otherwise Yes saves first and returns true, No returns true without saving, and Cancel
+        /// Otherwise Yes saves first and returns whether the save succeeded, No returns true without saving, and Cancel
         /// or closing the prompt returns false.
         /// </summary>
         private bool BeforeExit()
@@ -25,10 +25,8 @@ namespace SelvaRa.Question
                 DialogResult res = PmtSoft.Windows.Forms.MsgBox.Show("Chưa lưu câu hỏi, có lưu lại không?", PublicVars.msgTitle, MsgBoxButton.YesNoCancel, MsgBoxIcon.Question);
                 if (res == DialogResult.Yes)
                 {
-                    // The result of SaveContent is not checked here, so leaving goes ahead even if
-                    // this save fails.
-                    SaveContent();
-                    val = true;
+                    // Leaving goes ahead only if this save succeeds.
+                    val = SaveContent();
                 }
                 else
                     val = res == DialogResult.No;
@@ -235,11 +233,15 @@ namespace SelvaRa.Question
                     {
                         diff = Convert.ToSingle(node.Diff.Trim());
                         dist = System.Math.Sqrt(diff);
+                        if (double.IsNaN(dist))
+                            throw new FormatException();
                     }
                     if (node.Dist.Trim() != "")
                     {
                         diff = Convert.ToSingle(node.Dist.Trim());
                         dist = System.Math.Sqrt(diff);
+                        if (double.IsNaN(dist))
+                            throw new FormatException();
                     }
                 }
                 catch
