@@ -142,6 +142,9 @@ namespace SelvaRa.Question
 			cboInActiveYN.Enabled = cboInActiveYN.SelectedIndex == 0;
 			if (PaperID != "")
 			{
+				object subj = cboSubj.SelectedValue;
+				BuildSubjectCombo();
+				if (subj != null) cboSubj.SelectedValue = subj;
 				GetSubjectFromPP(PaperID);
 			}
 			chkResult.Value = 0;
@@ -160,7 +163,7 @@ namespace SelvaRa.Question
                     return;
                 }
 			}
-			PublicVars.gsTemp2 = dt.Rows[0][0].ToString();
+			PublicVars.gsTemp2 = dt.Rows.Count > 0 ? dt.Rows[0][0].ToString() : "";
 		}
 		private void BuildClassCombo(string sub)
 		{
@@ -227,7 +230,7 @@ namespace SelvaRa.Question
 			else if(cboPhanban.SelectedIndex == 3)
 				FilterString += " AND isnull(f_mucdo,0) not in (1,2) ";
 
-            if (cboMentality.Text != "")
+            if (cboMentality.Text.Trim() != "" && cboMentality.SelectedIndex > 0)
             {
                 // Index 1 is the "Chưa nhập" item and matches questions with no MentalityTypeID.
                 if (cboMentality.SelectedIndex == 1)
@@ -330,9 +333,9 @@ namespace SelvaRa.Question
 
 		private void cboPhanban_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			// The level combo is shown only for index 0, and only when the paper's subject in
+			// The level combo is shown only for index 2, and only when the paper's subject in
 			// gsTemp2 passes KtMucdo.
-			if (cboPhanban.SelectedIndex == 0 && (PubFuncs.KtMucdo(PublicVars.gsTemp2)))
+			if (cboPhanban.SelectedIndex == 2 && (PubFuncs.KtMucdo(PublicVars.gsTemp2)))
 			{
 				cboMucdo.Visible = true;
 				lblMucdo.Visible = true;
