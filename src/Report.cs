@@ -342,7 +342,8 @@ namespace SelvaRa
             Document doc = rpt.Template;
             GroupHeader gh = (GroupHeader)rpt.Template.Pages[0].ControlByName("groupHeader1");
             (gh.ControlByName("txtExam") as TextBox).Text += PublicVars.CurExamDescr;
-            (gh.ControlByName("txtSub") as TextBox).Text += tb.Rows[0]["Descr"].ToString();
+            if (tb.Rows.Count > 0)
+                (gh.ControlByName("txtSub") as TextBox).Text += tb.Rows[0]["Descr"].ToString();
 
             for (int i = 0; i < lst.Count && i < 16; i++)
             {
