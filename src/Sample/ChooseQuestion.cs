@@ -133,9 +133,10 @@ namespace SelvaRa.Sample
             System.Data.DataTable tb = DbConnect.Select(LoadPageSql(idx, size));
             // LoadPageSql returns the whole filtered list, so paging happens here in memory. Page
             // idx (1-based) skips (idx - 1) * size rows; for example page 3 at 500 rows per page
-            // skips 1000 and takes rows 1001 to 1500. CopyToDataTable throws when no rows remain,
-            // and the try/catch around the call in Load absorbs that.
-            tb = tb.AsEnumerable().Skip((int) (idx*nPageSize.Value-nPageSize.Value)).Take((int) nPageSize.Value).CopyToDataTable();
+            // skips 1000 and takes rows 1001 to 1500. When no rows remain, an empty table with the
+            // same columns is used.
+            var pageRows = tb.AsEnumerable().Skip((int) (idx*nPageSize.Value-nPageSize.Value)).Take((int) nPageSize.Value).ToList();
+            tb = pageRows.Count > 0 ? pageRows.CopyToDataTable() : tb.Clone();
             foreach (DataRow r in tb.Rows)
             {
                 // Questions already placed in tvMain are left out of the list, so one question
@@ -677,7 +678,9 @@ namespace SelvaRa.Sample
                 nPageSize.Maximum = count;
             else if (count < 500)
                 nPageSize.Value = 500;
-            DataTable tb = DbConnect.Select(LoadPageSql(1, (int)nPageSize.Value)).AsEnumerable().Take((int)nPageSize.Value).CopyToDataTable();
+            DataTable src = DbConnect.Select(LoadPageSql(1, (int)nPageSize.Value));
+            var pageRows = src.AsEnumerable().Take((int)nPageSize.Value).Where(r => tvMain.FindNode(r["QuestionID"].ToString()) == null).ToList();
+            DataTable tb = pageRows.Count > 0 ? pageRows.CopyToDataTable() : src.Clone();
             tvLeft.SuspendLayout();
             QuestionHelper.AddQuestionNodesFull(tvLeft, tb, true);
             tvLeft.ResumeLayout();

@@ -248,6 +248,9 @@ namespace SelvaRa.Tests
                     Assert.All(Questions(f.tvLeft.DataNodes), n => Assert.Equal(b.C[1].ToString(), n.ClassID));
                     Select(f.tvLeft, b.Q[12]);
                     Call(f, "tvLeft_NodeMouseDoubleClick", null);
+                    // Without the filter the list holds the bank less the chosen questions.
+                    Call(f, "bnUnFilter_Click");
+                    Assert.DoesNotContain(Questions(f.tvLeft.DataNodes), n => n.Id == b.Q[0].ToString() || n.Id == b.Q[12].ToString());
                     Call(f, "bnExit_Click");
                 }),
                 On<SampleEditor>(f => { Call(f, "bnSave_Click"); f.Close(); }),
