@@ -274,7 +274,17 @@ namespace SelvaRa.Sample
             // Rebuilding the grid discards every entered count, so the user must confirm first.
             // Cancel leaves the grid as it was. Both check boxes share this handler.
             if (!isLoaded) return;
-            if (MsgBox.Show("Xóa dữ liệu hiện có!", PublicVars.msgTitle, MsgBoxButton.OKCancel, MsgBoxIcon.Alert) == DialogResult.Cancel) return;
+            if (MsgBox.Show("Xóa dữ liệu hiện có!", PublicVars.msgTitle, MsgBoxButton.OKCancel, MsgBoxIcon.Alert) == DialogResult.Cancel)
+            {
+                PmtCheckBox box = sender as PmtCheckBox;
+                if (box != null)
+                {
+                    isLoaded = false;
+                    box.Checked = !box.Checked;
+                    isLoaded = true;
+                }
+                return;
+            }
 
             DataTable dt = CreateTmp(grdMain, optMental.Checked, optDiff.Checked);
             grdMain.DataSource = dt;
