@@ -556,8 +556,8 @@ namespace SelvaRa
                             colType = " int";
                         else if (dc.DataType == typeof(DateTime))
                             colType = " datetime";
-                        createCmd += string.Format(",{0}{1}", dc.ColumnName, colType);
-                        insertCmd += "," + dc.ColumnName;
+                        createCmd += string.Format(",[{0}]{1}", dc.ColumnName, colType);
+                        insertCmd += ",[" + dc.ColumnName + "]";
                         insertParam += ",?";
                     }
                 }
@@ -577,7 +577,7 @@ namespace SelvaRa
                 adapter.Fill(new DataSet());
                 adapter.TableMappings.Add(table, table);
                 adapter.InsertCommand = new OleDbCommand(
-                    string.Format("Insert Into {2} ({0}) Values({1})",
+                    string.Format("Insert Into [{2}] ({0}) Values({1})",
                     insertCmd, insertParam, table), conn);
                 foreach (DataColumn dc in data.Columns)
                 {
@@ -591,14 +591,16 @@ namespace SelvaRa
                 }
                 foreach (DataRow dr in data.Rows)
                 {
-                    // SetAdded makes Update send an insert for every row. It throws unless the row
-                    // is Unchanged, and it changes the row states of the caller's table.
-                    dr.SetAdded();
+                    // SetAdded makes Update send an insert for every row. Rows already Added are
+                    // left as they are, and it changes the row states of the caller's table.
+                    if (dr.RowState == DataRowState.Modified) dr.AcceptChanges();
+                    if (dr.RowState == DataRowState.Unchanged) dr.SetAdded();
                 }
                 adapter.Update(data);
             }
-            catch 
+            catch (Exception ex)
             {
+                MsgBox.Show(ex.Message, PublicVars.msgTitle, MsgBoxButton.OK, MsgBoxIcon.Warning);
             }
             finally
             {
