@@ -84,17 +84,17 @@ namespace SelvaRa.Systems
 
                 string lst = ReadList();
 
-                // CHARINDEX keeps a row when its SubjectID text appears inside lst, so subjects,
+                // CHARINDEX keeps a row when its SubjectID text, wrapped in braces, appears inside lst, so subjects,
                 // classes and thinking types are limited to the chosen subjects.
-                DataTable tbl5 = DbConnect.Select("Select * From Subject Where charindex(cast(SubjectID as nvarchar(100)),'" + lst + "')>0");
+                DataTable tbl5 = DbConnect.Select("Select * From Subject Where charindex('{' + cast(SubjectID as nvarchar(100)) + '}','" + lst + "')>0");
                 CopyTable(tbl5, tbl4);
                 daSubj.Update(tbl4);
 
-                tbl5 = DbConnect.Select("Select * From QClass Where charindex(cast(SubjectID as nvarchar(100)),'" + lst + "')>0");
+                tbl5 = DbConnect.Select("Select * From QClass Where charindex('{' + cast(SubjectID as nvarchar(100)) + '}','" + lst + "')>0");
                 CopyTable(tbl5, tbl2);
                 daClass.Update(tbl2);
 
-                tbl5 = DbConnect.Select("Select * From MentalityType Where charindex(cast(SubjectID as nvarchar(100)),'" + lst + "')>0");
+                tbl5 = DbConnect.Select("Select * From MentalityType Where charindex('{' + cast(SubjectID as nvarchar(100)) + '}','" + lst + "')>0");
                 CopyTable(tbl5, tbl);
                 daMental.Update(tbl);
 
