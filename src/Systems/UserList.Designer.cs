@@ -236,6 +236,7 @@ namespace SelvaRa.Systems
             // 
             // nodeCheckBox2
             // 
+            this.nodeCheckBox2.Column = 3;
             this.nodeCheckBox2.DataPropertyName = "EditLocked";
             // 
             // UserList
