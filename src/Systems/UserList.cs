@@ -158,14 +158,14 @@ namespace SelvaRa.Systems
                 if (DbConnect.ExecSql("update users set EditLockedQuestion = @1 where userid=@0",
                     (n.Tag as Aga.Controls.Tree.Node).Id, lock1) > 0)
                     (n.Tag as TreeHelper.UserNode).EditLocked =
-                        !(tvMain.SelectedDataNode as TreeHelper.UserNode).EditLocked;
+                        lock1 == 1;
             }
         }
 
         private void mnuitDelete_Click(object sender, System.EventArgs e)
         {
-            if (MsgBox.Show("Xóa các mục đã chọn?", PublicVars.msgTitle, MsgBoxButton.YesNo,
-                MsgBoxIcon.Question) != DialogResult.Yes) return;
+            if (MsgBox.Show("Xóa các mục đã chọn?", PublicVars.msgTitle, MsgBoxButton.OKCancel,
+                MsgBoxIcon.Question) != DialogResult.OK) return;
 
             foreach (TreeNodeAdv n in tvMain.SelectedNodes)
             {
