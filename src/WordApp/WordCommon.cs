@@ -129,6 +129,7 @@ namespace SelvaRa.WordApp
         static byte[] readWord()
         {
             var t = Clipboard.GetData(WordFormat)?.ToString();
+            if (t == null) return null;
             using (var str = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(t)))
             {
                 Aspose.Words.Document doc = new Aspose.Words.Document(str, new Aspose.Words.LoadOptions() { LoadFormat = Aspose.Words.LoadFormat.Doc });
@@ -149,7 +150,7 @@ namespace SelvaRa.WordApp
         {
             if (fileName == "") fileName = "Blank.doc";
             string fileNameTemplate = Program.ExeDir + "\\" + DocDir + "\\" + fileName;
-            string fileNameTemp = Program.ExeDir + "\\" + TempDir + "\\" + fileName;
+            string fileNameTemp = Program.ExeDir + "\\" + TempDir + "\\" + Path.GetFileName(fileName);
             if (fileName.IndexOf("\\") >= 0) fileNameTemplate = fileName;
             try
             {
