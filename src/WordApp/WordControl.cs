@@ -203,34 +203,6 @@ namespace SelvaRa.WordApp
             TemplateFileName = uRL;
             if (uRL.ToLower().LastIndexOf(".doc") == uRL.Length - 4)
             {
-                var pp = System.Diagnostics.Process.GetProcessesByName("winword");
-                if (pp.Length > 0)
-                {
-                    try
-                    {
-                        var t = pp[0].TotalProcessorTime.TotalMilliseconds;
-                        int m = 0;
-                        for (int i = 1; i < pp.Length; i++)
-                        {
-                            if (t > pp[i].TotalProcessorTime.TotalMilliseconds)
-                            {
-                                t = pp[i].TotalProcessorTime.TotalMilliseconds;
-                                m = i;
-                            }
-                        }
-                        for (int i = 0; i < pp.Length; i++)
-                        {
-                            if (string.IsNullOrEmpty(pp[i].MainWindowTitle) && m != i)
-                            {
-                                pp[i].Kill();
-                            }
-                        }
-                    }
-                    catch
-                    {
-                    }
-                }
-
                 LoadDocument(uRL);
             }
         }
