@@ -161,14 +161,15 @@ namespace SelvaRa.WordApp
 
             }
             oRange.Copy();
-            // When there is no RTF on the clipboard, plain text is used; both are then loaded as
-            // HTML.
-            var rtfFormat = Clipboard.GetData(WordFormat) ?? Clipboard.GetText();
+            // When there is no RTF on the clipboard, plain text is used; each is then loaded in
+            // its own format.
+            var rtfData = Clipboard.GetData(WordFormat);
+            var rtfFormat = rtfData ?? Clipboard.GetText();
             using (var ms = new MemoryStream(Encoding.UTF8.GetBytes(rtfFormat.ToString())))
             {
                 var doc = new Aspose.Words.Document(ms, new LoadOptions()
                 {
-                    LoadFormat = Aspose.Words.LoadFormat.Html,
+                    LoadFormat = rtfData != null ? Aspose.Words.LoadFormat.Rtf : Aspose.Words.LoadFormat.Text,
                 });
                 using (var outp = new MemoryStream())
                 {

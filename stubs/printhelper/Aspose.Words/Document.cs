@@ -12,7 +12,7 @@ using W = DocumentFormat.OpenXml.Wordprocessing;
 
 namespace Aspose.Words
 {
-    public enum LoadFormat { Doc, Docx, Html, Rtf }
+    public enum LoadFormat { Doc, Docx, Html, Rtf, Text }
 
     public enum SaveFormat { Doc, Docx, Rtf, WordML }
 
