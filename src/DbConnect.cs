@@ -59,25 +59,23 @@ namespace SelvaRa
         }
         public static DataTable Select(string sql, params object[] Params)
         {
-            var ret = CallWebApi.Post("api/selvara/query", new ParamApi
+            var bin = CallWebApi.Post<byte[]>("api/selvara/query", new ParamApi
             {
                 q = sql ?? "",
                 args = Params
             });
-            var bin = Newtonsoft.Json.JsonConvert.DeserializeObject<byte[]>(ret);
             var dt = Deserial(bin) as DataTable;
             dt.TableName = "Table";
             return dt;
         }
         public static DataTable SelectStore(string sql, string[] prams, params object[] Params)
         {
-            var ret = CallWebApi.Post("api/selvara/query", new ParamApi
+            var bin = CallWebApi.Post<byte[]>("api/selvara/query", new ParamApi
             {
                 q = sql ?? "",
                 args = Params,
                 ext = string.Join(",",prams),
             });
-            var bin = Newtonsoft.Json.JsonConvert.DeserializeObject<byte[]>(ret);
             return Deserial(bin) as DataTable;
 
         }
