@@ -22,12 +22,12 @@ namespace SelvaRa
         [STAThread]
         static void Main(params string[] args)
         {
-            var oldxom = Assembly.LoadFile(Path.Combine(Application.StartupPath, "printhelper.dll"));
+            var printHelper = Assembly.LoadFile(Path.Combine(Application.StartupPath, "printhelper.dll"));
 
             AppDomain.CurrentDomain.AssemblyResolve += (obj, arg) =>
             {
                 // The outside libraries are merged into printhelper.dll; a culture's resources are not.
-                return new AssemblyName(arg.Name).Name.EndsWith(".resources") ? null : oldxom;
+                return new AssemblyName(arg.Name).Name.EndsWith(".resources") ? null : printHelper;
             };
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
