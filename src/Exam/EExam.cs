@@ -189,13 +189,13 @@ namespace SelvaRa.Exam
             // Parameter positions are fixed: @0 is ExamID, @1–@5 are the bound fields, @6–@10 are
             // txt1–txt5, @11 is the date. The insert binds them all, and the update all but the
             // code.
-            object s = new object[] { ExamID, dv["examnbr"].ToString(), dv["descr"].ToString(), dv["ManagerName"].ToString(), dv["SecretaryName"].ToString(), dv["Notes"].ToString(), txt1.Text, txt2.Text, txt3.Text, txt4.Text, txt5.Text, dbeFirstExecDate.Value };
+            object[] s = new object[] { ExamID, dv["examnbr"].ToString(), dv["descr"].ToString(), dv["ManagerName"].ToString(), dv["SecretaryName"].ToString(), dv["Notes"].ToString(), txt1.Text, txt2.Text, txt3.Text, txt4.Text, txt5.Text, dbeFirstExecDate.Value };
             if (!edited)
             {
                 // A zero result from ExecSql is taken to mean the insert failed. In that case the
                 // dialog stays open and the subjects are not saved.
                 if (DbConnect.ExecSql("insert exam(ExamID,ExamNbr,Descr,ManagerName,SecretaryName,Notes,text1,text2,text3,text4,text5,FirstExecuteDate) values("
-                    + String.Join(",", ((object[])s).Select((x, i) => "@" + i).ToArray()) + ")", (object[])s) == 0)
+                    + String.Join(",", s.Select((x, i) => "@" + i).ToArray()) + ")", s) == 0)
                 {
                     MsgBox.Show("Cannot insert!");
                     return;
@@ -205,7 +205,7 @@ namespace SelvaRa.Exam
             }
             else
                 DbConnect.ExecSql("Update Exam Set Descr=@2,ManagerName=@3,SecretaryName=@4,Notes=@5,FirstExecuteDate=@11,text1=@6,text2=@7,text3=@8,text4=@9,text5=@10"
-                                    + " Where ExamID=@0", (object[])s);
+                                    + " Where ExamID=@0", s);
             SaveSubject();
             SaveOK = true;
             this.Close();
