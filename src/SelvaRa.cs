@@ -44,7 +44,7 @@ namespace SelvaRa
                 {
                     // This is the first child window of class "Edit" under the Notepad main
                     // window.
-                    var child = NotepadHelper.FindWindowEx(proc.MainWindowHandle, new IntPtr(0), "Edit", null);
+                    var child = NotepadHelper.FindWindowEx(proc.MainWindowHandle, IntPtr.Zero, "Edit", null);
                     // 0x000C is WM_SETTEXT, so the message text replaces the whole contents of the
                     // Notepad edit box.
                     NotepadHelper.SendMessage(child, 0x000C, 0, message);

@@ -135,8 +135,8 @@ namespace SelvaRa.Systems
 
         private void ToClientDb_KeyDown(object sender, KeyEventArgs e)
         {
-            // Pressing Enter (key code 13) runs the export.
-            if (e.KeyValue == 13) bnOK_Click(null, null);
+            // Pressing Enter runs the export.
+            if (e.KeyCode == Keys.Enter) bnOK_Click(null, null);
         }
 
         private void bnBrowse_Click(object sender, EventArgs e)

@@ -137,7 +137,7 @@ namespace SelvaRa.WordApp
             deactivateevents = true;
             Object LNullValue = System.Reflection.Missing.Value;
             Object NullValue = false;
-            Object OFileFormat= (Microsoft.Office.Interop.Word.WdSaveFormat)0;//wdFormatDocument;
+            Object OFileFormat= Microsoft.Office.Interop.Word.WdSaveFormat.wdFormatDocument;
             Object FileName = t_filename;
             if (document != null)
             {
@@ -209,7 +209,7 @@ namespace SelvaRa.WordApp
         public bool SaveAs(Object filename)
         {
             object LNullValue = System.Reflection.Missing.Value;
-            object OFileFormat = (Microsoft.Office.Interop.Word.WdSaveFormat)0;//wdFormatDocument;
+            object OFileFormat = Microsoft.Office.Interop.Word.WdSaveFormat.wdFormatDocument;
             object LLockComments = false, LAddToRecentFiles = true, LReadOnlyRecommended = false, LEmbedTrueTypeFonts = false, LSaveNativePictureFormat = true;
             object LSaveFormsData = true, LSaveAsAOCELetter = false, LInsertLineBreaks = false,
                 LEncoding = Microsoft.Office.Core.MsoEncoding.msoEncodingUSASCII;
