@@ -122,7 +122,7 @@ namespace SelvaRa
                     // Read the memory stream and convert it back into byte array
                     memStream.Position = 0;
                     byte[] result = new byte[Convert.ToInt32(memStream.Length)];
-                    memStream.Read(result, 0, Convert.ToInt32(result.Length));                    
+                    memStream.Read(result, 0, result.Length);                    
                     return result;
                 }
             }

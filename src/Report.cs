@@ -579,7 +579,7 @@ namespace SelvaRa
                 }
                 catch
                 { }
-                PreviewForm pWin = new PreviewForm(rpt as IReportSource);
+                PreviewForm pWin = new PreviewForm(rpt);
                 pWin.WindowState = FormWindowState.Maximized;
                 pWin.ShowDialog();
                 return;

@@ -164,14 +164,14 @@ namespace SelvaRa.Exam
                 return;
             // The Ids of the subjects currently in the tree. When the tree is empty, no SQL runs
             // and the stored subject list is left as it is.
-            var qsql = (from p in subjectList.tvMain.DataNodes select ((Node)p).Id).ToArray();
+            var subjectIds = (from p in subjectList.tvMain.DataNodes select p.Id).ToArray();
             // Subject i becomes parameter @(i+1), since @0 is ExamID. For example, three subjects
             // give @1, @2 and @3.
-            var sqllist = qsql.Select((x, i) => "Insert ExamSubject(ExamID,SubjectID) values(@0,@" + (i + 1) + ")");
+            var sqllist = subjectIds.Select((x, i) => "Insert ExamSubject(ExamID,SubjectID) values(@0,@" + (i + 1) + ")");
             if (sqllist.Count()>0)
             {
                 string strsql = string.Join(";", sqllist.ToArray());
-                object[] pars = new object[] { ExamID }.Concat(qsql).ToArray();
+                object[] pars = new object[] { ExamID }.Concat(subjectIds).ToArray();
                 // The old rows are deleted and the new ones inserted in a single batch, so the
                 // stored list always ends up exactly equal to the tree.
                 DbConnect.ExecSql("Delete ExamSubject Where ExamID=@0;" + strsql, pars);

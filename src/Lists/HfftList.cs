@@ -22,7 +22,7 @@ namespace SelvaRa.Lists
             this.Close();
         }
 
-        private Node genNode(DataRow sr)
+        private HfftNode genNode(DataRow sr)
         {
             HfftNode fn = new HfftNode();
             fn.Id = sr["HfftID"].ToString();
@@ -58,7 +58,7 @@ namespace SelvaRa.Lists
             {
                 // Rows arrive sorted by Descr, so each group keeps that order on reload; nodes
                 // added later are appended at the end instead.
-                HfftNode fn = genNode(r) as HfftNode;
+                HfftNode fn = genNode(r);
                 if (fn.IsHeader)
                     hroot.Nodes.Add(fn);
                 else

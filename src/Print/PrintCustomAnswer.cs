@@ -98,7 +98,7 @@ namespace SelvaRa.Print
 
         public override void LoadContent()
         {
-            object oBreakType = (object)WdBreakType.wdPageBreak;
+            object oBreakType = WdBreakType.wdPageBreak;
             string paperID;
             // For each paper the order is: placeholder values, document header/footer, heading
             // block, answers, footer block. A page break follows every paper except the last.

@@ -87,7 +87,6 @@ namespace SelvaRa.Print
 
         public override void LoadContent()
         {
-            object oBreakType = (object)WdBreakType.wdPageBreak;
             // The heading goes in first, so the table is added after it at the last paragraph.
             PrintHeadingFooting(true);
 

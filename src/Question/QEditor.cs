@@ -142,7 +142,7 @@ namespace SelvaRa.Question
         private void ctAnswer_EditorShowing(object sender, System.ComponentModel.CancelEventArgs e)
         {
             // Each child row gets its own answer list, sized from that child's answer count.
-            TreeViewAdv tv = (TreeViewAdv)((NodeControl)sender).Parent;
+            TreeViewAdv tv = ((NodeControl)sender).Parent;
             QuestionNode node = tv.SelectedNode.Tag as QuestionNode;
             NodeComboBox nc = (NodeComboBox)sender;
             nc.DropDownItems = BuildTheAnswerCombo(node.NoOfAnswers);

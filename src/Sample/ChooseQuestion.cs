@@ -576,7 +576,7 @@ namespace SelvaRa.Sample
                     // must be chosen by dragging.
                     if (tvMain.DataNodes.Count == 0 || tvMain.DataNodes[0] is QuestionNode)
                     {
-                        Node nd = tvLeft.SelectedDataNode as Node;
+                        Node nd = tvLeft.SelectedDataNode;
                         tvLeft.DataNodes.Remove(nd);
                         tvMain.DataNodes.Add(nd);
                         ChoosedQuestion = PubFuncs.ReOrderQuest(tvMain);
@@ -593,7 +593,7 @@ namespace SelvaRa.Sample
                 {
                     if (!((tvMain.SelectedDataNode as QuestionNode).QuestionType == QuestionType.qtChild))
                     {
-                        Node nd = tvMain.SelectedDataNode as Node;
+                        Node nd = tvMain.SelectedDataNode;
                         // A root node is removed through DataNodes, and a nested node through its
                         // parent's Nodes collection.
                         if (nd.Parent == null)

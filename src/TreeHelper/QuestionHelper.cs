@@ -27,7 +27,7 @@ namespace SelvaRa.TreeHelper
             quest.Nbr = dr["QuestionNbr"].ToString();
             quest.OrderNo = dr["ChildOrderNo"].ToString();
             // The child is labelled by its order number, not by its question number.
-            quest.Descr = quest.OrderNo.ToString();
+            quest.Descr = quest.OrderNo;
             quest.SubjectID = dr["SubjectID"].ToString();
             quest.ClassID = dr["ClassID"].ToString();
             quest.QuestionType = QuestionType.qtChild;

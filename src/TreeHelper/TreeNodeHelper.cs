@@ -34,7 +34,7 @@ namespace SelvaRa.TreeHelper
             GroupNode node = new GroupNode();
             node.Id = grpRow["GroupNo"].ToString();
             // The label is the Vietnamese word for "group" followed by the group number.
-            node.Descr = "Nhóm " + node.Id.ToString();
+            node.Descr = "Nhóm " + node.Id;
             node.Nbr = node.Descr;
             // Rows without a PaperID column leave PaperID unset; the tooltip lookup needs it to
             // find the group content.
