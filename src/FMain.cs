@@ -386,26 +386,26 @@ namespace SelvaRa
 
         private void mnuEXMNew_Click(object sender, EventArgs e)
         {
-            EExam UserNew = new EExam();
-            UserNew.ShowDialog(this);
+            EExam exam = new EExam();
+            exam.ShowDialog(this);
         }
 
         private void mnuEXMList_Click(object sender, EventArgs e)
         {
-            ExamList UserList = new ExamList();
-            UserList.ShowDialog(this);
+            ExamList examList = new ExamList();
+            examList.ShowDialog(this);
         }
 
         private void mnuEXMSelect_Click(object sender, EventArgs e)
         {
-            ExamSelect UserList = new ExamSelect();
-            UserList.ShowDialog(this);
+            ExamSelect examSelect = new ExamSelect();
+            examSelect.ShowDialog(this);
         }
 
         private void mnuSetDiff_Click(object sender, EventArgs e)
         {
-            SetQDiff UserList = new SetQDiff();
-            UserList.ShowDialog(this);
+            SetQDiff setDiff = new SetQDiff();
+            setDiff.ShowDialog(this);
         }
 
         /// <summary>
@@ -547,8 +547,8 @@ namespace SelvaRa
 
         private void mnuLSTSubject_Click(object sender, EventArgs e)
         {
-            Lists.SubjectList UserList = new Lists.SubjectList();
-            UserList.ShowDialog(this);
+            Lists.SubjectList subjectList = new Lists.SubjectList();
+            subjectList.ShowDialog(this);
         }
 
         private void mnuLSTQuestionIDFormular_Click(object sender, EventArgs e)
@@ -559,8 +559,8 @@ namespace SelvaRa
 
         private void mnuLSTTemplates_Click(object sender, EventArgs e)
         {
-            TemplateList UserList = new TemplateList();
-            UserList.ShowDialog(this);
+            TemplateList templateList = new TemplateList();
+            templateList.ShowDialog(this);
         }
 
         private void mnuLSTHFFT_Click(object sender, EventArgs e)

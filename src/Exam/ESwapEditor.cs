@@ -613,8 +613,8 @@ where sw.StdPaperID=st.PaperID and st.SamplePaperID=sp.PaperID and sw.PaperID='"
             if (sourceNode.QuestionType == TreeHelper.QuestionType.qtCombo) return;
             if (sourceNode.SkipAnswers) return;
 
-            bool[] answerList = new bool[] {sourceNode.A1Swap, sourceNode.A2Swap, sourceNode.A3Swap, sourceNode.A4Swap, sourceNode.A5Swap};
-            string[] aaa = new string[] { sourceNode.A1, sourceNode.A2, sourceNode.A3, sourceNode.A4, sourceNode.A5 };
+            bool[] swappable = new bool[] {sourceNode.A1Swap, sourceNode.A2Swap, sourceNode.A3Swap, sourceNode.A4Swap, sourceNode.A5Swap};
+            string[] answers = new string[] { sourceNode.A1, sourceNode.A2, sourceNode.A3, sourceNode.A4, sourceNode.A5 };
             
             Int32 idx;
             string tmp;
@@ -624,20 +624,20 @@ where sw.StdPaperID=st.PaperID and st.SamplePaperID=sp.PaperID and sw.PaperID='"
             for (int i = 0; i < sourceNode.NoOfAnswers; i++)
             {
                 idx = rd.Next(sourceNode.NoOfAnswers);
-                if (i != idx && answerList[i] && answerList[idx])
+                if (i != idx && swappable[i] && swappable[idx])
                 {
-                    tmp = aaa[i];
-                    aaa[i] = aaa[idx];
-                    aaa[idx] = tmp;
+                    tmp = answers[i];
+                    answers[i] = answers[idx];
+                    answers[idx] = tmp;
                 }
             }
 
             // All five slots are written back, even when a question uses fewer answers.
-            sourceNode.A1 = aaa[0];
-            sourceNode.A2 = aaa[1];
-            sourceNode.A3 = aaa[2];
-            sourceNode.A4 = aaa[3];
-            sourceNode.A5 = aaa[4];
+            sourceNode.A1 = answers[0];
+            sourceNode.A2 = answers[1];
+            sourceNode.A3 = answers[2];
+            sourceNode.A4 = answers[3];
+            sourceNode.A5 = answers[4];
         }
 
         private void SwapQuestions(Collection<Aga.Controls.Tree.Node> list, Collection<Aga.Controls.Tree.Node> parent = null)
@@ -828,11 +828,11 @@ where sw.StdPaperID=st.PaperID and st.SamplePaperID=sp.PaperID and sw.PaperID='"
             }
         }
 
-        private bool CheckAnswers(int[] aaa)
+        private bool CheckAnswers(int[] counts)
         {
             bool b = true;
-            for (int i = 0; i < aaa.Length; i++)
-                if (aaa[i] < noOfQuestions / noOfAnswer) b = false;
+            for (int i = 0; i < counts.Length; i++)
+                if (counts[i] < noOfQuestions / noOfAnswer) b = false;
             return b;
         }
 
@@ -905,12 +905,12 @@ where sw.StdPaperID=st.PaperID and st.SamplePaperID=sp.PaperID and sw.PaperID='"
                     qlist.Remove(q);
                     continue;
                 }
-                bool[] answerList = new bool[] {q.A1Swap, q.A2Swap, q.A3Swap, q.A4Swap, q.A5Swap};
-                string[] aaa = new string[] { q.A1, q.A2, q.A3, q.A4, q.A5 };
+                bool[] swappable = new bool[] {q.A1Swap, q.A2Swap, q.A3Swap, q.A4Swap, q.A5Swap};
+                string[] answers = new string[] { q.A1, q.A2, q.A3, q.A4, q.A5 };
                 qans = q.SwapAnswer[0]-65; //A=0; B=1, C=2
                 // A question is adjusted only when its correct letter is above average and that
                 // slot is swappable.
-                if ((len[qans] > avr) && answerList[qans])
+                if ((len[qans] > avr) && swappable[qans])
                 {
                     string tmp;
                     for (int i = 0; i < q.NoOfAnswers; i++)
@@ -920,16 +920,16 @@ where sw.StdPaperID=st.PaperID and st.SamplePaperID=sp.PaperID and sw.PaperID='"
                         // The correct answer's text moves to the first swappable slot whose letter
                         // is below average. The counts are updated in place, so CheckAnswers sees
                         // the change on the next pass.
-                        if (answerList[i] && len[i] < avr)
+                        if (swappable[i] && len[i] < avr)
                         {
-                            tmp = aaa[i];
-                            aaa[i] = aaa[qans];
-                            aaa[qans] = tmp;
-                            q.A1 = aaa[0];
-                            q.A2 = aaa[1];
-                            q.A3 = aaa[2];
-                            q.A4 = aaa[3];
-                            q.A5 = aaa[4];
+                            tmp = answers[i];
+                            answers[i] = answers[qans];
+                            answers[qans] = tmp;
+                            q.A1 = answers[0];
+                            q.A2 = answers[1];
+                            q.A3 = answers[2];
+                            q.A4 = answers[3];
+                            q.A5 = answers[4];
                             len[i]++;
                             len[qans]--;
                             break;

@@ -38,15 +38,15 @@ namespace SelvaRa.Lists
         {
             if (e.ColumnIndex == 3)
             {
-                bool isValidFrom = false;
+                bool isInvalid = false;
                 try
                 {
                     float val = Convert.ToSingle(e.FormattedValue);
                     // A cell is rejected when its value is 0 or less, above 1, or not a number.
-                    isValidFrom = val <= 0 || val > 1;
+                    isInvalid = val <= 0 || val > 1;
                 }
-                catch { isValidFrom = true; }
-                if (isValidFrom)
+                catch { isInvalid = true; }
+                if (isInvalid)
                 {
                     MsgBox.Show("Nhập vào số dương từ 0.0 đến 1.0!", PublicVars.msgTitle, MsgBoxButton.OK, MsgBoxIcon.Information);
                     e.Cancel = true;

@@ -67,15 +67,15 @@ namespace SelvaRa.Question
             const string white_spaces = "\x0000" + " \a \f \r \n \t \v" + "\u00A0";
             // Search mode stops at the end of the range; replace mode wraps and replaces every
             // match.
-            object eMissing = WdFindWrap.wdFindStop;
-            object eReplaceExist = WdReplace.wdReplaceNone;
+            object wrap = WdFindWrap.wdFindStop;
+            object replace = WdReplace.wdReplaceNone;
             if (replaceText != null)
             {
-                eMissing = WdFindWrap.wdFindContinue;
-                eReplaceExist = WdReplace.wdReplaceAll;
+                wrap = WdFindWrap.wdFindContinue;
+                replace = WdReplace.wdReplaceAll;
             }
-            object eFindExist = false;
-            object eYes = true;
+            object no = false;
+            object yes = true;
 
             // Searching starts from a clone, so the caller's range bounds stay unchanged.
             var range = oRange.Clone(start);
@@ -86,13 +86,13 @@ namespace SelvaRa.Question
             {
                 try
                 {
-                    find.Execute(ref text, ref eFindExist, ref eFindExist, ref eFindExist, ref eFindExist, ref eFindExist, ref eYes, ref eMissing, ref eFindExist, ref replaceText, ref eReplaceExist);
+                    find.Execute(ref text, ref no, ref no, ref no, ref no, ref no, ref yes, ref wrap, ref no, ref replaceText, ref replace);
                 }
                 catch
                 {
                     //for case A.{<>} at start of paragraph then {<>} cannot find      
-                    range.Application.Selection.Find.ExecuteOld(ref text, ref eYes, ref eYes, ref eFindExist,
-                        ref eFindExist, ref eFindExist, ref eYes, ref eMissing, ref eFindExist, ref replaceText, ref eReplaceExist);
+                    range.Application.Selection.Find.ExecuteOld(ref text, ref yes, ref yes, ref no,
+                        ref no, ref no, ref yes, ref wrap, ref no, ref replaceText, ref replace);
                 }
 
                 if (!range.Application.Selection.Find.Found) break;

@@ -56,15 +56,15 @@ namespace SelvaRa.Systems
                                     .Select(x => x.Id);
 
             // Delete removed rights
-            IEnumerable<String> stsql = oldList.Where(x => newlist.Any(y => x==y.ToLower()) == false);
+            IEnumerable<String> changed = oldList.Where(x => newlist.Any(y => x==y.ToLower()) == false);
 
-            foreach (String sql in stsql)
-                DbConnect.ExecSql("Delete AccessRights Where UserID=@0 and RightID=@1", UserID,sql);
+            foreach (String rightId in changed)
+                DbConnect.ExecSql("Delete AccessRights Where UserID=@0 and RightID=@1", UserID,rightId);
 
             //Insert data
-            stsql = newlist.Where(x => oldList.Any(y => x.ToLower() == y) == false);
+            changed = newlist.Where(x => oldList.Any(y => x.ToLower() == y) == false);
             int n = 0;
-            foreach (String id in stsql.ToArray())
+            foreach (String id in changed.ToArray())
                 n += DbConnect.ExecSql("Insert AccessRights (RightID,UserID) Values(@0,@1)", id, UserID);
 
             if ( n == 0 )
