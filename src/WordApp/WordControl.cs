@@ -107,11 +107,11 @@ namespace SelvaRa.WordApp
         #endregion
 
         private static bool deactivateevents= false;
-        private void OnClose(Microsoft.Office.Interop.Word.Document doc, ref bool chancel)
+        private void OnClose(Microsoft.Office.Interop.Word.Document doc, ref bool cancel)
         {
             if (!deactivateevents)
             {
-                chancel = true;
+                cancel = true;
             }        
         }
         private void OnOpenDoc(Microsoft.Office.Interop.Word.Document doc)
@@ -122,9 +122,9 @@ namespace SelvaRa.WordApp
         {
             try
             {
-                System.Object unsave = true;
-                System.Object missObj = false;
-                oWordDoc.Close(ref unsave, ref missObj, ref missObj);
+                System.Object saveChanges = true;
+                System.Object no = false;
+                oWordDoc.Close(ref saveChanges, ref no, ref no);
                 System.IO.File.Delete(TemplateFileName);
             }
             catch{}
@@ -135,28 +135,28 @@ namespace SelvaRa.WordApp
         public void LoadDocument(string t_filename)
         {
             deactivateevents = true;
-            Object LNullValue = System.Reflection.Missing.Value;
-            Object NullValue = false;
+            Object missing = System.Reflection.Missing.Value;
+            Object readOnly = false;
             Object OFileFormat= Microsoft.Office.Interop.Word.WdSaveFormat.wdFormatDocument;
             Object FileName = t_filename;
             if (document != null)
             {
                 try
                 {
-                    object lNullValue = false;
-                    wd.Documents.Close(ref lNullValue, ref lNullValue, ref lNullValue);
+                    object no = false;
+                    wd.Documents.Close(ref no, ref no, ref no);
                 }
                 catch { }
             }
             if (wd.Version.CompareTo("11") > 0)
             {
-                document = wd.Documents.Open(ref FileName, ref LNullValue, ref NullValue, ref LNullValue,
-                    ref LNullValue, ref LNullValue, ref LNullValue, ref LNullValue, ref LNullValue, ref OFileFormat,
-                    ref LNullValue, ref LNullValue, ref LNullValue, ref LNullValue, ref LNullValue, ref LNullValue);
+                document = wd.Documents.Open(ref FileName, ref missing, ref readOnly, ref missing,
+                    ref missing, ref missing, ref missing, ref missing, ref missing, ref OFileFormat,
+                    ref missing, ref missing, ref missing, ref missing, ref missing, ref missing);
             }
             else
-                document = wd.Documents.OpenOld(ref FileName, ref LNullValue, ref NullValue, ref LNullValue,
-                    ref LNullValue, ref LNullValue, ref LNullValue, ref LNullValue, ref LNullValue, ref OFileFormat);
+                document = wd.Documents.OpenOld(ref FileName, ref missing, ref readOnly, ref missing,
+                    ref missing, ref missing, ref missing, ref missing, ref missing, ref OFileFormat);
             TemplateFileName = t_filename;
             Parent.Focus();
             deactivateevents = false;
@@ -208,7 +208,7 @@ namespace SelvaRa.WordApp
         }
         public bool SaveAs(Object filename)
         {
-            object LNullValue = System.Reflection.Missing.Value;
+            object missing = System.Reflection.Missing.Value;
             object OFileFormat = Microsoft.Office.Interop.Word.WdSaveFormat.wdFormatDocument;
             object LLockComments = false, LAddToRecentFiles = true, LReadOnlyRecommended = false, LEmbedTrueTypeFonts = false, LSaveNativePictureFormat = true;
             object LSaveFormsData = true, LSaveAsAOCELetter = false, LInsertLineBreaks = false,
@@ -217,7 +217,7 @@ namespace SelvaRa.WordApp
             object LLineEnding = Microsoft.Office.Interop.Word.WdLineEndingType.wdCRLF;
             try
             {
-                oWordDoc.SaveAs(ref filename, ref OFileFormat, ref LLockComments, ref LNullValue, ref LAddToRecentFiles, ref LNullValue,
+                oWordDoc.SaveAs(ref filename, ref OFileFormat, ref LLockComments, ref missing, ref LAddToRecentFiles, ref missing,
                     ref LReadOnlyRecommended, ref LEmbedTrueTypeFonts, ref LSaveNativePictureFormat, ref LSaveFormsData, ref LSaveAsAOCELetter, 
                     ref LEncoding, ref LInsertLineBreaks, ref LAllowSubstitutions, ref LLineEnding, ref LAddBiDiMarks);
                 return true;
