@@ -33,8 +33,7 @@ namespace SelvaRa
                 bf2.Binder = new TableBinder();
                 using (MemoryStream ms = new MemoryStream(obj))
                 {
-                    object obj22 = bf2.Deserialize(ms);
-                    return obj22;
+                    return bf2.Deserialize(ms);
                 }
             }
             else
@@ -87,8 +86,7 @@ namespace SelvaRa
             {
                 BinaryFormatter bf = new BinaryFormatter();
                 bf.Serialize(ms, obj);
-                byte[] objectBuffer = ms.ToArray();
-                return objectBuffer;
+                return ms.ToArray();
             }
         }
         public static int ExecSql(string Sql, params object[] Params)

@@ -134,10 +134,8 @@ namespace SelvaRa
         }
         private DataTable ThongKe(string type, object from, object to, object sublist)
         {
-            DataTable tb = DbConnect.Select("exec Proc_TKNganHang @type=@0,@from=@1,@to=@2,@sub=@3",
+            return DbConnect.Select("exec Proc_TKNganHang @type=@0,@from=@1,@to=@2,@sub=@3",
                 type, from ?? DBNull.Value, to ?? DBNull.Value, sublist==null ? DBNull.Value : ExtUtil.ToIdParam(sublist.ToString()));
-
-            return tb;
         }
 
         public DataTable ThongKe1(string from, string to)

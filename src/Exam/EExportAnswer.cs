@@ -217,8 +217,7 @@ Where da.kythi=e.ExamNbr and da.Mamon=st.PaperNbr and e.ExamID=st.ExamID And kyt
         /// </summary>
         public static string ReplaceEscape(string str)
         {
-            str = str.Replace("'", "''");
-            return str;
+            return str.Replace("'", "''");
         }
         #endregion
 

@@ -184,9 +184,8 @@ namespace SelvaRa.Lists
           // sees loaded nodes.
           InitList();
 
-          PmtContextMenu menu = popupMain;
           PmtGraphicMenu gm = new PmtGraphicMenu();
-          gm.Init(menu);
+          gm.Init(popupMain);
           tvMain.ContextMenu = popupMain;
         }
 

@@ -124,31 +124,23 @@ namespace SelvaRa.Localize
 
         public void SetText(Control c, bool fontFormatted)
         {
-            string s = GetString(c.Name, c.Text, fontFormatted);
-
-            c.Text = s;
+            c.Text = GetString(c.Name, c.Text, fontFormatted);
         }
 
         public void SetText(Control c)
         {
-            string s = GetString(c.Name, c.Text, false);
-
-            c.Text = s;
+            c.Text = GetString(c.Name, c.Text, false);
         }
 
         public void SetText(System.Windows.Forms.MenuItem c, bool fontFormatted)
         {
             // Menu items are looked up by Tag, so a menu item with a null Tag throws.
-            string s = GetString(c.Tag.ToString(), c.Text, fontFormatted);
-
-            c.Text = s;
+            c.Text = GetString(c.Tag.ToString(), c.Text, fontFormatted);
         }
 
         public void SetText(System.Windows.Forms.MenuItem c)
         {
-            string s = GetString(c.Tag.ToString(), c.Text, false);
-
-            c.Text = s;
+            c.Text = GetString(c.Tag.ToString(), c.Text, false);
         }
 
         public string GetString(string id, string defaultValue)

@@ -322,11 +322,9 @@ namespace SelvaRa.Sample
                 // expands that node so they stay visible.
                 if (destNode is SubjectNode || destNode is GroupNode)
                 {
-                    var dnode = destNode;
-
                     foreach (TreeNodeAdv item in arr)
                     {
-                        dnode.Nodes.Add((item.Tag as BaseNode));
+                        destNode.Nodes.Add((item.Tag as BaseNode));
                     }
                     dest.IsExpanded = true;
                 }

@@ -384,10 +384,7 @@ namespace SelvaRa.Sample
 			    }
 
 			    // Save public questions to paper associated with group no.
-                {
-                    var gNo = pGroup;
-                    result.AddRange(SaveQuestions(n.Nodes, gNo));
-                }
+                result.AddRange(SaveQuestions(n.Nodes, pGroup));
             }
 
 		    return result;
@@ -623,8 +620,7 @@ namespace SelvaRa.Sample
 				strSql+="And DiffLvlSubjective>" + fd.ToString();
 				strSql+=" And DiffLvlSubjective<=" + td.ToString();
 			}
-			DataTable dt = DbConnect.Select(strSql, classId, mentalId);
-			return dt;
+			return DbConnect.Select(strSql, classId, mentalId);
 		}
         //so luong cau hoi theo chuyen mon, don vi kien thuc, muc do
         private int CountQuestion(Collection<Node> nodes, string classId, string mentalId, string diffId)

@@ -90,22 +90,21 @@ namespace SelvaRa.Sample
             // In a mode screen, papers are not created, only acted on.
             this.mnuitmSPNew.Visible = false;
             string partFrom = this.PartFrom;
-            string str2 = partFrom;
             if (partFrom != null)
             {
-                if (!(str2 == "Approve"))
+                if (!(partFrom == "Approve"))
                 {
-                    if (str2 == "UnApprove")
+                    if (partFrom == "UnApprove")
                     {
                         this.sql = this.sql + " Where ApprovedYN=1";
                         this.lblTitle.Text = "Bỏ Duyệt Đề Thi";
                     }
-                    else if (str2 == "Lock")
+                    else if (partFrom == "Lock")
                     {
                         this.sql = this.sql + " Where LockedYN<>1";
                         this.lblTitle.Text = "Khóa Đề Thi";
                     }
-                    else if (str2 == "UnLock")
+                    else if (partFrom == "UnLock")
                     {
                         this.sql = this.sql + " Where LockedYN=1";
                         this.lblTitle.Text = "Bỏ Khóa Đề Thi";
@@ -413,8 +412,7 @@ namespace SelvaRa.Sample
             // The node is removed from the tree only after DeleteSample reports success.
             if (PubFuncs.DeleteSample(this.tvMain))
             {
-                Aga.Controls.Tree.Node selectedDataNode = this.tvMain.SelectedDataNode;
-                this.tvMain.DataNodes.Remove(selectedDataNode);
+                this.tvMain.DataNodes.Remove(this.tvMain.SelectedDataNode);
             }
         }
 

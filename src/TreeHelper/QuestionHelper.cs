@@ -20,9 +20,8 @@ namespace SelvaRa.TreeHelper
         /// Builds a child question node from one row and adds it at the tree root, not under a
         /// parent.
         /// </summary>
-        public static void SetChildQuestNode(PmtTree tree, DataRow questRow)
+        public static void SetChildQuestNode(PmtTree tree, DataRow dr)
         {
-            DataRow dr = questRow;
             QuestionNode quest = new QuestionNode(dr["QuestionID"].ToString());
             quest.Nbr = dr["QuestionNbr"].ToString();
             quest.OrderNo = dr["ChildOrderNo"].ToString();
@@ -223,9 +222,7 @@ namespace SelvaRa.TreeHelper
             if (replace)
                 tree.DataNodes.Clear();
 
-            DataTable lst = list;
-
-            foreach (DataRow row in lst.Rows)
+            foreach (DataRow row in list.Rows)
             {
                 if (!replace)
                 {

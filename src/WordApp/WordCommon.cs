@@ -120,10 +120,8 @@ namespace SelvaRa.WordApp
 
         public static byte[] ReadFromWord(Microsoft.Office.Interop.Word.Range range)
         {
-            var pos = range.End;
             range.Copy();
-            var result = readWord();
-            return result;
+            return readWord();
         }
 
         static byte[] readWord()
