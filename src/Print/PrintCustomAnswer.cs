@@ -128,10 +128,10 @@ namespace SelvaRa.Print
                     table = DbConnect.Select("Select Q.CustomAnswer, sp.OrderNo From SamplePaperQuestion sp, Question Q " +
                         "Where PaperID='" + SqlText(paperID) + "' And Q.QuestionID=sp.QuestionID And isnull(Q.GroupYN,0)<>1 And isnull(Q.ChildYN,0)<>1 Order By OrderNo");
                 }
-                ArrayList dataSet = SelvaRa.Question.CustomAnswer.HasCustomAnswer(table);
+                ArrayList answerRows = SelvaRa.Question.CustomAnswer.HasCustomAnswer(table);
                 int no = 0;
                 DataRow dr;
-                foreach (object obj in dataSet)
+                foreach (object obj in answerRows)
                 {
                     PrintCommon.NewLine(oWeb.oWordDoc);
                     dr = (DataRow)obj;
