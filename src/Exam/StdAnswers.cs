@@ -96,14 +96,24 @@ WHERE isnull(GroupYN,0)=0 AND st.PaperID=@0 Order by OrderNo", PaperID);
         private void bnOK_Click(object sender, EventArgs e)
         {
             // The old rows are deleted before the copy, so the service inserts a full replacement
-            // rather than duplicates.
+            // rather than duplicates. They are kept here and copied back when the copy fails.
+            DataTable old = DbConnect.Select("Select PaperID,OrderNo,Skip,Score From StdQuestionScore Where PaperID=@0", PaperID);
             DbConnect.ExecSql("Delete StdQuestionScore Where PaperID=@0", PaperID);
-            bool valid = CallWebApi.Post<bool>("api/selvara/copy", new ParamApi
+            bool valid = false;
+            try
             {
-                q = "StdQuestionScore",
-                data = DbConnect.Serialize(source),
-                ext = "PaperID,OrderNo,Skip,Score"
-            }, "application/json");
+                valid = CallWebApi.Post<bool>("api/selvara/copy", new ParamApi
+                {
+                    q = "StdQuestionScore",
+                    data = DbConnect.Serialize(source),
+                    ext = "PaperID,OrderNo,Skip,Score"
+                }, "application/json");
+            }
+            finally
+            {
+                if (!valid)
+                    CallWebApi.Post("api/selvara/copy", new ParamApi { q = "StdQuestionScore", data = DbConnect.Serialize(old), ext = "PaperID,OrderNo,Skip,Score" }, "application/json");
+            }
             // The form reports success only when the service returns true.
             base.SaveOK = valid;
             Close();

@@ -198,6 +198,17 @@ namespace SelvaRa.Tests
             var conv = DbConnect.Select("Select Score, ConvertTo From StdScoreConvert Where PaperID=@0 Order By Score", std);
             Assert.Equal(40, conv.Rows.Count);
             Assert.Equal(10m, Convert.ToDecimal(conv.Rows[conv.Rows.Count - 1]["ConvertTo"]));
+
+            // A score the table can't hold fails the copy: the saved scores stay.
+            Drive(List(),
+                f => { Select(Tree(f), std); Call(f, "mnuitmStdAnswers_Click"); },
+                f =>
+                {
+                    ((DataTable)Find<DataGridView>(f, "grdMain").DataSource).Rows[0]["Score"] = 10000000m;
+                    Assert.ThrowsAny<Exception>(() => Call(f, "bnOK_Click"));
+                    f.Close();
+                });
+            Assert.Equal(scores.AsEnumerable().Select(r => r["Score"]), DbConnect.Select("Select Score From StdQuestionScore Where PaperID=@0 Order By OrderNo", std).AsEnumerable().Select(r => r["Score"]));
         }
 
         [Fact]
