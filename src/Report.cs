@@ -92,6 +92,7 @@ namespace SelvaRa
             d1 = d1.Replace("  /  /  ", "").Trim();
             d2 = d2.Replace("  /  /  ", "").Trim();
             this.LoadReport("TkNnganhang" + type + ".rst");
+            if (rpt.Template == null) return;
 
             GroupHeader gh = (GroupHeader)rpt.Template.Pages[0].ControlByName("groupHeader1");
             TextBox tb = (TextBox)gh.ControlByName("ngay");
@@ -272,6 +273,7 @@ namespace SelvaRa
                 this.LoadReport("MTrDeMau2.rst");
             else
                  this.LoadReport("MTrDeMau1.rst");
+            if (rpt.Template == null) return;
             RemoveText(rpt.Template.Pages[0], i);
             Page p = rpt.Template.Pages[0];
             TextBox tb2;
@@ -326,6 +328,7 @@ namespace SelvaRa
         public void ShowDapAnHoanvi(long stdPaperID)
         {
             this.LoadReport("DapAnHoanVi.rst");
+            if (rpt.Template == null) return;
             DataTable tb = DbConnect.Select("select sq.* from _SwapInfo sq, SwapPaper sw where sq.PaperID = sw.PaperID and sw.StdPaperID='"+stdPaperID+"'");
 
             List<string> lst = tb.AsEnumerable()
@@ -400,6 +403,7 @@ namespace SelvaRa
         public void ShowPTDulieuCham(string sql, string[] parameters)
         {
             this.LoadReport("PTDulieuCham.rst");
+            if (rpt.Template == null) return;
             var tb = this.SqlExec(sql);
             rpt.DataSources.Add(tb.TableName, tb); //Add DataSource 
 

@@ -314,6 +314,10 @@ namespace SelvaRa.Tests
             Assert.Equal(new[] { "4 2 1 1" }, one);
             Assert.Equal(new[] { PublicVars.RegCoName1, PublicVars.RegCoName2 }, names);
             Assert.Equal(new[] { "K1 2 2 1 0", "K2 2 0 0 1" }, two.OrderBy(x => x));
+
+            // A report file that can't be read is reported, and nothing is shown.
+            var missing = Drive(() => new Report { DocPath = Path.Combine(Path.GetTempPath(), "none" + subj) }.Report1("", ""));
+            Assert.Single(missing);
         }
 
         [Fact]
