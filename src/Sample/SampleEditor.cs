@@ -170,6 +170,8 @@ namespace SelvaRa.Sample
 			else	//Multiple Subject, check subjectID
 			{
                 string DestID;
+                // Over an empty area there is no target, and the drop stays refused.
+                if (tvMain.DropPosition.Node == null) return;
                 // When the target is not a question, the cast gives null and the access throws, so
                 // the catch reads the Id of the target as a SubjectNode.
                 try
@@ -333,14 +335,15 @@ namespace SelvaRa.Sample
 
 		private void bnPrint_Click(object sender, System.EventArgs e)
 		{
-			// Answering Yes prints without saving. No reloads the paper from the database, and
-			// Cancel stops printing.
+			// Answering Yes saves the paper before printing. No reloads the paper from the database,
+			// and Cancel stops printing.
 			if (bModified )
 			{
 				DialogResult msgret = PmtSoft.Windows.Forms.MsgBox.Show("Dữ liệu thay đổi, lưu lại không?",
 					"",PmtSoft.Windows.Forms.MsgBoxButton.YesNoCancel);	
 				if (msgret==DialogResult.Yes)
 				{
+					bnSave_Click(null,null);
 				}
 				else if (msgret==DialogResult.No )
 				{
@@ -450,7 +453,7 @@ namespace SelvaRa.Sample
 					return;
 			}
 			SavePaper();
-			DbConnect.ExecSql("Update Question Set NoOfUsedInExam=(Select Count(questionnbr) FROM vEStdPaperQuestion WHERE QuestionID=question.QuestionID AND PaperID=@0); " +
+			DbConnect.ExecSql("Update Question Set NoOfUsedInExam=(Select Count(questionnbr) FROM vEStdPaperQuestion WHERE QuestionID=question.QuestionID) Where QuestionID in (Select QuestionID From SamplePaperQuestion Where PaperID=@0); " +
 				"Exec proc_UpdateQuestionUsedInExam '" + this.PaperID.ToString() +"'",this.PaperID);
 			ChoosedQuestion = PubFuncs.ReOrderQuest(tvMain);
 			this.bModified = false;

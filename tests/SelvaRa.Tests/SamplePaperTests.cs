@@ -265,6 +265,9 @@ namespace SelvaRa.Tests
         {
             var b = NewBank();
             long paper = NewPaper(b, 4, b.Q[0], b.Q[1], b.Q[2], b.Q[3]);
+            // A standard paper of this paper, and a question of another paper used in three exams.
+            DbConnect.ExecSql("insert StdPaper(PaperID,ExamID,PaperNbr,SamplePaperID) values(@0,@1,@2,@3);Update Question Set NoOfUsedInExam=3 Where QuestionID=@4",
+                ExtUtil.NewUID, ExtUtil.NewUID, "D" + paper, paper, b.Q[20]);
             Editor(paper,
                 On<SampleEditor>(f => { Select(Tree(f), b.Q[1]); Call(f, "mnuitmMainDeSelect_Click"); }),
                 Box(),
@@ -286,6 +289,47 @@ namespace SelvaRa.Tests
             Assert.Equal(new[] { 100, 200 }, DbConnect.Select("Select OrderNo From SamplePaperQuestion Where PaperID=@0 Order By OrderNo", paper).AsEnumerable().Select(r => (int)r[0]));
             Assert.Equal(2, Paper(paper)["SelectedQuestion"]);
             Assert.Equal(0, DbConnect.Select("Select NoOfUsedInTest From Question Where QuestionID=@0", b.Q[3]).Rows[0][0]);
+            Func<long, object> inExams = q => DbConnect.Select("Select NoOfUsedInExam From Question Where QuestionID=@0", q).Rows[0][0];
+            Assert.Equal(new object[] { 1, 1, 3 }, new[] { b.Q[0], b.Q[2], b.Q[20] }.Select(inExams));
+        }
+
+        [Fact]
+        public void Print_AfterAChange_SavesThePaperFirst_WhenAskedTo()
+        {
+            var b = NewBank();
+            long paper = NewPaper(b, 1, b.Q[0], b.Q[1]);
+            Editor(paper,
+                On<SampleEditor>(f => { Select(Tree(f), b.Q[1]); Call(f, "mnuitmMainDeSelect_Click"); }),
+                Box(),
+                On<SampleEditor>(f => Call(f, "bnPrint_Click")),
+                Box(),
+                f => { if (f is PrintOption) { f.Close(); return true; } Answer(f, DialogResult.OK); return false; },
+                On<SampleEditor>(f => f.Close()),
+                Box(DialogResult.No));
+
+            Assert.Equal(new[] { b.Q[0] }, PaperQuestions(paper));
+        }
+
+        [Fact]
+        public void DragOverAnEmptyArea_OfAPaperWithTwoSubjects_IsRefused()
+        {
+            var b = NewBank();
+            long paper = NewPaper(b, 2, b.Q[0]);
+            DbConnect.ExecSql("insert SamplePaperSubject(PaperID,SubjectID,OrderNo) values(@0,@1,2)", paper, NewBank().Subject);
+            DragEventArgs e = null;
+            Exception error = null;
+            Editor(paper,
+                On<SampleEditor>(f =>
+                {
+                    var tree = Tree(f);
+                    typeof(TreeViewAdv).GetProperty("DropPosition").SetValue(tree, new DropPosition());
+                    e = new DragEventArgs(new DataObject(new[] { Node(tree, b.Q[0]) }), 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move);
+                    try { Call(f, "tvMain_DragOver", e); } catch (Exception ex) { error = ex; }
+                    f.Close();
+                }));
+
+            Assert.Null(error);
+            Assert.Equal(DragDropEffects.None, e.Effect);
         }
 
         [Fact]
