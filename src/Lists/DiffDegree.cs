@@ -77,9 +77,6 @@ namespace SelvaRa.Lists
             // A result of 0 means nothing changed, which still counts as a successful save. A
             // result of -1 means an empty name was found, so nothing is written.
             if (flag <= 0) return flag == 0;
-            // The table is emptied before the insert, so a failing insert leaves the stored list
-            // empty.
-            DbConnect.ExecSql("Delete DiffDegree");
             decimal to = 0;
             var lst = new List<string>();
             (grdMain.DataSource as DataView).Cast<DataRowView>().ToList().ForEach(x =>
@@ -91,8 +88,10 @@ namespace SelvaRa.Lists
                 string strValues = string.Format("{0},'{1}',N'{2}',{3}, {4}", x["DiffID"], x["DiffNbr"].ToString().Replace("'", "''"), x["Descr"].ToString().Replace("'", "''"), f, to);
                 lst.Add(strValues);
             });
-            if (lst.Count == 0) return true;
-            string strSql = "Insert DiffDegree(DiffID,DiffNbr,Descr,FromVal,ToVal) Values" + string.Join(",", lst.Select(x => "(" + x + ")").ToArray());
+            if (lst.Count == 0) { DbConnect.ExecSql("Delete DiffDegree"); return true; }
+            // The table is emptied in one transaction with the insert, so a failing insert leaves the
+            // stored list as it was.
+            string strSql = "Set XACT_ABORT On;Begin Transaction;Delete DiffDegree;Insert DiffDegree(DiffID,DiffNbr,Descr,FromVal,ToVal) Values" + string.Join(",", lst.Select(x => "(" + x + ")").ToArray()) + ";Commit Transaction";
             return DbConnect.ExecSql(strSql) > 0;
         }
 

@@ -59,7 +59,8 @@ namespace ApiServer
                 if (t.Op(")")) depth--;
                 if (t.Op(";") && depth <= 0)
                 {
-                    if (cur.Count > 0) res.Add(Statement(cur));
+                    // set xact_abort: a PostgreSQL transaction always ends at its first error.
+                    if (cur.Count > 0 && !(cur[0].Is("set") && cur.Count > 1 && cur[1].Is("xact_abort"))) res.Add(Statement(cur));
                     cur = new List<Tok>();
                     depth = 0;
                 }
