@@ -329,7 +329,7 @@ namespace SelvaRa.Lists
                 QuoteSql((node.Tag as Node).Id) + "'");
             }
           }
-          else
+          else if (tvMain.SelectedDataNode is MentalNode)
           {
             if (!CheckMentalDel())
             {

@@ -40,9 +40,9 @@ namespace SelvaRa.Lists
                 DataRowView row = (DataRowView)this.bindData.Current;
                 if (this.txtFile.Text.Trim() != "")
                 {
-                    // Only an existing file whose extension is exactly ".doc" is read. Any other
-                    // path leaves the row's Content as it was.
-                    if (File.Exists(this.txtFile.Text.Trim()) && (new FileInfo(this.txtFile.Text.Trim()).Extension.ToLower()== ".doc"))
+                    // Only an existing Word file (an extension starting ".doc", as the browse filter
+                    // offers) is read. Any other path leaves the row's Content as it was.
+                    if (File.Exists(this.txtFile.Text.Trim()) && new FileInfo(this.txtFile.Text.Trim()).Extension.ToLower().StartsWith(".doc"))
                     {
                         byte[] buffer = File.ReadAllBytes(txtFile.Text.Trim());
                         row["Content"] = buffer;

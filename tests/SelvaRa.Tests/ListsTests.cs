@@ -110,8 +110,17 @@ namespace SelvaRa.Tests
             Assert.Equal(3, Count("Select 1 From Subject Where SubjectID=@0 Union All Select 1 From QClass Where ClassID=@1 Union All Select 1 From MentalityType Where MentalityTypeID=@2", s, cls, mental));
 
             DbConnect.ExecSql("Delete Question Where QuestionID=@0", q);
+            // The two group nodes of the subject hold nothing to delete: a thinking type whose id is 2 stays.
+            DbConnect.ExecSql("Delete MentalityType Where MentalityTypeID=2;insert MentalityType(MentalityTypeID,MentalityTypeNbr,Descr,SubjectID) values(2,'T2',N'Thông hiểu',@0)", ExtUtil.NewUID);
+            Action<Form> groups = f =>
+            {
+                Tree(f).ClearSelection();
+                foreach (var g in new[] { "1", "2" }) Node(Tree(f), n => n.Id == g && n.Parent.Id == s.ToString()).IsSelected = true;
+                Call(f, "mnuitDelete_Click");
+            };
             var list = new SubjectList();
-            Drive(list, f => delete(f, cls), f => delete(f, mental), f => delete(f, s));
+            Drive(list, groups, f => delete(f, cls), f => delete(f, mental), f => delete(f, s));
+            Assert.Equal(1, Count("Select 1 From MentalityType Where MentalityTypeID=2"));
             Assert.Equal(0, Count("Select 1 From Subject Where SubjectID=@0 Union All Select 1 From QClass Where SubjectID=@0 Union All Select 1 From MentalityType Where SubjectID=@0", s));
             Assert.DoesNotContain(Tree(list).DataNodes, n => n.Id == s.ToString());
         }
@@ -161,9 +170,9 @@ namespace SelvaRa.Tests
             Assert.Equal(new[] { "Nhập vào số dương từ 0.0 đến 1.0!", "Nhập vào số dương từ 0.0 đến 1.0!" }, shown);
         }
 
-        static string Doc(string name, string text)
+        static string Doc(string name, string text, string extension = ".doc")
         {
-            string path = Path.Combine(Path.GetTempPath(), name + ExtUtil.NewUID + ".doc");
+            string path = Path.Combine(Path.GetTempPath(), name + ExtUtil.NewUID + extension);
             File.WriteAllBytes(path, Docx(text));
             return path;
         }
@@ -171,7 +180,7 @@ namespace SelvaRa.Tests
         [Fact]
         public void PrintTemplate_AddedWithADocFileAndSpacing_ThenEdited()
         {
-            string name = "Mẫu " + ExtUtil.NewUID, first = Doc("mau", "Trang mẫu 1"), second = Doc("mau", "Trang mẫu 2");
+            string name = "Mẫu " + ExtUtil.NewUID, first = Doc("mau", "Trang mẫu 1"), second = Doc("mau", "Trang mẫu 2", ".docx");
             var list = new TemplateList();
             Drive(list,
                 f => { Tree(f).ClearSelection(); Call(f, "mnuitAddTemplate_Click"); },
