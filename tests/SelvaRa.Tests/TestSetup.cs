@@ -28,6 +28,9 @@ static class TestEnv
         PubFuncs.LoadPubVars();
         PublicVars.CurDir = Program.ExeDir;
         Directory.CreateDirectory(Path.Combine(Program.ExeDir, "Temp"));
+        // Mono's file dialogs open in the folder they last showed, the desktop at first: a
+        // machine has one, as Windows does.
+        Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop, Environment.SpecialFolderOption.DoNotVerify));
         ExtUtil.Login("Admin", "admin");
     }
 
